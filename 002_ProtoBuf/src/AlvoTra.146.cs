@@ -1,0 +1,643 @@
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
+        /// <summary>
+        /// Reads one ResGameDataKey from the reader, filling the given instance or creating one
+        /// when it is null. Field 16 is the result code and field 17 is the game data key; every
+        /// other field number is kept on the instance as extension data. The method always returns
+        /// a non-null instance, even when the input holds no fields at all.
+        /// </summary>
+        private static the_nine_messages_game_event.ResGameDataKey Read(the_nine_messages_game_event.ResGameDataKey instance, global::ProtoBuf.ProtoReader source) {
+            // Holds the field number of the current header; the loop ends when ReadFieldHeader
+            // returns zero or less, which marks the end of this message's data.
+            int num;
+            // Starts at the enum default and is overwritten on every field 16 that reads a known
+            // code, so it only reaches the instance after a successful mapping.
+            the_nine_messages_result.E_PROTO_RESULT result = default;
+            // Fields may arrive in any order and may repeat; a repeated field 16 or 17 simply
+            // overwrites the earlier value, so the last occurrence wins.
+            while ((num = source.ReadFieldHeader()) > 0) switch (num) {
+                    case 16:
+                        // The instance is created lazily on the first field, and NoteObject
+                        // registers it with the reader before any value is stored, so it is
+                        // tracked in the same way as when it is created after the loop.
+                        if (instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new the_nine_messages_game_event.ResGameDataKey(), source);
+                        // The wire value is read as a plain 32-bit integer and only then mapped to
+                        // an enum member, so a value outside the list below is caught here rather
+                        // than being cast blindly.
+                        int value = source.ReadInt32();
+                        // Each known wire number maps to exactly one enum member. The numbers are
+                        // sparse and grouped in blocks (0 to 14, 101 to 106, 1001 to 1015, 2001
+                        // onward, and so on), so a value inside a gap, such as 15 or 2035, falls
+                        // to the default branch just as an out-of-range one does. Adding a code
+                        // means adding a case here as well as the enum member, or replies that
+                        // carry it will fail to read.
+                        switch (value) {
+                            // Zero maps to success; because the local also starts at the enum
+                            // default, a message that never sends field 16 leaves resultSpecified
+                            // false rather than reporting a result.
+                            case 0: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_SUCCESS;
+                                break;
+                            case 1: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_CM_LIMIT_OUT_OF_DATA;
+                                break;
+                            case 2: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ILLEGAL_CLIENT_VERSION;
+                                break;
+                            case 3: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_PCLPHONE_CONNECTION;
+                                break;
+                            case 4: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MMP_PASS_WORD_NOT_MATCH;
+                                break;
+                            case 5: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_GOOGLE_CONNECTION;
+                                break;
+                            case 6: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_AMAZON_CONNECTION;
+                                break;
+                            case 7: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_LOGIN_LIMIT;
+                                break;
+                            case 8: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_AMAZON_PAUSE;
+                                break;
+                            case 9: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PAYMENT_AMAZON_PAUSE;
+                                break;
+                            case 10: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_GAMETOKEN;
+                                break;
+                            case 11: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ROBOT_AUTH_FAIL;
+                                break;
+                            case 12: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_QR_CONNECTION;
+                                break;
+                            case 13: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_NP_TITLE_ID;
+                                break;
+                            case 14: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_NP_TICKET;
+                                break;
+                            case 101: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_CONNECTION_LIMIT_OVER;
+                                break;
+                            case 102: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MAX_CONTINUE_COUNT;
+                                break;
+                            case 103: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MAX_REGIST_COUNT;
+                                break;
+                            case 104: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_BLACK_LIST_IP;
+                                break;
+                            case 105: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PAYMENT_MAX_PENDING_COUNT;
+                                break;
+                            case 106: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_BLACK_RANK;
+                                break;
+                            case 1001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_SYSTEM;
+                                break;
+                            case 1002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DB_ERROR;
+                                break;
+                            case 1003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DB_UNIQUE_ERROR;
+                                break;
+                            case 1004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_PARAM;
+                                break;
+                            case 1005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_CENSORED_WORD;
+                                break;
+                            case 1006: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_GAME_DATA;
+                                break;
+                            case 1007: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FAIL_ENCODE_CHAT;
+                                break;
+                            case 1008: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_LOBBY_MENU;
+                                break;
+                            case 1009: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_ARCOUNT_ID;
+                                break;
+                            case 1010: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_ARCOUNT_PASSWORD;
+                                break;
+                            case 1011: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_URA_DATA;
+                                break;
+                            case 1012: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_EXP_VALUE;
+                                break;
+                            case 1013: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_MAP_DATA;
+                                break;
+                            case 1014: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_MAP_NAME;
+                                break;
+                            case 1015: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_FRIEND_LIST;
+                                break;
+                            case 2001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NO_LIVE_DATA;
+                                break;
+                            case 2002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MAX_GUEST_USER;
+                                break;
+                            case 2003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DENIED_MY_ATTEND;
+                                break;
+                            case 2004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DENIED_YOUR_ATTEND;
+                                break;
+                            case 2005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_ATTEND_LIVE;
+                                break;
+                            case 2006: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PARTNERNAME_DUPLICATE;
+                                break;
+                            case 2007: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_LIVEID_DUPLICATE;
+                                break;
+                            case 2008: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_LIVE_CLOSE_DUPLICATE;
+                                break;
+                            case 2009: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_REMOVE_NOTEADY;
+                                break;
+                            case 2010: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_NOT_SPECTATE;
+                                break;
+                            case 2011: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_ATTEND_STANBY;
+                                break;
+                            case 2012: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_LIVE_MAINTENANCE;
+                                break;
+                            case 2013: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_NOT_RECRUIT;
+                                break;
+                            case 2014: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_OWNER_LEAVE_STATE;
+                                break;
+                            case 2015: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REFEREE_ALREADY_ATTEND;
+                                break;
+                            case 2016: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_OTHER_REFEREE_ATTEND;
+                                break;
+                            case 2017: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REFEREE_LIMIT_LIVE;
+                                break;
+                            case 2018: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REFEREE_LIMIT_STANDBY;
+                                break;
+                            case 2019: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REFEREE_CONNECT_NONE;
+                                break;
+                            case 2020: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ORG_MEMBER_LOCKED;
+                                break;
+                            case 2021: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DISSOLVE_CHUNKWAR;
+                                break;
+                            case 2022: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DISSOLVE_ORG;
+                                break;
+                            case 2023: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_KICKED_BEFORE;
+                                break;
+                            case 2024: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TIME_OUT_REFEREE;
+                                break;
+                            case 2025: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TIME_OUT_OWNER;
+                                break;
+                            case 2026: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_LIVE_LIMIT_START;
+                                break;
+                            case 2027: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_OTHER_REFEREE_ATTEND_STANDBY;
+                                break;
+                            case 2028: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_OWNER_INVALID;
+                                break;
+                            case 2029: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REFEREE_ALREADY_ATTEND_STANDBY;
+                                break;
+                            case 2030: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REFEREE_ACCEPT_IS_FALSE;
+                                break;
+                            case 2031: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_FOUND_MATCHING_BACKUP_LIVE_INFO;
+                                break;
+                            case 2032: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_UPDATE_CLOSE_BACKUP_LIVE;
+                                break;
+                            case 2033: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_AUTO_RESTART_UNSET;
+                                break;
+                            case 2034: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_AUTO_RESTART_SET;
+                                break;
+                            // The numbering jumps from 2034 to 2045; values 2035 through 2044 have
+                            // no case and raise the enum error.
+                            case 2045: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_ATTEND_VIEWING;
+                                break;
+                            case 2046: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_OTHER_REFEREE_ATTEND_VIEWING;
+                                break;
+                            case 2047: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REFEREE_LIMIT_VIEWING;
+                                break;
+                            case 2048: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_VIEWING_TIME;
+                                break;
+                            case 2049: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REFEREE_TIME_IS_NEGATIVE;
+                                break;
+                            case 2050: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_VIEWING_CHANNEL;
+                                break;
+                            case 2051: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_GAMETIME_FOR_SKIP;
+                                break;
+                            case 2052: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_PLAY_VIEWING;
+                                break;
+                            case 2053: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_OWNER_CANCEL;
+                                break;
+                            case 3001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TIMEOUT;
+                                break;
+                            case 3002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REPLY_WRONG;
+                                break;
+                            case 3003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NEED_REFRESH;
+                                break;
+                            case 3004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_ENOUGH_POINT;
+                                break;
+                            case 3005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_EVENT_GROUP;
+                                break;
+                            case 3006: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NEED_BEGIN_SEQUENCE;
+                                break;
+                            case 3007: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAYMODE_CHANGE_STOP;
+                                break;
+                            case 3008: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_CLIENTSTATE;
+                                break;
+                            case 3009: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_OPERATION;
+                                break;
+                            case 3010: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_ATTEND;
+                                break;
+                            case 3011: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REFEREE_CANCEL;
+                                break;
+                            case 3012: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NEED_RECOVERY;
+                                break;
+                            case 3013: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MAINTENANCE;
+                                break;
+                            case 3014: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_CANCEL_PARALLEL_EVENT;
+                                break;
+                            case 3015: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_EVENT_IS_NOT_EXIST;
+                                break;
+                            case 4001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_EXIST;
+                                break;
+                            case 4002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NAME_COLLISION;
+                                break;
+                            case 4003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_OWNER;
+                                break;
+                            case 4004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_MAINTENANCE;
+                                break;
+                            case 4005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_NO_OPEN;
+                                break;
+                            case 4006: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_SPACESTATION_NO_OPEN;
+                                break;
+                            case 4007: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_NO_ARRIVAL;
+                                break;
+                            case 4008: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_LIMIT;
+                                break;
+                            case 4009: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_NO_CHUNKWAR;
+                                break;
+                            case 4010: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_MEMBER_LIMIT;
+                                break;
+                            case 4011: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_LEVEL_LIMIT;
+                                break;
+                            case 4012: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_NO_CHANGE_OPPONENT;
+                                break;
+                            case 4013: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_ENTRY_FINAL;
+                                break;
+                            case 4014: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_SAME_ENTRY_TOURNAMENT;
+                                break;
+                            case 4015: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_TRULY_MEMBER_LIMIT;
+                                break;
+                            case 4016: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_TEAM_WORDFREE_LIMIT;
+                                break;
+                            case 4017: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_NO_CHUNKWAR_MEMBER;
+                                break;
+                            case 4018: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_CHUNKWAR_LEVEL_LIMIT;
+                                break;
+                            case 4019: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_CHUNKWAR_ALLIANCE_LIMIT;
+                                break;
+                            case 4020: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_MEMBER_MAX_LIMIT;
+                                break;
+                            case 4021: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_NO_TEAM_MEMBER;
+                                break;
+                            case 4022: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_ORGANIZE_TEAM_LEVEL_LIMIT;
+                                break;
+                            case 4501: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TITLEDATA_MESSAGEDATA;
+                                break;
+                            case 4502: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MESSAGE_FIND_ERROR;
+                                break;
+                            case 4503: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MESSAGE_UPDATE_EXPIRE;
+                                break;
+                            case 4504: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NP_TOKEN_ERROR;
+                                break;
+                            case 5001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_KRATOS_RANKING_OUT_OF_DATE;
+                                break;
+                            case 5002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MOD_RANKING_OUT_OF_DATE;
+                                break;
+                            case 5003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DONKEY_OUT_OF_DATE;
+                                break;
+                            case 6001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_SERIAL_NUMBER_NOT_EXIST_ERROR;
+                                break;
+                            case 6002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_SERIAL_NUMBER_USED_BEFORE_ERROR;
+                                break;
+                            case 6003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INST_SERIAL_NUMBER_SERVICE_END_ERROR;
+                                break;
+                            case 7001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RECV_IMAGE_TOO_LARGE;
+                                break;
+                            case 7002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_WIDTH_IMAGE_TOO_LARGE;
+                                break;
+                            case 7003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_HEIGHT_IMAGE_TOO_LARGE;
+                                break;
+                            case 7004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FILE_OPEN_ERROR;
+                                break;
+                            case 7005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FILE_READ_ERROR;
+                                break;
+                            case 7006: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DECODE_ERROR;
+                                break;
+                            case 7007: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DECODE_UNKNOWN_ERROR;
+                                break;
+                            case 7008: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DECODE_UNSUPPORT;
+                                break;
+                            case 7009: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ENCODE_ERROR;
+                                break;
+                            case 7010: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FILE_WRITE_ERROR;
+                                break;
+                            case 7011: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_SIZE_CALC_ERROR;
+                                break;
+                            case 7012: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TWITTER_POST_ERROR;
+                                break;
+                            case 7013: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TWITTER_NO_TWITTER_ID;
+                                break;
+                            case 8001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_STOP_RESET_GAME_DATA;
+                                break;
+                            case 8002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_LIMIT_RESET_GAME_DATA;
+                                break;
+                            case 9001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_KEYCHIP_ERROR;
+                                break;
+                            case 9002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_KEYCHIP_GEN_ERROR;
+                                break;
+                            case 9003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_KEYCHIP_UPDATE_ERROR;
+                                break;
+                            case 9004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ICCARD_FORMAT_NG;
+                                break;
+                            case 9005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ICCARD_DOUBLING_ENTRY_NG;
+                                break;
+                            case 10001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PCL_SAVE_INFO_NO_DATA;
+                                break;
+                            case 10002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PCL_SAVE_INFO_NO_MATCH;
+                                break;
+                            case 10501: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ENCODE_URA_PASS;
+                                break;
+                            case 10502: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DECODE_URA_PASS;
+                                break;
+                            case 10503: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DUPLICATE_REQUEST;
+                                break;
+                            case 11001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAY_LOG_NO_DATA;
+                                break;
+                            case 11002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAY_LOG_NO_DATA_HERE;
+                                break;
+                            case 11003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAY_LOG_NO_LAST_DATA;
+                                break;
+                            case 11004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAY_LOG_NO_CHUNK;
+                                break;
+                            case 11005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAY_LOG_MS_EMPTY;
+                                break;
+                            case 11006: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAY_LOG_SHOULD_DECODE;
+                                break;
+                            case 11007: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAY_LOG_DECODE_HERE_ERROR;
+                                break;
+                            case 11008: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAY_LOG_SHOULD_DECRYPT;
+                                break;
+                            case 11009: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAY_LOG_DECRYPT_ERROR;
+                                break;
+                            case 11010: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAY_LOG_WRITE_ERROR;
+                                break;
+                            case 11501: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REC_LOG_NO_DATA;
+                                break;
+                            case 11502: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REC_LOG_NO_DATA_HERE;
+                                break;
+                            case 11503: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REC_LOG_NO_LAST_DATA;
+                                break;
+                            case 11504: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REC_LOG_NO_CHUNK;
+                                break;
+                            case 11505: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REC_LOG_MS_EMPTY;
+                                break;
+                            case 11506: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REC_LOG_SHOULD_DECODE;
+                                break;
+                            case 11507: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REC_LOG_DECODE_HERE_ERROR;
+                                break;
+                            case 11508: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REC_LOG_SHOULD_DECRYPT;
+                                break;
+                            case 11509: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REC_LOG_DECRYPT_ERROR;
+                                break;
+                            case 11510: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REC_LOG_WRITE_ERROR;
+                                break;
+                            case 12001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_MODE_LIST_NONE;
+                                break;
+                            case 12002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_TARGET_UNKNOWN;
+                                break;
+                            case 12003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_MODE_UNKNOWN;
+                                break;
+                            case 12004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_TIME_UNKNOWN;
+                                break;
+                            case 12005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_OUT_OF_TERM;
+                                break;
+                            case 12006: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_ID_UNKNOWN;
+                                break;
+                            case 12007: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_TIME_OVER;
+                                break;
+                            case 12008: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_FINISHED;
+                                break;
+                            case 12009: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_INVALID_SCORE;
+                                break;
+                            case 12010: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_INVALID_MODE_DATA;
+                                break;
+                            case 12011: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_SCORE_NO_UPDATE;
+                                break;
+                            case 12012: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_ROOKIE_LIMITATION;
+                                break;
+                            case 12013: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_SEASONTOP_NONE;
+                                break;
+                            case 12014: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_SEASONTOP_NG;
+                                break;
+                            case 12015: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_SEASONTOP_OUT_OF_RANGE;
+                                break;
+                            case 12016: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_SEASONTOP_ABOLITION;
+                                break;
+                            case 12017: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_SEASONTOP_NOT_RANKING;
+                                break;
+                            case 12018: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_MATRIX_NONE;
+                                break;
+                            case 12019: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_ONLINE_OUT_OF_RANGE;
+                                break;
+                            case 12020: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_INVAILD_RATING;
+                                break;
+                            case 12021: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_UNRATED;
+                                break;
+                            case 12022: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_RANK_DATE_RANGE_CHECK_FAILED;
+                                break;
+                            case 12501: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MIRAGE_NO_CHUNK;
+                                break;
+                            case 12502: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MIRAGE_NO_DATA;
+                                break;
+                            case 13001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TBLC_SONG_NONE;
+                                break;
+                            case 13002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TBLC_CHART_NONE;
+                                break;
+                            case 13003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TBLC_QUEST_NONE;
+                                break;
+                            case 13004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TBLC_BINGO_SHEET_NONE;
+                                break;
+                            case 13501: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ADMINISTER_PAGEREPLAY_NOKEY;
+                                break;
+                            case 13502: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ADMINISTER_PAGEREPLAY_FLAG;
+                                break;
+                            case 13503: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ADMINISTER_REDUCEGLOBALPOINT;
+                                break;
+                            case 13504: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ADMINISTER_SETGLOBALPOINT;
+                                break;
+                            case 13505: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_BINGO_SELECTION;
+                                break;
+                            case 14001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_QUEST_NO_CLEAR_TYPE;
+                                break;
+                            case 14002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_QUEST_TABLE_ERROR;
+                                break;
+                            case 14003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_QUEST_DATE_ERROR;
+                                break;
+                            case 14004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_QUEST_PLAYED_COUNT_ERROR;
+                                break;
+                            case 14005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_QUEST_ID_ERROR;
+                                break;
+                            case 14006: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_QUEST_ON_TIME_NOT_START;
+                                break;
+                            case 14007: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_QUEST_ON_TIME_END;
+                                break;
+                            case 14501: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_BINGO_NO_COIN;
+                                break;
+                            case 14502: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_BINGO_BOARD_NO_SELECTION_VALUE;
+                                break;
+                            case 14503: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_BINGO_SELECTION_ERROR;
+                                break;
+                            case 14504: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAYED_SELECTION;
+                                break;
+                            case 15001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FAVORITE_INSERT_ERROR;
+                                break;
+                            case 15002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FAVORITE_MIS_MATCH;
+                                break;
+                            case 15003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FAVORITE_DELETE_ERROR;
+                                break;
+                            case 15004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FOOT_INSERT_ERROR;
+                                break;
+                            case 15005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FOOT_MIS_MATCH;
+                                break;
+                            case 15006: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_AVATAR_INSERT_ERROR;
+                                break;
+                            case 15007: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_AVATAR_MIS_MATCH;
+                                break;
+                            case 15008: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_AVATAR_INSERT_ERROR_CAUSE_DRESS_UP;
+                                break;
+                            case 15009: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_AVATAR_INSERT_ERROR_CAUSE_ACHIEVEMENT;
+                                break;
+                            case 15010: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_AVATAR_UPDATE_ERROR;
+                                break;
+                            case 15011: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_AVATAR_DELETE_ERROR;
+                                break;
+                            case 15012: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_AVATAR_DELETE_MIS_MATCH;
+                                break;
+                            case 15013: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_BGA_INSERT_ERROR;
+                                break;
+                            case 15014: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_BGA_MIS_MATCH;
+                                break;
+                            case 15015: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_BGA_DELETE_ERROR;
+                                break;
+                            case 15016: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_VOLTEX_INSERT_ERROR;
+                                break;
+                            case 15017: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_VOLTEX_MIS_MATCH;
+                                break;
+                            case 15018: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_VOLTEX_DELETE_ERROR;
+                                break;
+                            case 15019: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FONT_INSERT_ERROR;
+                                break;
+                            case 15020: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FONT_MIS_MATCH;
+                                break;
+                            case 15021: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FONT_DELETE_ERROR;
+                                break;
+                            case 15022: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PKGEFFECT_INSERT_ERROR;
+                                break;
+                            case 15023: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PKGEFFECT_MIS_MATCH;
+                                break;
+                            case 15024: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PKGEFFECT_DELETE_ERROR;
+                                break;
+                            case 15025: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PARTSGROUP_INSERT_ERROR;
+                                break;
+                            case 15026: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PARTSGROUP_MIS_MATCH;
+                                break;
+                            case 15027: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_PARTSGROUP_DELETE_ERROR;
+                                break;
+                            case 15028: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_AVATAR_INSERT_ERROR_CAUSE_EVENT;
+                                break;
+                            case 15501: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ONETIME_FILL_IN_DATE;
+                                break;
+                            case 15502: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ONETIME_FILL_IN_COUNT;
+                                break;
+                            case 15503: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ONETIME_ALREADY_GET;
+                                break;
+                            case 15504: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ONETIME_NOT_FILL_IN_TARGET;
+                                break;
+                            case 15505: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ONETIME_JUDGE_ERROR;
+                                break;
+                            case 15506: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ONETIME_UPDATE_LASTLOGIN_ERROR;
+                                break;
+                            case 15507: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ONETIME_UPDATE_PLAYHISTORY_ERROR;
+                                break;
+                            case 15508: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ONETIME_EVENT_DATE_OUTSIDE;
+                                break;
+                            case 16001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FRIEND_ALREADY_REQ_FRIEND;
+                                break;
+                            case 16002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FRIEND_ALREADY_FRIEND;
+                                break;
+                            case 16003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FRIEND_OVER_MAX_FRIEND;
+                                break;
+                            case 16004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FRIEND_ALREADY_PENDING_FRIEND;
+                                break;
+                            case 16005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FRIEND_BLOCK;
+                                break;
+                            case 16101: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_EXTRA_VOLTEX_INSERT_ERROR;
+                                break;
+                            case 16111: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_GLTLOG_ROUTEKEY_DUPLICATED;
+                                break;
+                            case 16112: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_GLTLOG_ROUTEKEY_HEADER_INVALID;
+                                break;
+                            case 16113: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_GLTLOG_ROUTEKEY_LENGTH_INVALID;
+                                break;
+                            case 99900: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_SIM_LOGIN_ERROR;
+                                break;
+                            case 99901: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_SIM_CONNECT_ERROR;
+                                break;
+                            case 99902: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_SIM_DISCONNECT_ERROR;
+                                break;
+                            // The largest codes run above one million and still fit easily within
+                            // the 32-bit value read above.
+                            case 1000001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_CASCADE_SPLIT;
+                                break;
+                            case 1000101: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_STOP_SERVER_ON_CM;
+                                break;
+                            case 1000201: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_SERVER_DOWN;
+                                break;
+                            case 1000202: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_CASCADE_ERROR;
+                                break;
+                            case 1000203: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_CONV_ERROR;
+                                break;
+                            case 1000204: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_MAIL_SEND_ERROR_UNKNOWN;
+                                break;
+                            case 1000301: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_WARNING_LIMIT_QUEUE_SIZE;
+                                break;
+                            case 1000302: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_WARNING_LIMIT_WIRTE_SIZE;
+                                break;
+                            case 1000401: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NOTICE_CONV_NOOP;
+                                break;
+                            case 1000501: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_IAP_OUT_OF_REPORT_TERM;
+                                break;
+                            case 1000502: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_IAP_NOT_SAME_USER;
+                                break;
+                            case 1000503: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_IAP_ALREADY_CALCULATED;
+                                break;
+                            case 1000511: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_NFR_ALL_ALREADY_CALCULATED;
+                                break;
+                            case 1000512: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_NFR_ALREADY_COUNTREPORT;
+                                break;
+                            case 1000521: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_IPA_ALREADY_CALCULATED;
+                                break;
+                            case 1000531: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_EAMUSEMENT;
+                                break;
+                            case 1000532: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_ACTIVEREPORT;
+                                break;
+                            case 1000601: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ERROR_SWHELPER_TIMEOUT;
+                                break;
+                            // Any unmapped value raises an exception from the reader, so the whole
+                            // read fails instead of storing an unknown result; nothing after this
+                            // point runs for that field.
+                            default: source.ThrowEnumException(typeof(the_nine_messages_result.E_PROTO_RESULT), value); break;
+                        }
+                        // Reached only after a case above has set result, so the instance never
+                        // receives an unmapped code.
+                        instance.result = result;
+                        // Marks the result as present; without it, a received success code of zero
+                        // could not be told apart from a message that did not carry field 16.
+                        instance.resultSpecified = true;
+                        break;
+                    case 17:
+                        // Same lazy creation as for field 16, since field 17 may be the first
+                        // field in the data.
+                        if (instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new the_nine_messages_game_event.ResGameDataKey(), source);
+                        var str = source.ReadString();
+                        // A null string leaves any earlier key in place rather than clearing it,
+                        // while the specified flag below is still set.
+                        if (str != null) instance.game_data_key = str;
+                        // Set after every field 17, including an empty string, so presence is
+                        // recorded independently of the key's content.
+                        instance.game_data_keySpecified = true;
+                        break;
+                    default:
+                        // Unknown fields also force the instance to exist, since the extension
+                        // data has to be stored on some object.
+                        if (instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new the_nine_messages_game_event.ResGameDataKey(), source);
+                        // Copies the unread field into the instance's extension data, so data from
+                        // newer senders survives a read and later write instead of being dropped.
+                        source.AppendExtensionData(instance);
+                        break;
+                }
+            
+            // Covers input with no fields at all: the loop never runs, so the instance is created
+            // here and the caller still receives a non-null object with neither specified flag
+            // set.
+            if (instance is null) ProtoBuf.ProtoReader.NoteObject(instance = new the_nine_messages_game_event.ResGameDataKey(), source);
+            return instance;
+        }
+}

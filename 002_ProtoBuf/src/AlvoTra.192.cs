@@ -1,0 +1,424 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class AlvoTra : TypeModel
+{
+    /// <summary>
+    /// Reads one ResChangeGuildName message from the reader. The message uses field 16 for the
+    /// result code, 17 for the money sub-message and 18 for the new name, and its fields may come
+    /// in any order. If obj is passed in, fields are merged into that instance. If obj is null, an
+    /// instance is created when it is first needed. Every path that returns gives back a non-null
+    /// object, even when the input has no fields at all.
+    /// </summary>
+    private static the_nine_messages_game_guild.ResChangeGuildName Read(the_nine_messages_game_guild.ResChangeGuildName obj, ProtoReader reader)
+    {
+        // _result is declared outside the loop, so it keeps its value across repeated occurrences
+        // of field 16. Each occurrence overwrites it, so the last valid one wins. Its default is
+        // 0, but it is only copied into obj after a value has been matched, so that default never
+        // reaches obj by itself.
+        the_nine_messages_result.E_PROTO_RESULT _result = default(the_nine_messages_result.E_PROTO_RESULT);
+        // Field numbers are always positive in a valid stream, so a return of 0 marks the end of
+        // this message or sub-message.
+        int fieldNumber;
+        // The loop ends when ReadFieldHeader returns 0. Anything that produces no field header,
+        // including an empty input, skips the loop entirely.
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                // Field 16 carries the result code as a varint-encoded Int32.
+                case 16:
+                    // Any of the three known fields, or an unknown one, may be the first field on
+                    // the wire. That is why each branch creates obj itself when it is still null.
+                    if (obj == null)
+                    {
+                        obj = new the_nine_messages_game_guild.ResChangeGuildName();
+                        // NoteObject registers the new instance with the reader before any content
+                        // is read into it. It is called right after construction in every branch,
+                        // so the registration happens exactly once, whichever field comes first.
+                        ProtoReader.NoteObject(obj, reader);
+                    }
+
+                    // The raw integer is read first and only converted to the enum once the switch
+                    // has accepted it. This way an unknown number never becomes an out-of-range
+                    // enum value stored on obj.
+                    int enumValue = reader.ReadInt32();
+                    // This switch works as a whitelist of result codes. A code sent by the server
+                    // is only accepted if it has its own case here. When a member is added to
+                    // E_PROTO_RESULT, a matching case must be added too. Otherwise every reply
+                    // carrying that code throws instead of being read.
+                    switch (enumValue)
+                    {
+                        case 0: _result = (the_nine_messages_result.E_PROTO_RESULT)0; break;
+                        case 1: _result = (the_nine_messages_result.E_PROTO_RESULT)1; break;
+                        case 2: _result = (the_nine_messages_result.E_PROTO_RESULT)2; break;
+                        case 3: _result = (the_nine_messages_result.E_PROTO_RESULT)3; break;
+                        case 4: _result = (the_nine_messages_result.E_PROTO_RESULT)4; break;
+                        case 5: _result = (the_nine_messages_result.E_PROTO_RESULT)5; break;
+                        case 6: _result = (the_nine_messages_result.E_PROTO_RESULT)6; break;
+                        case 7: _result = (the_nine_messages_result.E_PROTO_RESULT)7; break;
+                        case 8: _result = (the_nine_messages_result.E_PROTO_RESULT)8; break;
+                        case 9: _result = (the_nine_messages_result.E_PROTO_RESULT)9; break;
+                        case 10: _result = (the_nine_messages_result.E_PROTO_RESULT)10; break;
+                        case 11: _result = (the_nine_messages_result.E_PROTO_RESULT)11; break;
+                        case 12: _result = (the_nine_messages_result.E_PROTO_RESULT)12; break;
+                        case 13: _result = (the_nine_messages_result.E_PROTO_RESULT)13; break;
+                        case 14: _result = (the_nine_messages_result.E_PROTO_RESULT)14; break;
+                        case 101: _result = (the_nine_messages_result.E_PROTO_RESULT)101; break;
+                        case 102: _result = (the_nine_messages_result.E_PROTO_RESULT)102; break;
+                        case 103: _result = (the_nine_messages_result.E_PROTO_RESULT)103; break;
+                        case 104: _result = (the_nine_messages_result.E_PROTO_RESULT)104; break;
+                        case 105: _result = (the_nine_messages_result.E_PROTO_RESULT)105; break;
+                        case 106: _result = (the_nine_messages_result.E_PROTO_RESULT)106; break;
+                        case 1001: _result = (the_nine_messages_result.E_PROTO_RESULT)1001; break;
+                        case 1002: _result = (the_nine_messages_result.E_PROTO_RESULT)1002; break;
+                        case 1003: _result = (the_nine_messages_result.E_PROTO_RESULT)1003; break;
+                        case 1004: _result = (the_nine_messages_result.E_PROTO_RESULT)1004; break;
+                        case 1005: _result = (the_nine_messages_result.E_PROTO_RESULT)1005; break;
+                        case 1006: _result = (the_nine_messages_result.E_PROTO_RESULT)1006; break;
+                        case 1007: _result = (the_nine_messages_result.E_PROTO_RESULT)1007; break;
+                        case 1008: _result = (the_nine_messages_result.E_PROTO_RESULT)1008; break;
+                        case 1009: _result = (the_nine_messages_result.E_PROTO_RESULT)1009; break;
+                        case 1010: _result = (the_nine_messages_result.E_PROTO_RESULT)1010; break;
+                        case 1011: _result = (the_nine_messages_result.E_PROTO_RESULT)1011; break;
+                        case 1012: _result = (the_nine_messages_result.E_PROTO_RESULT)1012; break;
+                        case 1013: _result = (the_nine_messages_result.E_PROTO_RESULT)1013; break;
+                        case 1014: _result = (the_nine_messages_result.E_PROTO_RESULT)1014; break;
+                        case 1015: _result = (the_nine_messages_result.E_PROTO_RESULT)1015; break;
+                        case 2001: _result = (the_nine_messages_result.E_PROTO_RESULT)2001; break;
+                        case 2002: _result = (the_nine_messages_result.E_PROTO_RESULT)2002; break;
+                        case 2003: _result = (the_nine_messages_result.E_PROTO_RESULT)2003; break;
+                        case 2004: _result = (the_nine_messages_result.E_PROTO_RESULT)2004; break;
+                        case 2005: _result = (the_nine_messages_result.E_PROTO_RESULT)2005; break;
+                        case 2006: _result = (the_nine_messages_result.E_PROTO_RESULT)2006; break;
+                        case 2007: _result = (the_nine_messages_result.E_PROTO_RESULT)2007; break;
+                        case 2008: _result = (the_nine_messages_result.E_PROTO_RESULT)2008; break;
+                        case 2009: _result = (the_nine_messages_result.E_PROTO_RESULT)2009; break;
+                        case 2010: _result = (the_nine_messages_result.E_PROTO_RESULT)2010; break;
+                        case 2011: _result = (the_nine_messages_result.E_PROTO_RESULT)2011; break;
+                        case 2012: _result = (the_nine_messages_result.E_PROTO_RESULT)2012; break;
+                        case 2013: _result = (the_nine_messages_result.E_PROTO_RESULT)2013; break;
+                        case 2014: _result = (the_nine_messages_result.E_PROTO_RESULT)2014; break;
+                        case 2015: _result = (the_nine_messages_result.E_PROTO_RESULT)2015; break;
+                        case 2016: _result = (the_nine_messages_result.E_PROTO_RESULT)2016; break;
+                        case 2017: _result = (the_nine_messages_result.E_PROTO_RESULT)2017; break;
+                        case 2018: _result = (the_nine_messages_result.E_PROTO_RESULT)2018; break;
+                        case 2019: _result = (the_nine_messages_result.E_PROTO_RESULT)2019; break;
+                        case 2020: _result = (the_nine_messages_result.E_PROTO_RESULT)2020; break;
+                        case 2021: _result = (the_nine_messages_result.E_PROTO_RESULT)2021; break;
+                        case 2022: _result = (the_nine_messages_result.E_PROTO_RESULT)2022; break;
+                        case 2023: _result = (the_nine_messages_result.E_PROTO_RESULT)2023; break;
+                        case 2024: _result = (the_nine_messages_result.E_PROTO_RESULT)2024; break;
+                        case 2025: _result = (the_nine_messages_result.E_PROTO_RESULT)2025; break;
+                        case 2026: _result = (the_nine_messages_result.E_PROTO_RESULT)2026; break;
+                        case 2027: _result = (the_nine_messages_result.E_PROTO_RESULT)2027; break;
+                        case 2028: _result = (the_nine_messages_result.E_PROTO_RESULT)2028; break;
+                        case 2029: _result = (the_nine_messages_result.E_PROTO_RESULT)2029; break;
+                        case 2030: _result = (the_nine_messages_result.E_PROTO_RESULT)2030; break;
+                        case 2031: _result = (the_nine_messages_result.E_PROTO_RESULT)2031; break;
+                        case 2032: _result = (the_nine_messages_result.E_PROTO_RESULT)2032; break;
+                        case 2033: _result = (the_nine_messages_result.E_PROTO_RESULT)2033; break;
+                        case 2034: _result = (the_nine_messages_result.E_PROTO_RESULT)2034; break;
+                        case 2045: _result = (the_nine_messages_result.E_PROTO_RESULT)2045; break;
+                        case 2046: _result = (the_nine_messages_result.E_PROTO_RESULT)2046; break;
+                        case 2047: _result = (the_nine_messages_result.E_PROTO_RESULT)2047; break;
+                        case 2048: _result = (the_nine_messages_result.E_PROTO_RESULT)2048; break;
+                        case 2049: _result = (the_nine_messages_result.E_PROTO_RESULT)2049; break;
+                        case 2050: _result = (the_nine_messages_result.E_PROTO_RESULT)2050; break;
+                        case 2051: _result = (the_nine_messages_result.E_PROTO_RESULT)2051; break;
+                        case 2052: _result = (the_nine_messages_result.E_PROTO_RESULT)2052; break;
+                        case 2053: _result = (the_nine_messages_result.E_PROTO_RESULT)2053; break;
+                        case 3001: _result = (the_nine_messages_result.E_PROTO_RESULT)3001; break;
+                        case 3002: _result = (the_nine_messages_result.E_PROTO_RESULT)3002; break;
+                        case 3003: _result = (the_nine_messages_result.E_PROTO_RESULT)3003; break;
+                        case 3004: _result = (the_nine_messages_result.E_PROTO_RESULT)3004; break;
+                        case 3005: _result = (the_nine_messages_result.E_PROTO_RESULT)3005; break;
+                        case 3006: _result = (the_nine_messages_result.E_PROTO_RESULT)3006; break;
+                        case 3007: _result = (the_nine_messages_result.E_PROTO_RESULT)3007; break;
+                        case 3008: _result = (the_nine_messages_result.E_PROTO_RESULT)3008; break;
+                        case 3009: _result = (the_nine_messages_result.E_PROTO_RESULT)3009; break;
+                        case 3010: _result = (the_nine_messages_result.E_PROTO_RESULT)3010; break;
+                        case 3011: _result = (the_nine_messages_result.E_PROTO_RESULT)3011; break;
+                        case 3012: _result = (the_nine_messages_result.E_PROTO_RESULT)3012; break;
+                        case 3013: _result = (the_nine_messages_result.E_PROTO_RESULT)3013; break;
+                        case 3014: _result = (the_nine_messages_result.E_PROTO_RESULT)3014; break;
+                        case 3015: _result = (the_nine_messages_result.E_PROTO_RESULT)3015; break;
+                        case 4001: _result = (the_nine_messages_result.E_PROTO_RESULT)4001; break;
+                        case 4002: _result = (the_nine_messages_result.E_PROTO_RESULT)4002; break;
+                        case 4003: _result = (the_nine_messages_result.E_PROTO_RESULT)4003; break;
+                        case 4004: _result = (the_nine_messages_result.E_PROTO_RESULT)4004; break;
+                        case 4005: _result = (the_nine_messages_result.E_PROTO_RESULT)4005; break;
+                        case 4006: _result = (the_nine_messages_result.E_PROTO_RESULT)4006; break;
+                        case 4007: _result = (the_nine_messages_result.E_PROTO_RESULT)4007; break;
+                        case 4008: _result = (the_nine_messages_result.E_PROTO_RESULT)4008; break;
+                        case 4009: _result = (the_nine_messages_result.E_PROTO_RESULT)4009; break;
+                        case 4010: _result = (the_nine_messages_result.E_PROTO_RESULT)4010; break;
+                        case 4011: _result = (the_nine_messages_result.E_PROTO_RESULT)4011; break;
+                        case 4012: _result = (the_nine_messages_result.E_PROTO_RESULT)4012; break;
+                        case 4013: _result = (the_nine_messages_result.E_PROTO_RESULT)4013; break;
+                        case 4014: _result = (the_nine_messages_result.E_PROTO_RESULT)4014; break;
+                        case 4015: _result = (the_nine_messages_result.E_PROTO_RESULT)4015; break;
+                        case 4016: _result = (the_nine_messages_result.E_PROTO_RESULT)4016; break;
+                        case 4017: _result = (the_nine_messages_result.E_PROTO_RESULT)4017; break;
+                        case 4018: _result = (the_nine_messages_result.E_PROTO_RESULT)4018; break;
+                        case 4019: _result = (the_nine_messages_result.E_PROTO_RESULT)4019; break;
+                        case 4020: _result = (the_nine_messages_result.E_PROTO_RESULT)4020; break;
+                        case 4021: _result = (the_nine_messages_result.E_PROTO_RESULT)4021; break;
+                        case 4022: _result = (the_nine_messages_result.E_PROTO_RESULT)4022; break;
+                        case 4501: _result = (the_nine_messages_result.E_PROTO_RESULT)4501; break;
+                        case 4502: _result = (the_nine_messages_result.E_PROTO_RESULT)4502; break;
+                        case 4503: _result = (the_nine_messages_result.E_PROTO_RESULT)4503; break;
+                        case 4504: _result = (the_nine_messages_result.E_PROTO_RESULT)4504; break;
+                        case 5001: _result = (the_nine_messages_result.E_PROTO_RESULT)5001; break;
+                        case 5002: _result = (the_nine_messages_result.E_PROTO_RESULT)5002; break;
+                        case 5003: _result = (the_nine_messages_result.E_PROTO_RESULT)5003; break;
+                        case 6001: _result = (the_nine_messages_result.E_PROTO_RESULT)6001; break;
+                        case 6002: _result = (the_nine_messages_result.E_PROTO_RESULT)6002; break;
+                        case 6003: _result = (the_nine_messages_result.E_PROTO_RESULT)6003; break;
+                        case 7001: _result = (the_nine_messages_result.E_PROTO_RESULT)7001; break;
+                        case 7002: _result = (the_nine_messages_result.E_PROTO_RESULT)7002; break;
+                        case 7003: _result = (the_nine_messages_result.E_PROTO_RESULT)7003; break;
+                        case 7004: _result = (the_nine_messages_result.E_PROTO_RESULT)7004; break;
+                        case 7005: _result = (the_nine_messages_result.E_PROTO_RESULT)7005; break;
+                        case 7006: _result = (the_nine_messages_result.E_PROTO_RESULT)7006; break;
+                        case 7007: _result = (the_nine_messages_result.E_PROTO_RESULT)7007; break;
+                        case 7008: _result = (the_nine_messages_result.E_PROTO_RESULT)7008; break;
+                        case 7009: _result = (the_nine_messages_result.E_PROTO_RESULT)7009; break;
+                        case 7010: _result = (the_nine_messages_result.E_PROTO_RESULT)7010; break;
+                        case 7011: _result = (the_nine_messages_result.E_PROTO_RESULT)7011; break;
+                        case 7012: _result = (the_nine_messages_result.E_PROTO_RESULT)7012; break;
+                        case 7013: _result = (the_nine_messages_result.E_PROTO_RESULT)7013; break;
+                        case 8001: _result = (the_nine_messages_result.E_PROTO_RESULT)8001; break;
+                        case 8002: _result = (the_nine_messages_result.E_PROTO_RESULT)8002; break;
+                        case 9001: _result = (the_nine_messages_result.E_PROTO_RESULT)9001; break;
+                        case 9002: _result = (the_nine_messages_result.E_PROTO_RESULT)9002; break;
+                        case 9003: _result = (the_nine_messages_result.E_PROTO_RESULT)9003; break;
+                        case 9004: _result = (the_nine_messages_result.E_PROTO_RESULT)9004; break;
+                        case 9005: _result = (the_nine_messages_result.E_PROTO_RESULT)9005; break;
+                        case 10001: _result = (the_nine_messages_result.E_PROTO_RESULT)10001; break;
+                        case 10002: _result = (the_nine_messages_result.E_PROTO_RESULT)10002; break;
+                        case 10501: _result = (the_nine_messages_result.E_PROTO_RESULT)10501; break;
+                        case 10502: _result = (the_nine_messages_result.E_PROTO_RESULT)10502; break;
+                        case 10503: _result = (the_nine_messages_result.E_PROTO_RESULT)10503; break;
+                        case 11001: _result = (the_nine_messages_result.E_PROTO_RESULT)11001; break;
+                        case 11002: _result = (the_nine_messages_result.E_PROTO_RESULT)11002; break;
+                        case 11003: _result = (the_nine_messages_result.E_PROTO_RESULT)11003; break;
+                        case 11004: _result = (the_nine_messages_result.E_PROTO_RESULT)11004; break;
+                        case 11005: _result = (the_nine_messages_result.E_PROTO_RESULT)11005; break;
+                        case 11006: _result = (the_nine_messages_result.E_PROTO_RESULT)11006; break;
+                        case 11007: _result = (the_nine_messages_result.E_PROTO_RESULT)11007; break;
+                        case 11008: _result = (the_nine_messages_result.E_PROTO_RESULT)11008; break;
+                        case 11009: _result = (the_nine_messages_result.E_PROTO_RESULT)11009; break;
+                        case 11010: _result = (the_nine_messages_result.E_PROTO_RESULT)11010; break;
+                        case 11501: _result = (the_nine_messages_result.E_PROTO_RESULT)11501; break;
+                        case 11502: _result = (the_nine_messages_result.E_PROTO_RESULT)11502; break;
+                        case 11503: _result = (the_nine_messages_result.E_PROTO_RESULT)11503; break;
+                        case 11504: _result = (the_nine_messages_result.E_PROTO_RESULT)11504; break;
+                        case 11505: _result = (the_nine_messages_result.E_PROTO_RESULT)11505; break;
+                        case 11506: _result = (the_nine_messages_result.E_PROTO_RESULT)11506; break;
+                        case 11507: _result = (the_nine_messages_result.E_PROTO_RESULT)11507; break;
+                        case 11508: _result = (the_nine_messages_result.E_PROTO_RESULT)11508; break;
+                        case 11509: _result = (the_nine_messages_result.E_PROTO_RESULT)11509; break;
+                        case 11510: _result = (the_nine_messages_result.E_PROTO_RESULT)11510; break;
+                        case 12001: _result = (the_nine_messages_result.E_PROTO_RESULT)12001; break;
+                        case 12002: _result = (the_nine_messages_result.E_PROTO_RESULT)12002; break;
+                        case 12003: _result = (the_nine_messages_result.E_PROTO_RESULT)12003; break;
+                        case 12004: _result = (the_nine_messages_result.E_PROTO_RESULT)12004; break;
+                        case 12005: _result = (the_nine_messages_result.E_PROTO_RESULT)12005; break;
+                        case 12006: _result = (the_nine_messages_result.E_PROTO_RESULT)12006; break;
+                        case 12007: _result = (the_nine_messages_result.E_PROTO_RESULT)12007; break;
+                        case 12008: _result = (the_nine_messages_result.E_PROTO_RESULT)12008; break;
+                        case 12009: _result = (the_nine_messages_result.E_PROTO_RESULT)12009; break;
+                        case 12010: _result = (the_nine_messages_result.E_PROTO_RESULT)12010; break;
+                        case 12011: _result = (the_nine_messages_result.E_PROTO_RESULT)12011; break;
+                        case 12012: _result = (the_nine_messages_result.E_PROTO_RESULT)12012; break;
+                        case 12013: _result = (the_nine_messages_result.E_PROTO_RESULT)12013; break;
+                        case 12014: _result = (the_nine_messages_result.E_PROTO_RESULT)12014; break;
+                        case 12015: _result = (the_nine_messages_result.E_PROTO_RESULT)12015; break;
+                        case 12016: _result = (the_nine_messages_result.E_PROTO_RESULT)12016; break;
+                        case 12017: _result = (the_nine_messages_result.E_PROTO_RESULT)12017; break;
+                        case 12018: _result = (the_nine_messages_result.E_PROTO_RESULT)12018; break;
+                        case 12019: _result = (the_nine_messages_result.E_PROTO_RESULT)12019; break;
+                        case 12020: _result = (the_nine_messages_result.E_PROTO_RESULT)12020; break;
+                        case 12021: _result = (the_nine_messages_result.E_PROTO_RESULT)12021; break;
+                        case 12022: _result = (the_nine_messages_result.E_PROTO_RESULT)12022; break;
+                        case 12501: _result = (the_nine_messages_result.E_PROTO_RESULT)12501; break;
+                        case 12502: _result = (the_nine_messages_result.E_PROTO_RESULT)12502; break;
+                        case 13001: _result = (the_nine_messages_result.E_PROTO_RESULT)13001; break;
+                        case 13002: _result = (the_nine_messages_result.E_PROTO_RESULT)13002; break;
+                        case 13003: _result = (the_nine_messages_result.E_PROTO_RESULT)13003; break;
+                        case 13004: _result = (the_nine_messages_result.E_PROTO_RESULT)13004; break;
+                        case 13501: _result = (the_nine_messages_result.E_PROTO_RESULT)13501; break;
+                        case 13502: _result = (the_nine_messages_result.E_PROTO_RESULT)13502; break;
+                        case 13503: _result = (the_nine_messages_result.E_PROTO_RESULT)13503; break;
+                        case 13504: _result = (the_nine_messages_result.E_PROTO_RESULT)13504; break;
+                        case 13505: _result = (the_nine_messages_result.E_PROTO_RESULT)13505; break;
+                        case 14001: _result = (the_nine_messages_result.E_PROTO_RESULT)14001; break;
+                        case 14002: _result = (the_nine_messages_result.E_PROTO_RESULT)14002; break;
+                        case 14003: _result = (the_nine_messages_result.E_PROTO_RESULT)14003; break;
+                        case 14004: _result = (the_nine_messages_result.E_PROTO_RESULT)14004; break;
+                        case 14005: _result = (the_nine_messages_result.E_PROTO_RESULT)14005; break;
+                        case 14006: _result = (the_nine_messages_result.E_PROTO_RESULT)14006; break;
+                        case 14007: _result = (the_nine_messages_result.E_PROTO_RESULT)14007; break;
+                        case 14501: _result = (the_nine_messages_result.E_PROTO_RESULT)14501; break;
+                        case 14502: _result = (the_nine_messages_result.E_PROTO_RESULT)14502; break;
+                        case 14503: _result = (the_nine_messages_result.E_PROTO_RESULT)14503; break;
+                        case 14504: _result = (the_nine_messages_result.E_PROTO_RESULT)14504; break;
+                        case 15001: _result = (the_nine_messages_result.E_PROTO_RESULT)15001; break;
+                        case 15002: _result = (the_nine_messages_result.E_PROTO_RESULT)15002; break;
+                        case 15003: _result = (the_nine_messages_result.E_PROTO_RESULT)15003; break;
+                        case 15004: _result = (the_nine_messages_result.E_PROTO_RESULT)15004; break;
+                        case 15005: _result = (the_nine_messages_result.E_PROTO_RESULT)15005; break;
+                        case 15006: _result = (the_nine_messages_result.E_PROTO_RESULT)15006; break;
+                        case 15007: _result = (the_nine_messages_result.E_PROTO_RESULT)15007; break;
+                        case 15008: _result = (the_nine_messages_result.E_PROTO_RESULT)15008; break;
+                        case 15009: _result = (the_nine_messages_result.E_PROTO_RESULT)15009; break;
+                        case 15010: _result = (the_nine_messages_result.E_PROTO_RESULT)15010; break;
+                        case 15011: _result = (the_nine_messages_result.E_PROTO_RESULT)15011; break;
+                        case 15012: _result = (the_nine_messages_result.E_PROTO_RESULT)15012; break;
+                        case 15013: _result = (the_nine_messages_result.E_PROTO_RESULT)15013; break;
+                        case 15014: _result = (the_nine_messages_result.E_PROTO_RESULT)15014; break;
+                        case 15015: _result = (the_nine_messages_result.E_PROTO_RESULT)15015; break;
+                        case 15016: _result = (the_nine_messages_result.E_PROTO_RESULT)15016; break;
+                        case 15017: _result = (the_nine_messages_result.E_PROTO_RESULT)15017; break;
+                        case 15018: _result = (the_nine_messages_result.E_PROTO_RESULT)15018; break;
+                        case 15019: _result = (the_nine_messages_result.E_PROTO_RESULT)15019; break;
+                        case 15020: _result = (the_nine_messages_result.E_PROTO_RESULT)15020; break;
+                        case 15021: _result = (the_nine_messages_result.E_PROTO_RESULT)15021; break;
+                        case 15022: _result = (the_nine_messages_result.E_PROTO_RESULT)15022; break;
+                        case 15023: _result = (the_nine_messages_result.E_PROTO_RESULT)15023; break;
+                        case 15024: _result = (the_nine_messages_result.E_PROTO_RESULT)15024; break;
+                        case 15025: _result = (the_nine_messages_result.E_PROTO_RESULT)15025; break;
+                        case 15026: _result = (the_nine_messages_result.E_PROTO_RESULT)15026; break;
+                        case 15027: _result = (the_nine_messages_result.E_PROTO_RESULT)15027; break;
+                        case 15028: _result = (the_nine_messages_result.E_PROTO_RESULT)15028; break;
+                        case 15501: _result = (the_nine_messages_result.E_PROTO_RESULT)15501; break;
+                        case 15502: _result = (the_nine_messages_result.E_PROTO_RESULT)15502; break;
+                        case 15503: _result = (the_nine_messages_result.E_PROTO_RESULT)15503; break;
+                        case 15504: _result = (the_nine_messages_result.E_PROTO_RESULT)15504; break;
+                        case 15505: _result = (the_nine_messages_result.E_PROTO_RESULT)15505; break;
+                        case 15506: _result = (the_nine_messages_result.E_PROTO_RESULT)15506; break;
+                        case 15507: _result = (the_nine_messages_result.E_PROTO_RESULT)15507; break;
+                        case 15508: _result = (the_nine_messages_result.E_PROTO_RESULT)15508; break;
+                        case 16001: _result = (the_nine_messages_result.E_PROTO_RESULT)16001; break;
+                        case 16002: _result = (the_nine_messages_result.E_PROTO_RESULT)16002; break;
+                        case 16003: _result = (the_nine_messages_result.E_PROTO_RESULT)16003; break;
+                        case 16004: _result = (the_nine_messages_result.E_PROTO_RESULT)16004; break;
+                        case 16005: _result = (the_nine_messages_result.E_PROTO_RESULT)16005; break;
+                        case 16101: _result = (the_nine_messages_result.E_PROTO_RESULT)16101; break;
+                        case 16111: _result = (the_nine_messages_result.E_PROTO_RESULT)16111; break;
+                        case 16112: _result = (the_nine_messages_result.E_PROTO_RESULT)16112; break;
+                        case 16113: _result = (the_nine_messages_result.E_PROTO_RESULT)16113; break;
+                        case 99900: _result = (the_nine_messages_result.E_PROTO_RESULT)99900; break;
+                        case 99901: _result = (the_nine_messages_result.E_PROTO_RESULT)99901; break;
+                        case 99902: _result = (the_nine_messages_result.E_PROTO_RESULT)99902; break;
+                        case 1000001: _result = (the_nine_messages_result.E_PROTO_RESULT)1000001; break;
+                        case 1000101: _result = (the_nine_messages_result.E_PROTO_RESULT)1000101; break;
+                        case 1000201: _result = (the_nine_messages_result.E_PROTO_RESULT)1000201; break;
+                        case 1000202: _result = (the_nine_messages_result.E_PROTO_RESULT)1000202; break;
+                        case 1000203: _result = (the_nine_messages_result.E_PROTO_RESULT)1000203; break;
+                        case 1000204: _result = (the_nine_messages_result.E_PROTO_RESULT)1000204; break;
+                        case 1000301: _result = (the_nine_messages_result.E_PROTO_RESULT)1000301; break;
+                        case 1000302: _result = (the_nine_messages_result.E_PROTO_RESULT)1000302; break;
+                        case 1000401: _result = (the_nine_messages_result.E_PROTO_RESULT)1000401; break;
+                        case 1000501: _result = (the_nine_messages_result.E_PROTO_RESULT)1000501; break;
+                        case 1000502: _result = (the_nine_messages_result.E_PROTO_RESULT)1000502; break;
+                        case 1000503: _result = (the_nine_messages_result.E_PROTO_RESULT)1000503; break;
+                        case 1000511: _result = (the_nine_messages_result.E_PROTO_RESULT)1000511; break;
+                        case 1000512: _result = (the_nine_messages_result.E_PROTO_RESULT)1000512; break;
+                        case 1000521: _result = (the_nine_messages_result.E_PROTO_RESULT)1000521; break;
+                        case 1000531: _result = (the_nine_messages_result.E_PROTO_RESULT)1000531; break;
+                        case 1000532: _result = (the_nine_messages_result.E_PROTO_RESULT)1000532; break;
+                        case 1000601: _result = (the_nine_messages_result.E_PROTO_RESULT)1000601; break;
+                        // Any value not listed above ends up here. ThrowEnumException throws, so
+                        // the break is never reached and neither obj.result nor resultSpecified is
+                        // set. The exception leaves the method, so the caller gets no partly
+                        // filled object from this call. The listed codes are not contiguous. For
+                        // example, 2035 to 2044 are missing, and so is everything between 16113
+                        // and 99900. A value in one of those gaps is rejected just like an unknown
+                        // one.
+                        default: reader.ThrowEnumException(typeof(the_nine_messages_result.E_PROTO_RESULT), enumValue); break;
+                    }
+                    // Reached only after one of the listed cases matched, so obj.result always
+                    // holds a code from the list above.
+                    obj.result = _result;
+                    // resultSpecified is set even when the code is 0. This lets a caller tell a
+                    // result explicitly sent as 0 apart from a message with no result field.
+                    // Without the flag, both would look like the enum default.
+                    obj.resultSpecified = true;
+                    continue;
+                // Field 17 is a length-delimited sub-message holding the player's money.
+                case 17:
+	                if (obj == null)
+	                {
+						obj = new the_nine_messages_game_guild.ResChangeGuildName();
+                        ProtoReader.NoteObject(obj, reader);
+					}
+
+	                // The current money value is handed to the PbufMoney overload of Read. If
+	                // field 17 appears more than once, or obj was passed in with money already
+	                // set, the existing instance is what that overload receives.
+	                the_nine_messages_game_account.PbufMoney subItemResult = obj.money;
+					// StartSubItem limits reading to the sub-message's own length. It must be
+					// paired with EndSubItem using the same token. Reading past the sub-message,
+					// or skipping EndSubItem, would leave the reader out of step with the outer
+					// message.
+					SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+					// The value returned here may be the same instance that was passed in or a new
+					// one. The assignment below handles both cases.
+					the_nine_messages_game_account.PbufMoney result = Read(subItemResult, reader);
+					// EndSubItem is called only after the nested Read returns. If that Read
+					// throws, the exception leaves this method and the token is never closed.
+					ProtoReader.EndSubItem(subItemToken, reader);
+	                // This is a plain alias of result. The null check below decides whether
+	                // obj.money is replaced.
+	                the_nine_messages_game_account.PbufMoney newPropertyValue = result;
+                    // A null result leaves obj.money unchanged. It is never cleared to null here.
+                    if (newPropertyValue != null) obj.money = newPropertyValue;
+					continue;
+                // Field 18 holds the guild name as a length-delimited string.
+                case 18:
+	                if (obj == null)
+	                {
+						obj = new the_nine_messages_game_guild.ResChangeGuildName();
+                        ProtoReader.NoteObject(obj, reader);
+					}
+
+					// An empty string on the wire is a valid name and is stored like any other
+					// value.
+					string str0 = reader.ReadString();
+                    // A null string would leave the previous change_name unchanged, but the flag
+                    // below is still set.
+                    if(str0 != null) obj.change_name = str0;
+					// change_nameSpecified becomes true as soon as field 18 is present, even if
+					// its value is empty. This mirrors the rule used for the result code.
+					obj.change_nameSpecified = true;
+					continue;
+            }
+
+            // The cases above all end with continue, so execution only gets here for a field
+            // number other than 16, 17 or 18. Any such field is kept instead of dropped.
+            // AppendExtensionData also consumes that field's payload. Without it, the next
+            // ReadFieldHeader would start inside the payload and misread the rest of the message.
+            if (obj == null)
+            {
+				obj = new the_nine_messages_game_guild.ResChangeGuildName();
+                ProtoReader.NoteObject(obj, reader);
+			}
+            // A field seen here lands in obj's extension data. If the same unknown number appears
+            // more than once, each occurrence is appended.
+            reader.AppendExtensionData(obj);
+        }
+        // With an empty message and no obj passed in, nothing inside the loop ever created obj.
+        // This creates one so the caller gets an instance with no fields set and both Specified
+        // flags false.
+        if (obj == null)
+        {
+			obj = new the_nine_messages_game_guild.ResChangeGuildName();
+            ProtoReader.NoteObject(obj, reader);
+		}
+        // Returns the instance that was passed in, or the one created here, with the fields read
+        // from this message applied.
+        return obj;
+    }
+}

@@ -1,0 +1,50 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using the_nine_messages_ai;
+using the_nine_messages_base;
+using the_nine_messages_instruction;
+using the_nine_messages_operation;
+using the_nine_messages_physics;
+using the_nine_messages_push;
+using the_nine_messages_result;
+using the_nine_messages_server;
+using Void = the_nine_messages_base.Void;
+
+public sealed class AlvoTra : TypeModel
+{
+	#region ST_ResCreateCoupon Serializer
+
+	private static void Write(ST_ResCreateCoupon instance, ProtoWriter dest)
+	{
+		// Only the exact type is accepted; a derived instance is rejected rather than written as
+		// its base.
+		if (instance.GetType() != typeof(ST_ResCreateCoupon))
+		{
+			ThrowUnexpectedSubtype(typeof(ST_ResCreateCoupon), instance.GetType());
+		}
+		if (instance.resultSpecified)
+		{
+			#region Field 16 result
+
+			E_PROTO_RESULT result = instance.result;
+			// The header is written before the value is validated, so an unknown code fails after
+			// field 16's header is already in the output.
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
+			if (Enum.IsDefined(typeof(E_PROTO_RESULT), result))
+			{
+				ProtoWriter.WriteInt32((Int32) result, dest);
+			}
+			else
+			{
+				ProtoWriter.ThrowEnumException(dest, result);
+			}
+
+			#endregion
+		}
+		// Unknown fields go last, after field 16.
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+}
+
+#endregion

@@ -1,0 +1,19 @@
+using System;
+using System.Xml.Serialization;
+using ProtoBuf;
+
+namespace bnb_messages
+{
+    /// <summary>
+    /// Carries no fields, so only the message type is sent.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSMatchPingAck")]
+    public class CSMatchPingAck : global::ProtoBuf.IExtensible
+    {
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+    
+}
