@@ -1,0 +1,8 @@
+// The start of the program: it does the engine's part for the scene parts and runs the library parts' examples.
+public static class Program
+{
+    public static void Main()
+    {
+        MessagesExample.Run();
+    }
+}
