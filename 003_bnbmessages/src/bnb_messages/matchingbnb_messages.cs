@@ -102,7 +102,7 @@ namespace bnb_messages
       set { if (value == (_match_point_delta == null)) _match_point_delta = value ? this.match_point_delta : (int?)null; }
     }
     private uint? _kills = null;
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"kills", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"kills", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint kills
     {
       get { return _kills ?? default(uint); }
@@ -116,7 +116,7 @@ namespace bnb_messages
       set { if (value == (_kills == null)) _kills = value ? this.kills : (uint?)null; }
     }
     private uint? _saves = null;
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"saves", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"saves", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint saves
     {
       get { return _saves ?? default(uint); }
@@ -130,7 +130,7 @@ namespace bnb_messages
       set { if (value == (_saves == null)) _saves = value ? this.saves : (uint?)null; }
     }
     private uint? _deaths = null;
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"deaths", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"deaths", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint deaths
     {
       get { return _deaths ?? default(uint); }
@@ -144,7 +144,7 @@ namespace bnb_messages
       set { if (value == (_deaths == null)) _deaths = value ? this.deaths : (uint?)null; }
     }
     private uint? _revives = null;
-    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"revives", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"revives", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint revives
     {
       get { return _revives ?? default(uint); }
@@ -158,7 +158,7 @@ namespace bnb_messages
       set { if (value == (_revives == null)) _revives = value ? this.revives : (uint?)null; }
     }
     private uint? _captures = null;
-    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"captures", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"captures", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint captures
     {
       get { return _captures ?? default(uint); }
@@ -176,7 +176,7 @@ namespace bnb_messages
     /// signed, and the totals lucci, cash and exp are 64-bit.
     /// </summary>
     private uint? _lucci_delta = null;
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"lucci_delta", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"lucci_delta", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint lucci_delta
     {
       get { return _lucci_delta ?? default(uint); }
@@ -190,7 +190,7 @@ namespace bnb_messages
       set { if (value == (_lucci_delta == null)) _lucci_delta = value ? this.lucci_delta : (uint?)null; }
     }
     private uint? _cash_delta = null;
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"cash_delta", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"cash_delta", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint cash_delta
     {
       get { return _cash_delta ?? default(uint); }
@@ -264,7 +264,7 @@ namespace bnb_messages
       set { if (value == (_exp == null)) _exp = value ? this.exp : (long?)null; }
     }
     private uint? _grade = null;
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"grade", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"grade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint grade
     {
       get { return _grade ?? default(uint); }
@@ -421,7 +421,7 @@ namespace bnb_messages
       set { _uid = value; }
     }
     private uint _character_id;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"character_id", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"character_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint character_id
     {
       get { return _character_id; }

@@ -1,4 +1,4 @@
-namespace error_code
+namespace bnb_messages.error_code
 {
 	/// <summary>
 	/// Every member's number is its wire form, so the client and server must agree on the same
