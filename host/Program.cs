@@ -4,5 +4,6 @@ public static class Program
     public static void Main()
     {
         MessagesExample.Run();
+        WidgetScene.Run();
     }
 }

@@ -7,13 +7,32 @@ namespace UnityEngine
     public static class PlayerLoop
     {
         internal static readonly List<GameObject> objects = new List<GameObject>();
+        internal static readonly List<string> gui = new List<string>();
+        internal static readonly List<string> opened = new List<string>();
+        internal static List<string> clicks = new List<string>();
+        private static List<string> queuedClicks = new List<string>();
 
         public static int frameCount { get; private set; }
+
+        // The lines the GUI drew in the last frame.
+        public static IReadOnlyList<string> guiText { get { return gui; } }
+
+        // The addresses Application.OpenURL was given.
+        public static IReadOnlyList<string> openedURLs { get { return opened; } }
+
+        // The next frame's GUILayout.Button with this text returns true once.
+        public static void QueueClick(string button)
+        {
+            queuedClicks.Add(button);
+        }
 
         // One frame: Update on each live behaviour, then OnGUI.
         public static void RunFrame()
         {
             frameCount++;
+            gui.Clear();
+            clicks = queuedClicks;
+            queuedClicks = new List<string>();
             foreach (string message in new[] { "Update", "OnGUI" })
             {
                 foreach (GameObject go in objects.ToArray())
@@ -36,6 +55,10 @@ namespace UnityEngine
                 foreach (Component c in go.components.ToArray())
                 {
                     Destroy(c);
+                }
+                for (int i = 0; i < go.transform.childCount; i++)
+                {
+                    Destroy(go.transform.GetChild(i).gameObject);
                 }
                 objects.Remove(go);
             }
