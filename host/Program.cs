@@ -5,5 +5,6 @@ public static class Program
     {
         MessagesExample.Run();
         WidgetScene.Run();
+        MonsterScene.Run();
     }
 }

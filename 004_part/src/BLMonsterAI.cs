@@ -43,7 +43,7 @@ public class BLMonsterAI
         // Any tree type that does not match this agent's own type goes to the IAgent overload,
         // which can build every kind. The cast is what selects that overload. Without it the call
         // would bind back to this same method and recurse without end.
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_DeadBombAgentBlueprint agent)
@@ -58,7 +58,7 @@ public class BLMonsterAI
         case TreeType.MonsterController_DeadBombMonster: return new BTMonsterAIT0(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_FollowMonsterAgentBlueprint agent)
@@ -73,7 +73,7 @@ public class BLMonsterAI
         case TreeType.MonsterController_FollowMonster: return new BTMonsterAIT1(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_GroupLeaderAgentBlueprint agent)
@@ -88,7 +88,7 @@ public class BLMonsterAI
         case TreeType.MonsterController_GroupLeaderMonster: return new BTMonsterAIT2(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_HealMonsterAgentBlueprint agent)
@@ -103,7 +103,7 @@ public class BLMonsterAI
         case TreeType.MonsterController_HealMonster: return new BTMonsterAIT3(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_HitAgentBlueprint agent)
@@ -118,7 +118,7 @@ public class BLMonsterAI
         case TreeType.StateTree_Hit: return new BTMonsterAIT10(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_IdleAgentBlueprint agent)
@@ -133,7 +133,7 @@ public class BLMonsterAI
         case TreeType.StateTree_Idle: return new BTMonsterAIT11(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_LinkMonsterAgentBlueprint agent)
@@ -148,7 +148,7 @@ public class BLMonsterAI
         case TreeType.MonsterController_LinkMonster: return new BTMonsterAIT4(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_MonsterSkillAgentBlueprint agent)
@@ -163,7 +163,7 @@ public class BLMonsterAI
         case TreeType.StateTree_MonsterSkill: return new BTMonsterAIT12(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_MoveAgentBlueprint agent)
@@ -178,7 +178,7 @@ public class BLMonsterAI
         case TreeType.StateTree_Move: return new BTMonsterAIT13(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_PatrolAgentBlueprint agent)
@@ -193,7 +193,7 @@ public class BLMonsterAI
         case TreeType.StateTree_Patrol: return new BTMonsterAIT14(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_PatrolMonsterAgentBlueprint agent)
@@ -208,7 +208,7 @@ public class BLMonsterAI
         case TreeType.MonsterController_PatrolMonster: return new BTMonsterAIT5(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_PetrificationMonsterAgentBlueprint agent)
@@ -223,7 +223,7 @@ public class BLMonsterAI
         case TreeType.MonsterController_PetrificationMonster: return new BTMonsterAIT6(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_SplitedMonsterAgentBlueprint agent)
@@ -238,7 +238,7 @@ public class BLMonsterAI
         case TreeType.MonsterController_SplitedMonster: return new BTMonsterAIT7(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     public static Tree InstantiateTree(TreeType treeType, BAMonsterAI_SplitMonsterAgentBlueprint agent)
@@ -253,7 +253,7 @@ public class BLMonsterAI
         case TreeType.MonsterController_SplitMonster: return new BTMonsterAIT8(agent, collection);
         }
 
-        return InstantiateTree(treeType, (IAgent)agent);
+        return InstantiateTree(treeType, (IAgent)agent, collection);
     }
 
     /// <summary>

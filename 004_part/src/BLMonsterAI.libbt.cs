@@ -238,7 +238,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     //ActionNode Task FindPathAction
     var result = Behave.Runtime.BehaveResult.Success;
     result = sender.TickAgent(30, init0,sender,string.Empty, 0);
-    LastTickedAction = LastTicked = 30;
+    sender.LastTickedAction = sender.LastTicked = 30;
     init0 = result != Behave.Runtime.BehaveResult.Running;
     switch (result) {
     case Behave.Runtime.BehaveResult.Running:
@@ -267,7 +267,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     //ActionNode Task NextWaypointAction
     var result = Behave.Runtime.BehaveResult.Success;
     result = sender.TickAgent(36, init1,sender,string.Empty, 0);
-    LastTickedAction = LastTicked = 36;
+    sender.LastTickedAction = sender.LastTicked = 36;
     init1 = result != Behave.Runtime.BehaveResult.Running;
     switch (result) {
     case Behave.Runtime.BehaveResult.Running:

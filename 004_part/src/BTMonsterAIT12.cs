@@ -312,7 +312,8 @@ public class BTMonsterAIT12 : Tree
 		sender.LastTicked = sender.LastTickedAction = 37; // 37 = PrepareSkillAction
 		// init0 is true again after any final result, so the next run calls init; while Running it
 		// stays false and only the tick step repeats.
-		switch (init0 = r != BehaveResult.Running ? true : false, r)
+		init0 = r != BehaveResult.Running ? true : false;
+		switch (r)
 		{
 		case BehaveResult.Success: Reset0(sender); return BehaveResult.Success;
 		case BehaveResult.Failure: Reset0(sender); return BehaveResult.Failure;
@@ -332,7 +333,8 @@ public class BTMonsterAIT12 : Tree
 		SetActiveComponent(1);
 		BehaveResult r = sender.TickAgent(39, init1, sender, string.Empty, 0.0f);
 		sender.LastTicked = sender.LastTickedAction = 39; // 39 = UseSkillAction
-		switch (init1 = r != BehaveResult.Running ? true : false, r)
+		init1 = r != BehaveResult.Running ? true : false;
+		switch (r)
 		{
 		case BehaveResult.Success: Reset1(sender); return BehaveResult.Success;
 		case BehaveResult.Failure: Reset1(sender); return BehaveResult.Failure;
@@ -352,7 +354,8 @@ public class BTMonsterAIT12 : Tree
 		SetActiveComponent(2);
 		BehaveResult r = sender.TickAgent(28, init2, sender, string.Empty, 0.0f);
 		sender.LastTicked = sender.LastTickedAction = 28; // 28 = CompleteSkillAction
-		switch (init2 = r != BehaveResult.Running ? true : false, r)
+		init2 = r != BehaveResult.Running ? true : false;
+		switch (r)
 		{
 		case BehaveResult.Success: Reset2(sender); return BehaveResult.Success;
 		case BehaveResult.Failure: Reset2(sender); return BehaveResult.Failure;

@@ -257,7 +257,8 @@ public class BTMonsterAIT13 : Tree
 		sender.LastTicked = sender.LastTickedAction = 33; // 33 = GetTargetPositionAction
 		// The init flag becomes true once the action succeeds or fails, so a fresh start calls
 		// init again; it stays false while the action is still Running.
-		switch (init0 = r != BehaveResult.Running ? true : false, r)
+		init0 = r != BehaveResult.Running ? true : false;
+		switch (r)
 		{
 		case BehaveResult.Success: Reset0(sender); return BehaveResult.Success;
 		case BehaveResult.Failure: Reset0(sender); return BehaveResult.Failure;
@@ -277,7 +278,8 @@ public class BTMonsterAIT13 : Tree
 		SetActiveComponent(1);
 		BehaveResult r = sender.TickAgent(34, init1, sender, string.Empty, 0.0f);
 		sender.LastTicked = sender.LastTickedAction = 34; // 34 = GoToAction
-		switch (init1 = r != BehaveResult.Running ? true : false, r)
+		init1 = r != BehaveResult.Running ? true : false;
+		switch (r)
 		{
 		case BehaveResult.Success: Reset1(sender); return BehaveResult.Success;
 		case BehaveResult.Failure: Reset1(sender); return BehaveResult.Failure;

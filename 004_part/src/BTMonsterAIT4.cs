@@ -135,9 +135,8 @@ public class BTMonsterAIT4 : Tree
 					if (AIFCanPatrol != null) r = AIFCanPatrol(sender);
 					else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 						r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).InitCanPatrolAction(sender);
-					// Running from Init skips the tick handler this frame. Because the caller
-					// keeps init true, Init is called again on the next tick.
-					if (r == BehaveResult.Running) break;
+					// A Failure from Init skips the tick handler and fails the action.
+					if (r == BehaveResult.Failure) break;
 				}
 				if (ATFCanPatrol != null) r = ATFCanPatrol(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
@@ -151,7 +150,7 @@ public class BTMonsterAIT4 : Tree
 					if (AIFCheckLinkMonster != null) r = AIFCheckLinkMonster(sender);
 					else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 						r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).InitCheckLinkMonsterAction(sender);
-					if (r == BehaveResult.Running) break;
+					if (r == BehaveResult.Failure) break;
 				}
 				if (ATFCheckLinkMonster != null) r = ATFCheckLinkMonster(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
@@ -165,7 +164,7 @@ public class BTMonsterAIT4 : Tree
 					if (AIFCheckMoveTime != null) r = AIFCheckMoveTime(sender);
 					else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 						r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).InitCheckMoveTimeAction(sender);
-					if (r == BehaveResult.Running) break;
+					if (r == BehaveResult.Failure) break;
 				}
 				if (ATFCheckMoveTime != null) r = ATFCheckMoveTime(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
@@ -179,7 +178,7 @@ public class BTMonsterAIT4 : Tree
 					if (AIFCompletePath != null) r = AIFCompletePath(sender);
 					else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 						r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).InitCompletePathAction(sender);
-					if (r == BehaveResult.Running) break;
+					if (r == BehaveResult.Failure) break;
 				}
 				if (ATFCompletePath != null) r = ATFCompletePath(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
@@ -193,7 +192,7 @@ public class BTMonsterAIT4 : Tree
 					if (AIFFindPath != null) r = AIFFindPath(sender);
 					else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 						r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).InitFindPathAction(sender);
-					if (r == BehaveResult.Running) break;
+					if (r == BehaveResult.Failure) break;
 				}
 				if (ATFFindPath != null) r = ATFFindPath(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
@@ -207,7 +206,7 @@ public class BTMonsterAIT4 : Tree
 					if (AIFGetNextPosition != null) r = AIFGetNextPosition(sender);
 					else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 						r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).InitGetNextPositionAction(sender);
-					if (r == BehaveResult.Running) break;
+					if (r == BehaveResult.Failure) break;
 				}
 				if (ATFGetNextPosition != null) r = ATFGetNextPosition(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
@@ -221,7 +220,7 @@ public class BTMonsterAIT4 : Tree
 					if (AIFGetTargetPosition != null) r = AIFGetTargetPosition(sender);
 					else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 						r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).InitGetTargetPositionAction(sender);
-					if (r == BehaveResult.Running) break;
+					if (r == BehaveResult.Failure) break;
 				}
 				if (ATFGetTargetPosition != null) r = ATFGetTargetPosition(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
@@ -235,7 +234,7 @@ public class BTMonsterAIT4 : Tree
 					if (AIFGoTo != null) r = AIFGoTo(sender);
 					else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 						r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).InitGoToAction(sender);
-					if (r == BehaveResult.Running) break;
+					if (r == BehaveResult.Failure) break;
 				}
 				if (ATFGoTo != null) r = ATFGoTo(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
@@ -249,7 +248,7 @@ public class BTMonsterAIT4 : Tree
 					if (AIFNextWaypoint != null) r = AIFNextWaypoint(sender);
 					else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 						r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).InitNextWaypointAction(sender);
-					if (r == BehaveResult.Running) break;
+					if (r == BehaveResult.Failure) break;
 				}
 				if (ATFNextWaypoint != null) r = ATFNextWaypoint(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)

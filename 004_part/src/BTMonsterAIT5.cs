@@ -165,9 +165,9 @@ public class BTMonsterAIT5 : Tree
         {
           if (AIFCanPatrol != null) result = AIFCanPatrol(sender);
           else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).InitCanPatrolAction(sender);
-          // If Init returns Running, Tick is skipped on this pass; otherwise, whatever Init
-          // returned, Tick runs straight away and its result replaces Init's.
-          if (result == BehaveResult.Running) break;
+          // If Init returns Failure, Tick is skipped and the action fails; otherwise Tick runs
+          // straight away and its result replaces Init's.
+          if (result == BehaveResult.Failure) break;
         }
         if (ATFCanPatrol != null) result = ATFCanPatrol(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).TickCanPatrolAction(sender);
@@ -181,7 +181,7 @@ public class BTMonsterAIT5 : Tree
         {
           if (AIFCheckMoveTime != null) result = AIFCheckMoveTime(sender);
           else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).InitCheckMoveTimeAction(sender);
-          if (result == BehaveResult.Running) break;
+          if (result == BehaveResult.Failure) break;
         }
         if (ATFCheckMoveTime != null) result = ATFCheckMoveTime(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).TickCheckMoveTimeAction(sender);
@@ -195,7 +195,7 @@ public class BTMonsterAIT5 : Tree
         {
           if (AIFCompletePath != null) result = AIFCompletePath(sender);
           else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).InitCompletePathAction(sender);
-          if (result == BehaveResult.Running) break;
+          if (result == BehaveResult.Failure) break;
         }
         if (ATFCompletePath != null) result = ATFCompletePath(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).TickCompletePathAction(sender);
@@ -209,7 +209,7 @@ public class BTMonsterAIT5 : Tree
         {
           if (AIFFindPath != null) result = AIFFindPath(sender);
           else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).InitFindPathAction(sender);
-          if (result == BehaveResult.Running) break;
+          if (result == BehaveResult.Failure) break;
         }
         if (ATFFindPath != null) result = ATFFindPath(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).TickFindPathAction(sender);
@@ -223,7 +223,7 @@ public class BTMonsterAIT5 : Tree
         {
           if (AIFGetNextPosition != null) result = AIFGetNextPosition(sender);
           else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).InitGetNextPositionAction(sender);
-          if (result == BehaveResult.Running) break;
+          if (result == BehaveResult.Failure) break;
         }
         if (ATFGetNextPosition != null) result = ATFGetNextPosition(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).TickGetNextPositionAction(sender);
@@ -237,7 +237,7 @@ public class BTMonsterAIT5 : Tree
         {
           if (AIFGetTargetPosition != null) result = AIFGetTargetPosition(sender);
           else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
-          if (result == BehaveResult.Running) break;
+          if (result == BehaveResult.Failure) break;
         }
         if (ATFGetTargetPosition != null) result = ATFGetTargetPosition(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
@@ -251,7 +251,7 @@ public class BTMonsterAIT5 : Tree
         {
           if (AIFGoTo != null) result = AIFGoTo(sender);
           else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
-          if (result == BehaveResult.Running) break;
+          if (result == BehaveResult.Failure) break;
         }
         if (ATFGoTo != null) result = ATFGoTo(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
@@ -265,7 +265,7 @@ public class BTMonsterAIT5 : Tree
         {
           if (AIFHit != null) result = AIFHit(sender);
           else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).InitHitAction(sender);
-          if (result == BehaveResult.Running) break;
+          if (result == BehaveResult.Failure) break;
         }
         if (ATFHit != null) result = ATFHit(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).TickHitAction(sender);
@@ -279,7 +279,7 @@ public class BTMonsterAIT5 : Tree
         {
           if (AIFNextWaypoint != null) result = AIFNextWaypoint(sender);
           else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).InitNextWaypointAction(sender);
-          if (result == BehaveResult.Running) break;
+          if (result == BehaveResult.Failure) break;
         }
         if (ATFNextWaypoint != null) result = ATFNextWaypoint(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) result = ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).TickNextWaypointAction(sender);

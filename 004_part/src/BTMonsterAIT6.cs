@@ -53,7 +53,8 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		// 21 is also the value Reset restores, so a freshly built tree and a reset tree start in
 		// the same context.
 		ActiveContext = 21;
-		LastTickedDecorator = LastTicked = ActiveID = LastTickedAction = -1;
+		LastTickedAction = LastTicked = ActiveID = 40;
+		LastTickedDecorator = 41;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
 		Init(agent);
@@ -162,8 +163,8 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		ActiveAgent = null;
 		// Tracking ids and the context go back to the values the constructor sets, so a reset tree
 		// looks freshly built.
-		LastTickedAction = LastTicked = ActiveID = -1;
-		LastTickedDecorator = -1;
+		LastTickedAction = LastTicked = ActiveID = 40;
+		LastTickedDecorator = 41;
 		ActiveContext = 21;
 	}
 	

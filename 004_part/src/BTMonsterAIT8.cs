@@ -39,7 +39,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 	private Behave.Runtime.ResetForward ARFNextWaypoint;
 
 	/// <summary>
-	/// Subtrees are built first, then the runtime state is set to the NOP action with no active
+	/// Subtrees are built first, then the runtime state is set to the Unknown action with no active
 	/// component. Forwards are found by reflection on the agent only when reflectAgent is true; the
 	/// blueprint overload passes false because TickAgent calls the blueprint's methods directly.
 	/// </summary>
@@ -52,12 +52,12 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 		init3 = true;
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
-		ActiveContext = BehaveContexts.MonsterAI;
-		int id_ = (int)BLMonsterAI.ActionType.NOP;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
+		int id_ = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedAction = id_;
 		LastTicked = id_;
 		ActiveID = id_;
-		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.NULL;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
 		Init(agent);
@@ -160,11 +160,11 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 		Reset4(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		int id_ = (int)BLMonsterAI.ActionType.NOP;
+		int id_ = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedAction = id_;
 		LastTicked = id_;
-		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.NULL;
-		ActiveContext = BehaveContexts.MonsterAI;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}
 
 	/// <summary>
@@ -424,7 +424,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			break;
 		}
 		// Clears the per-call parameters so later code does not see stale values from this action.
-		ActiveID = (int)BLMonsterAI.ActionType.NOP;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0F;
 		return action;
@@ -554,7 +554,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			}
 			break;
 		}
-		ActiveID = (int)BLMonsterAI.ActionType.NOP;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0F;
 	}
@@ -879,4 +879,15 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 		rst4 = false;
 	}
 	#endregion // Selector
+	/// <summary>
+	/// Component indexes of the nodes above, in the order SetActiveComponent receives them.
+	/// </summary>
+	enum BTComponents
+	{
+		M_MonsterController,
+		M_MonsterController_if,
+		M_MonsterMotionController,
+		M_MonsterMotionController_if,
+		M_Selector
+	}
 }
