@@ -124,7 +124,7 @@ public sealed partial class AlvoTra : TypeModel
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_LIMIT_FRIEND: ProtoWriter.WriteInt32((int)1008, dest); break;
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_EXIST_FRIEND: ProtoWriter.WriteInt32((int)1009, dest); break;
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NOT_EXIST_FRIEND: ProtoWriter.WriteInt32((int)1010, dest); break;
-				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NOT_ENOUGH_VIGOR: ProtoWriter.WriteInt32((int)1011, dest); break;
+				case the_nine_messages_result.E_PROTO_RESULT.MmidasOrderExpired: ProtoWriter.WriteInt32((int)1011, dest); break;
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_OFFLINE_PROTECT: ProtoWriter.WriteInt32((int)1012, dest); break;
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_DEVICE_BINDED: ProtoWriter.WriteInt32((int)1013, dest); break;
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_DEVICE_BINDED_ACT: ProtoWriter.WriteInt32((int)1014, dest); break;
@@ -258,7 +258,7 @@ public sealed partial class AlvoTra : TypeModel
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_LOGIN_MESSAGE_1: ProtoWriter.WriteInt32((int)11002, dest); break;
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_LOGIN_MESSAGE_2: ProtoWriter.WriteInt32((int)11003, dest); break;
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_LOGIN_MESSAGE_3: ProtoWriter.WriteInt32((int)11004, dest); break;
-				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ALREADY_LOGIN: ProtoWriter.WriteInt32((int)11005, dest); break;
+				case the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorSignCanNotSet: ProtoWriter.WriteInt32((int)11005, dest); break;
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ALREADY_LOGIN_OTHERS: ProtoWriter.WriteInt32((int)11006, dest); break;
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ACCESSTOKEN_UPDATED: ProtoWriter.WriteInt32((int)11007, dest); break;
 				case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ACCESSTOKEN_EXPIRED: ProtoWriter.WriteInt32((int)11008, dest); break;

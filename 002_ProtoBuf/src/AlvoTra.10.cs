@@ -13,7 +13,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// The header goes out for every value, including the one mapped to 0, so a zero is sent
 		// explicitly rather than left out. The header byte is (1 << 3) | 0 = 0x08, so
 		// E_MAIL_CENTER_SYSTEM encodes as 08 00.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// Each test compares against one member, and the first match returns. The order of the
 		// tests only matters if two members share an underlying value; the earlier test then wins,
 		// and both encode to its number.
@@ -1039,7 +1039,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(the_nine_define.E_MARKET_TYPE value, ProtoBuf.ProtoWriter writer)
 	{
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// E_MARKET_NIL is written explicitly as 0 with its header, giving 08 00. It is not
 		// skipped, even though it is the first member tested.
 		if (value == the_nine_define.E_MARKET_TYPE.E_MARKET_NIL)

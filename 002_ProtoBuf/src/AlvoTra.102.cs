@@ -12,7 +12,7 @@ using the_nine_messages_game_account;
 /// flag whenever the field appears. An absent field and a field holding zero stay distinguishable
 /// across a round trip.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     private static void Write(SendTimelimitContentsTutorialComplete obj, ProtoWriter writer)
     {
@@ -30,7 +30,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.time_limit_contents_tutorial_stepSpecified)
         {
             int tmpTime_limit_contents_tutorial_step = (int)obj.time_limit_contents_tutorial_step;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpTime_limit_contents_tutorial_step, writer);
         }
         // Unknown fields captured on read are emitted last, after the known fields, so a relayed
@@ -93,7 +93,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.tutorial_stepSpecified)
         {
             int tmpTutorial_step = (int)obj.tutorial_step;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpTutorial_step, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -142,7 +142,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.levelSpecified)
         {
             int tmpLevel = (int)obj.level;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpLevel, writer);
         }
         // exp
@@ -151,14 +151,14 @@ public sealed class AlvoTra : TypeModel
             // exp is sent as a 64-bit varint while level and total_level are 32-bit. A reader must
             // use ReadInt64 for tag 17, or values above int.MaxValue will not fit.
             long tmpExp = (long)obj.exp;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmpExp, writer);
         }
         // total_level
         if (obj.total_levelSpecified)
         {
             int tmpTotal_level = (int)obj.total_level;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpTotal_level, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -231,7 +231,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.typeSpecified)
         {
             E_MATCHPOINT_TYPE tmpType = (E_MATCHPOINT_TYPE)obj.type;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             // Members are mapped to explicit numbers rather than cast, so reordering the enum in
             // code cannot change what goes on the wire. For example, DIGIMON always encodes as 1.
             switch (tmpType)
@@ -256,7 +256,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.PointSpecified)
         {
             int tmpPoint = (int)obj.Point;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpPoint, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -338,7 +338,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.typeSpecified)
         {
             E_MONEY_TYPE tmpType = (E_MONEY_TYPE)obj.type;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             // The nine currency kinds occupy wire values 0 to 8 in declaration order. Appending a
             // member needs a new case both here and in Read(PbufMoney).
             switch (tmpType)
@@ -379,7 +379,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.countSpecified)
         {
             int tmpCount = (int)obj.count;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpCount, writer);
         }
         // remain_time
@@ -388,7 +388,7 @@ public sealed class AlvoTra : TypeModel
             // remain_time is written as a 64-bit varint. Negative values take the full ten bytes,
             // as for any signed varint in this format.
             long tmpRemain_time = (long)obj.remain_time;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmpRemain_time, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -504,7 +504,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.typeSpecified)
         {
             E_SOULSTONE_TYPE tmpType = (E_SOULSTONE_TYPE)obj.type;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             switch (tmpType)
             {
                 case E_SOULSTONE_TYPE.NONE:
@@ -531,7 +531,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.levelSpecified)
         {
             int tmpLevel = (int)obj.level;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpLevel, writer);
         }
         // exp
@@ -540,7 +540,7 @@ public sealed class AlvoTra : TypeModel
             // Unlike exp in NotifyCharacterLevelUp, soul stone exp is 32-bit on the wire. The two
             // must not be assumed to share a range.
             int tmpExp = (int)obj.exp;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpExp, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -634,7 +634,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.typeSpecified)
         {
             E_SOULSTONE_TYPE tmpType = (E_SOULSTONE_TYPE)obj.type;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             switch (tmpType)
             {
                 case E_SOULSTONE_TYPE.NONE:
@@ -750,7 +750,7 @@ public sealed class AlvoTra : TypeModel
         if (obj.typeSpecified)
         {
             E_TICKET_TYPE tmpType = (E_TICKET_TYPE)obj.type;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             // Ticket kinds map to wire values 0 to 4. Read(PbufTicket) must list exactly the same
             // numbers so that both sides accept each other's output.
             switch (tmpType)
@@ -779,14 +779,14 @@ public sealed class AlvoTra : TypeModel
         if (obj.countSpecified)
         {
             int tmpCount = (int)obj.count;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmpCount, writer);
         }
         // remain_time
         if (obj.remain_timeSpecified)
         {
             long tmpRemain_time = (long)obj.remain_time;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt64(tmpRemain_time, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)obj, writer);

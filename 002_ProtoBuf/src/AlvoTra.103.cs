@@ -343,7 +343,7 @@ public sealed partial class AlvoTra : TypeModel
                     SubItemToken val = ProtoReader.StartSubItem(b);
                     // Passing null makes the nested Read create and register a fresh unit, so
                     // every entry is a distinct object even when the payload bytes are identical.
-                    the_nine_messages_game_async_pvp.PbufAsyncPVPMatchListUnit item = Read(null, b);
+                    the_nine_messages_game_async_pvp.PbufAsyncPVPMatchListUnit item = Read((the_nine_messages_game_async_pvp.PbufAsyncPVPMatchListUnit)null, b);
                     ProtoReader.EndSubItem(val, b);
                     list2.Add(item);
                 }

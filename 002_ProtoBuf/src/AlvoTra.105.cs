@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : TypeModel {
             // The header is written before the switch, so an unknown enum value throws after field
             // 16's header is already in the stream; the output is left incomplete and must not be
             // used once this method throws.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
             // Each enum member is mapped to an explicit wire number instead of casting the enum to
             // int, so the numbers sent stay fixed even if the C# enum is reordered or renumbered.
             // The codes fall in blocks by feature (for example 1001 to 1015, 2001 to 2053, 3001 to
@@ -792,7 +792,7 @@ public sealed partial class AlvoTra : TypeModel {
                 case E_PROTO_RESULT.PROTO_RESULT_NOT_RESET_BACKDESK_VALUE:
                     ProtoWriter.WriteInt32(16002, b);
                     break;
-                case E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_ACTIVITY:
+                case E_PROTO_RESULT.MunderNestPutOutFirePestFinished:
                     ProtoWriter.WriteInt32(16003, b);
                     break;
                 case E_PROTO_RESULT.PROTO_RESULT_JIUYAO_TIPS_BUY_PRESET:
@@ -893,21 +893,21 @@ public sealed partial class AlvoTra : TypeModel {
             int win_count = a.win_count;
             // Field numbers must match the reader's contract. Field 19 is never written by this
             // method, so that number is not reused here.
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
             ProtoWriter.WriteInt32(win_count, b);
         }
         // The total reward follows the same encoding rule as win_count: a plain Int32 varint
         // written only when total_rewardSpecified is set.
         if (a.total_rewardSpecified) {
             int totalReward = a.total_reward;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
             ProtoWriter.WriteInt32(totalReward, b);
         }
         // Field 20 comes after 18. Writing fields in increasing number order matches the usual
         // protobuf output order, which readers that expect canonical ordering rely on.
         if (a.win_fix_reward_countSpecified) {
             int num = a.win_fix_reward_count;
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
         }
         // Extension data kept on the object, such as fields that were read earlier but are not

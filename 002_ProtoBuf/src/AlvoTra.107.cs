@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 /// Serializer built on the protobuf-net TypeModel. It writes messages field by field with
 /// ProtoWriter instead of discovering members through reflection.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Writes a reply to a claim for asynchronous player-versus-player rewards. It writes, in
@@ -258,7 +258,7 @@ public sealed class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.InvalidCandidateList:
                     ProtoWriter.WriteInt32((int)2047, writer);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.NotEnoughGold:
+                case the_nine_messages_result.E_PROTO_RESULT.MadvanceMaterialChooseIncorrectNum:
                     ProtoWriter.WriteInt32((int)2048, writer);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.JobIsRest:

@@ -35,7 +35,7 @@ public sealed partial class AlvoTra : TypeModel
                 // 0 encodes as a single varint byte. With the two-byte tag, the whole field takes
                 // three bytes.
                 case the_nine_messages_result.E_PROTO_RESULT.E_RESULT_MIN: ProtoWriter.WriteInt32((int)0, writer); break;
-                case the_nine_messages_result.E_PROTO_RESULT.RESULT_OK: ProtoWriter.WriteInt32((int)1, writer); break;
+                case the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10: ProtoWriter.WriteInt32((int)1, writer); break;
                 case the_nine_messages_result.E_PROTO_RESULT.RESULT_LACK_TICKET: ProtoWriter.WriteInt32((int)2, writer); break;
                 case the_nine_messages_result.E_PROTO_RESULT.RESULT_ACCOUNT_ALREADY_EXIST: ProtoWriter.WriteInt32((int)3, writer); break;
                 case the_nine_messages_result.E_PROTO_RESULT.RESULT_ACCOUNT_NOT_EXIST: ProtoWriter.WriteInt32((int)4, writer); break;

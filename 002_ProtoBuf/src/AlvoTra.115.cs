@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			the_nine_messages_result.E_PROTO_RESULT result = obj.result;
 			// The header is written before the range check, so an unknown code throws after field
 			// 16's header is already in the output.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 			int value = (int)result;
 			// Accepted codes are the listed ranges only; for example 2040 and 16100 fall in gaps
 			// and are rejected.

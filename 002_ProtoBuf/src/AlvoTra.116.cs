@@ -2,26 +2,13 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
-using shared;
-using shared.net;
 using the_nine_messages;
 using the_nine_messages_game;
-using the_nine_messages_game_building;
 using the_nine_messages_game_cheat;
-using the_nine_messages_game_gacha;
 using the_nine_messages_game_quest;
-using the_nine_messages_game_reborn;
-using the_nine_messages_game_wave;
-using the_nine_messages_open;
-using the_nine_messages_param;
-using the_nine_messages_param_item;
-using the_nine_messages_params;
-using the_nine_messages_params_common;
 using the_nine_messages_result;
-using the_nine_messages_result_common;
-using ValueType = the_nine_messages_result_common.ValueType;
 
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Reads one ResGMCommandCharacterContentOpenResult from the stream and returns it. When the
@@ -87,7 +74,7 @@ public sealed class AlvoTra : TypeModel
                                 protoResult = E_PROTO_RESULT.ERR_NOT_CLIENT_VERSION;
                                 break;
                             case 3:
-                                protoResult = E_PROTO_RESULT.ERR_INVALID_PARAM;
+                                protoResult = E_PROTO_RESULT.FpstateBad100;
                                 break;
                             case 4:
                                 protoResult = E_PROTO_RESULT.ERR_SIGNATURE;

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// enum value is written as an explicit wire number rather than a cast, so the numbers in this file
 /// are the wire contract.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Writes one ResGMCommandCharacterFreeStageResult to dest. obj must not be null, because
@@ -38,7 +38,7 @@ public sealed class AlvoTra : TypeModel
 				// the output must be discarded. Field 16 with wire type Varint gives the key (16
 				// << 3) | 0 = 128. As a varint that is two bytes, 0x80 0x01, one more byte than
 				// fields 1 to 15 would need.
-				ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 				// Each case maps one enum member to a fixed wire number. The numbers do not depend
 				// on the C# underlying values of the enum, so reordering or renumbering the enum
 				// does not change the bytes sent. Changing a number here does change them, and it
@@ -54,9 +54,9 @@ public sealed class AlvoTra : TypeModel
 					case global::the_nine_messages_result.E_PROTO_RESULT.FAIL:
 						ProtoWriter.WriteInt32((int)1, dest);
 						break;
-					// SUCC goes out as wire value 2, not 0. A reader that treats an absent field
+					// Fpsuccess20 goes out as wire value 2, not 0. A reader that treats an absent field
 					// as 0 would therefore see RESULT_UNKNOWN, never success.
-					case global::the_nine_messages_result.E_PROTO_RESULT.SUCC:
+					case global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20:
 						ProtoWriter.WriteInt32((int)2, dest);
 						break;
 					case global::the_nine_messages_result.E_PROTO_RESULT.EXIST:
@@ -83,7 +83,7 @@ public sealed class AlvoTra : TypeModel
 					case global::the_nine_messages_result.E_PROTO_RESULT.FAIL_LOGIN:
 						ProtoWriter.WriteInt32((int)10, dest);
 						break;
-					case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_LOGIN:
+					case global::the_nine_messages_result.E_PROTO_RESULT.MtransactionIdConflict:
 						ProtoWriter.WriteInt32((int)11, dest);
 						break;
 					case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_USER_INFO:
@@ -426,7 +426,7 @@ public sealed class AlvoTra : TypeModel
 					case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_REQUESTED_COUPON:
 						ProtoWriter.WriteInt32((int)5001, dest);
 						break;
-					case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_COUPON:
+					case global::the_nine_messages_result.E_PROTO_RESULT.MendlessInfoNotFound:
 						ProtoWriter.WriteInt32((int)5002, dest);
 						break;
 					case global::the_nine_messages_result.E_PROTO_RESULT.FAIL_OPEN_COUPON_REWARD_ITEM:

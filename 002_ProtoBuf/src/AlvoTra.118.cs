@@ -86,7 +86,7 @@ public sealed partial class AlvoTra : TypeModel
 					result2 = E_PROTO_RESULT.E_PROTO_RESULT_NOT_IMPLEMENTED;
 					break;
 				case 8:
-					result2 = E_PROTO_RESULT.E_PROTO_RESULT_NOT_ENOUGH_MONEY;
+					result2 = E_PROTO_RESULT.FpdataCollisionKey2003;
 					break;
 				case 9:
 					result2 = E_PROTO_RESULT.E_PROTO_RESULT_ALREADY_MODE_OPENED;

@@ -35,8 +35,8 @@ public sealed partial class AlvoTra : TypeModel {
         // NONE is still written explicitly as 0 when resultSpecified is set. Presence is decided
         // by the flag, not by the value.
         case global::the_nine_messages_result.E_PROTO_RESULT.NONE : ProtoWriter.WriteInt32( (int) 0, dest ); break;
-        case global::the_nine_messages_result.E_PROTO_RESULT.SUCCESS : ProtoWriter.WriteInt32( (int) 1, dest ); break;
-        case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_UNKNOWN : ProtoWriter.WriteInt32( (int) 2, dest ); break;
+        case global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10 : ProtoWriter.WriteInt32( (int) 1, dest ); break;
+        case global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20 : ProtoWriter.WriteInt32( (int) 2, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_MESSAGE_CODE : ProtoWriter.WriteInt32( (int) 3, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_MESSAGE_DATA : ProtoWriter.WriteInt32( (int) 4, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_MESSAGE_PARAMETER : ProtoWriter.WriteInt32( (int) 5, dest ); break;
@@ -44,7 +44,7 @@ public sealed partial class AlvoTra : TypeModel {
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_PERMISSION : ProtoWriter.WriteInt32( (int) 7, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_CANNOT_FIND_SESSION : ProtoWriter.WriteInt32( (int) 8, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_DISCONNECT_TO_SESSION_SERVER : ProtoWriter.WriteInt32( (int) 9, dest ); break;
-        case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NETWORK : ProtoWriter.WriteInt32( (int) 10, dest ); break;
+        case global::the_nine_messages_result.E_PROTO_RESULT.FpgeneralOperationFail10000 : ProtoWriter.WriteInt32( (int) 10, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_DATABASE : ProtoWriter.WriteInt32( (int) 11, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_REQUEST_TIMEOUT : ProtoWriter.WriteInt32( (int) 12, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_INCORRECT_DATA : ProtoWriter.WriteInt32( (int) 13, dest ); break;
@@ -62,7 +62,7 @@ public sealed partial class AlvoTra : TypeModel {
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_REQUEST_DELETE_CHARACTER_AGAIN : ProtoWriter.WriteInt32( (int) 1005, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NOT_ENOUGH_CREATE_GOLD : ProtoWriter.WriteInt32( (int) 1006, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NOT_EXIST_ITEM : ProtoWriter.WriteInt32( (int) 1007, dest ); break;
-        case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NOT_ENOUGH_ITEM : ProtoWriter.WriteInt32( (int) 1008, dest ); break;
+        case global::the_nine_messages_result.E_PROTO_RESULT.MchapterShopNotFound : ProtoWriter.WriteInt32( (int) 1008, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NOT_EXIST_ITEM_INVEN_SLOT : ProtoWriter.WriteInt32( (int) 1009, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NOT_ENOUGH_ITEM_COUNT : ProtoWriter.WriteInt32( (int) 1010, dest ); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_CAN_NOT_USE_ITEM_GRADE : ProtoWriter.WriteInt32( (int) 1011, dest ); break;

@@ -5,7 +5,7 @@ using ProtoBuf.Serializers;
 /// Serialization model that holds the hand-written readers for message types. Each reader decodes
 /// the protobuf wire format straight into the message object.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Decodes a ResGMCommandCharacterTrainingPointResult from the reader. The caller may pass null
@@ -80,7 +80,7 @@ public sealed class AlvoTra : TypeModel
                             result = the_nine_messages_result.E_PROTO_RESULT.COUNT_FULL;
                             break;
                         case 7:
-                            result = the_nine_messages_result.E_PROTO_RESULT.VERSION_MISMATCH;
+                            result = the_nine_messages_result.E_PROTO_RESULT.FperrorStringSize2002;
                             break;
                         case 8:
                             result = the_nine_messages_result.E_PROTO_RESULT.WRONG_TARGET;
@@ -122,7 +122,7 @@ public sealed class AlvoTra : TypeModel
                             result = the_nine_messages_result.E_PROTO_RESULT.INVALID_STATE_REWARD_ID;
                             break;
                         case 1001:
-                            result = the_nine_messages_result.E_PROTO_RESULT.INVALID_REQUEST;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterComplete;
                             break;
                         case 1002:
                             result = the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_AP;
@@ -137,7 +137,7 @@ public sealed class AlvoTra : TypeModel
                             result = the_nine_messages_result.E_PROTO_RESULT.DEACTIVATED;
                             break;
                         case 1006:
-                            result = the_nine_messages_result.E_PROTO_RESULT.ALREADY_FINISHED;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MsuccessUpdateAgcloud1001;
                             break;
                         case 1007:
                             result = the_nine_messages_result.E_PROTO_RESULT.ALREADY_NEXT_QUEST_GROUP;
@@ -209,7 +209,7 @@ public sealed class AlvoTra : TypeModel
                             result = the_nine_messages_result.E_PROTO_RESULT.MAX_VIRTUAL_ACCOUNT;
                             break;
                         case 2015:
-                            result = the_nine_messages_result.E_PROTO_RESULT.DB_ERROR;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MinventoryBagNotFound;
                             break;
                         case 2016:
                             result = the_nine_messages_result.E_PROTO_RESULT.CANNOT_CREATE_NEW_ACCOUNT;
@@ -437,7 +437,7 @@ public sealed class AlvoTra : TypeModel
                             result = the_nine_messages_result.E_PROTO_RESULT.INVALID_ENHANCE_MATERIAL_INFO;
                             break;
                         case 7001:
-                            result = the_nine_messages_result.E_PROTO_RESULT.INVALID_TUTORIAL_STEP;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MshopOutOfRefreshLimit;
                             break;
                         case 7002:
                             result = the_nine_messages_result.E_PROTO_RESULT.DUPLICATE_TUTORIAL_REWARD;
@@ -659,7 +659,7 @@ public sealed class AlvoTra : TypeModel
                             result = the_nine_messages_result.E_PROTO_RESULT.INVALID_RECEIPT;
                             break;
                         case 13502:
-                            result = the_nine_messages_result.E_PROTO_RESULT.INVALID_PRODUCT_ID;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MescortRobErrMovingTargetNotInMap;
                             break;
                         case 13503:
                             result = the_nine_messages_result.E_PROTO_RESULT.DUPLICATE_RECEIPT;
@@ -839,10 +839,10 @@ public sealed class AlvoTra : TypeModel
                             result = the_nine_messages_result.E_PROTO_RESULT.REQUIRE_MAINTENANCE;
                             break;
                         case 99900:
-                            result = the_nine_messages_result.E_PROTO_RESULT.INVALID_RESULT;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorNotFound;
                             break;
                         case 99901:
-                            result = the_nine_messages_result.E_PROTO_RESULT.SERVER_ERROR;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorCantRead;
                             break;
                         case 99902:
                             result = the_nine_messages_result.E_PROTO_RESULT.INVALID_HASH_PING_OR_DEX_KEY;

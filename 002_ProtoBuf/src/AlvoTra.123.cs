@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
       // The tag is (16 << 3) | 0 = 128, which needs two varint bytes, 0x80 0x01, since field
       // numbers above 15 no longer fit in one byte. The header is written before the value is
       // checked. An unknown value therefore throws with the header already in the output.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
       // This chain lists every numeric value accepted for E_PROTO_RESULT, and each branch writes
       // the same number it tests. Any other value, including one cast from an int or a member
       // added to the enum without a branch here, falls to ThrowEnumException at the end instead of

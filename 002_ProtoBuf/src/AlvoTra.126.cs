@@ -1,6 +1,6 @@
 using ProtoBuf;
 
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ResGMCommandMailResult message from protobuf-net's reader and returns the instance
@@ -578,7 +578,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
                         result = the_nine_messages_result.E_PROTO_RESULT.RES_CHAT_CONTENT_TOO_LONG;
                         break;
                     case 12005:
-                        result = the_nine_messages_result.E_PROTO_RESULT.RES_CHAT_CHANNEL_ERROR;
+                        result = the_nine_messages_result.E_PROTO_RESULT.MsoulqueenCreateFailSystemNtf;
                         break;
                     case 12006:
                         result = the_nine_messages_result.E_PROTO_RESULT.RES_CHAT_WORLD_LVL_LACK;

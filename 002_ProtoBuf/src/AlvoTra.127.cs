@@ -3,7 +3,7 @@
 /// with fixed field numbers and wire values. The class is sealed, so these per-type writers cannot
 /// be overridden or extended by subclassing.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Writes one ResGMCommandMarketResult to b. The steps run in this order: an exact-type check,
@@ -33,7 +33,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
       // fields 1 to 15 would take one. WriteInt32 encodes by the wire type set here, so changing
       // Varint changes the bytes of every case below, and readers expecting a varint would no
       // longer parse the field.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
       // Each member is mapped to its wire number explicitly, not by casting the enum to int. The
       // bytes on the wire are therefore fixed by this table alone. Reordering or renumbering
       // members in the C# enum does not change what is sent. Changing a number in this table does
@@ -445,7 +445,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FULLED_MAIL_BOX:
           global::ProtoBuf.ProtoWriter.WriteInt32(6003, b);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_GUILD_NAME:
+        case the_nine_messages_result.E_PROTO_RESULT.MshopOutOfRefreshLimit:
           global::ProtoBuf.ProtoWriter.WriteInt32(7001, b);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_GUILD_INFORMATION:
@@ -778,7 +778,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ALREADY_EXIST_PETS:
           global::ProtoBuf.ProtoWriter.WriteInt32(15015, b);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_CASH:
+        case the_nine_messages_result.E_PROTO_RESULT.MminiRaidMostTicketsHaveReached:
           global::ProtoBuf.ProtoWriter.WriteInt32(15016, b);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_LEVELUP_FOR_EVOLVE:
@@ -902,7 +902,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FAILURE_SEND_RABBITMQ:
           global::ProtoBuf.ProtoWriter.WriteInt32(1000204, b);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_USER_INFO:
+        case the_nine_messages_result.E_PROTO_RESULT.MeffTypeNotFound:
           global::ProtoBuf.ProtoWriter.WriteInt32(1000301, b);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_ITEM_INFO:

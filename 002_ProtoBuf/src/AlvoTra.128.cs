@@ -66,7 +66,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.RESULT_NO_ITEM_DATA:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_ITEM:
+                case the_nine_messages_result.E_PROTO_RESULT.FperrorUnknownProtocol666:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_PRODUCT:
@@ -827,7 +827,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     break;
                 // These codes form a separate 999xx block, placed after every feature range, for
                 // generic failures such as an unknown result or an invalid proto.
-                case the_nine_messages_result.E_PROTO_RESULT.RESULT_UNKNOWN:
+                case the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)99900, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_PROTO:

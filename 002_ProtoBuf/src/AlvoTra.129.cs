@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// field number and every status value explicitly, with no reflection at run time. Any change to
 /// the wire contract therefore has to be mirrored here by hand.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ResGMCommandMoneyResult from source. A non-null instance is merged into: fields
@@ -272,7 +272,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             _result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ERR_RE_INLAY;
                             break;
                         case 2045:
-                            _result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_OPEN;
+                            _result = the_nine_messages_result.E_PROTO_RESULT.MsmeltMaterialBackKeyNotFound;
                             break;
                         case 2046:
                             _result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SEVEN_DAY_CONDITION_NOMEET;

@@ -37,7 +37,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.Succeed:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.Fail:
+                case global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.BadRequest:
@@ -49,13 +49,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.Exception:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.Unknown:
+                case global::the_nine_messages_result.E_PROTO_RESULT.FperrorDataType2001:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.Disconnected:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.Timeout:
+                case global::the_nine_messages_result.E_PROTO_RESULT.FpdataCollisionKey2003:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.Abnormal:

@@ -835,7 +835,7 @@ public sealed partial class AlvoTra : TypeModel
 					result = the_nine_messages_result.E_PROTO_RESULT.ERR_GMCOMMAND;
 					break;
 				case 1000101:
-					result = the_nine_messages_result.E_PROTO_RESULT.ERR_PARAM;
+					result = the_nine_messages_result.E_PROTO_RESULT.MitemInstanceAlreadyExistUpdateError;
 					break;
 				case 1000201:
 					result = the_nine_messages_result.E_PROTO_RESULT.ERR_REQUEST_STATE;

@@ -1,205 +1,8 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using wild_messages_content_editor;
-using tnn_messages.battle_request;
-using tnn_messages.chat_sensitive;
-using the_nine_messages_achievement_weekly;
-using the_nine_messages_arena;
-using the_nine_messages_artifact;
-using the_nine_messages_award;
-using the_nine_messages_award_center;
-using the_nine_messages_clan;
-using the_nine_messages_combat;
-using the_nine_messages_game_avatar;
-using the_nine_messages_game_bag;
-using the_nine_messages_game_battle_map;
-using the_nine_messages_game_common;
-using the_nine_messages_game_common_enum;
-using the_nine_messages_game_common_map;
-using the_nine_messages_game_conversion;
-using the_nine_messages_game_cultivate;
-using the_nine_messages_game_dao;
-using the_nine_messages_game_dao_identification;
-using the_nine_messages_game_data;
-using the_nine_messages_game_decompose;
-using the_nine_messages_game_dungeons;
-using the_nine_messages_game_fetter;
-using the_nine_messages_game_free_dao;
-using the_nine_messages_game_host;
-using the_nine_messages_game_invasive;
-using the_nine_messages_game_material;
-using the_nine_messages_game_mine_vein;
-using the_nine_messages_game_patrol;
-using the_nine_messages_game_replenishment;
 using the_nine_messages_game_skillbook;
-using the_nine_messages_game_startup;
-using the_nine_messages_game_task;
-using the_nine_messages_game_travel;
-using the_nine_messages_governor;
-using the_nine_messages_group;
-using the_nine_messages_indoctrination;
-using the_nine_messages_login;
-using the_nine_messages_market;
-using the_nine_messages_market_favorite;
-using the_nine_messages_money;
-using the_nine_messages_mount;
-using the_nine_messages_normal_sattle;
-using the_nine_messages_question;
-using the_nine_messages_rank_list;
-using the_nine_messages_relation;
-using the_nine_messages_show_info;
-using the_nine_messages_solo_battle;
-using the_nine_messages_task;
-using the_nine_messages_team_battle;
-using the_nine_messages_time;
-using the_nine_messages_tribulation;
-using the_nine_messages_world_battle;
-using wild_messages_player;
-using the_nine_messages_team;
-using the_nine_messages_arrive;
-using the_nine_messages_loginout;
-using the_nine_messages_loadsectdetaildata;
-using the_nine_messages_pets;
-using the_nine_messages_redpoint;
-using the_nine_messages_sys_notify;
-using the_nine_messages_vip;
-using the_nine_messages_recharge;
-using the_nine_messages_broadcast;
-using the_nine_messages_game_core_vip;
-using the_nine_messages_active;
-using the_nine_messages_medal;
-using the_nine_messages_game_tests;
-using the_nine_messages_gm_command;
-using the_nine_messages_launcher;
-using the_nine_messages_sevengoal;
-using the_nine_messages_game_task_daily;
-using the_nine_messages_forces;
-using the_nine_messages_forces_journey;
-using the_nine_messages_skillboard;
-using the_nine_messages_game_pet;
-using the_nine_messages_meridians;
-using the_nine_messages_reputation;
-using the_nine_messages_game_function;
-using the_nine_messages_game_sect;
-using the_nine_messages_game_exterior;
-using the_nine_messages_game_reincarnation;
-using the_nine_messages_redemption_code;
-using the_nine_messages_game_watch;
-using the_nine_messages_integral;
-using the_nine_messages_god_realm;
-using the_nine_messages_trigram_challenge;
-using the_nine_messages_cloud_store;
-using the_nine_messages_glory_of_star_sea;
-using the_nine_messages_forces_union;
-using the_nine_messages_activity_log;
-using the_nine_messages_game_rulebook;
-using the_nine_messages_game_mens_test;
-using the_nine_messages_exchange_shop;
-using the_nine_messages_game_sect_task;
-using the_nine_messages_game_journey;
-using the_nine_messages_show;
-using the_nine_messages_game_common_item;
-using the_nine_messages_game_currency;
-using the_nine_messages_game_bred;
-using the_nine_messages_rand_auction;
-using the_nine_messages_game_illusion;
-using the_nine_messages_game_firstlevel;
 using the_nine_messages_result;
-using the_nine_messages_data_notify;
-using the_nine_messages_activity_tile_battle;
-using the_nine_messages_game_specific_shop;
-using the_nine_messages_monster_public;
-using the_nine_messages_game_firstreward;
-using the_nine_messages_monopoly;
-using the_nine_messages_junior_hall;
-using the_nine_messages_game_zhengdao;
-using the_nine_messages_activity_soul_cocoon;
-using the_nine_messages_shoot_arrow;
-using the_nine_messages_activity_base;
-using the_nine_messages_activity_attendance;
-using the_nine_messages_seek_buddha;
-using the_nine_messages_task_guide;
-using the_nine_messages_activity_compete;
-using the_nine_messages_promote_model;
-using the_nine_messages_rand_shop;
-using the_nine_messages_vip_prerogative;
-using the_nine_messages_game_rule_error;
-using the_nine_messages_msg_box;
-using the_nine_messages_lucky_treasure;
-using the_nine_messages_activity_union_fund;
-using the_nine_messages_invate_friend;
-using the_nine_messages_rune_secret_realm;
-using the_nine_messages_planting;
-using the_nine_messages_feeding;
-using the_nine_messages_ride_elephant;
-using the_nine_messages_custom_challenge;
-using the_nine_messages_high_speed_sword;
-using the_nine_messages_big_trunk;
-using the_nine_messages_game_keyboard;
-using the_nine_messages_festival_active_egg;
-using the_nine_messages_get_back_reward_prop;
-using the_nine_messages_red_chest;
-using the_nine_messages_task_target;
-using the_nine_messages_activity_surprise_gift;
-using the_nine_messages_game_jinghua_waiguan;
-using the_nine_messages_game_obtain_fairy_gift;
-using the_nine_messages_designation_title;
-using the_nine_messages_garden;
-using the_nine_messages_remote_call;
-using the_nine_messages_game_update_wire_write_login;
-using the_nine_messages_game_snow_village;
-using the_nine_messages_cat_aunt_service;
-using the_nine_messages_star_map_entry;
-using the_nine_messages_game_tianfu;
-using the_nine_messages_game_tianfu_cultivate;
-using the_nine_messages_lifeway_game_common;
-using the_nine_messages_red_packet;
-using the_nine_messages_snow_dragon;
-using the_nine_messages_millennium_spring;
-using the_nine_messages_firewood_festival;
-using the_nine_messages_festival_recharge;
-using the_nine_messages_cornucopia;
-using the_nine_messages_god_changing;
-using the_nine_messages_spirit_river;
-using the_nine_messages_god_divination;
-using the_nine_messages_surprise_wish;
-using the_nine_messages_exp_scores;
-using the_nine_messages_perform_drama;
-using the_nine_messages_big_dipper_feed;
-using the_nine_messages_crystal_lantern;
-using the_nine_messages_spring_banquet;
-using the_nine_messages_fluttering_skyrim;
-using the_nine_messages_activity_fragrant;
-using the_nine_messages_immortal_roulette;
-using the_nine_messages_divine_scapegoat;
-using the_nine_messages_pri_chat;
-using the_nine_messages_block_deeperchat;
-using the_nine_messages_forbidden_word;
-using the_nine_messages_prompt_bubble;
-using the_nine_messages_doom_price;
-using the_nine_messages_game_dominate_line;
-using the_nine_messages_cloister_defence;
-using the_nine_messages_exchange_activity_base;
-using the_seven_messages_chat;
-using the_nine_messages_nim_audio;
-using the_nine_messages_snow_avenging;
-using the_nine_messages_game_ask_account;
-using the_nine_messages_borderland;
-using the_nine_messages_give_christmas;
-using the_nine_messages_game_host_tianfu;
-using the_nine_messages_activity_spring;
-using the_nine_messages_divine_growth_feed;
-using the_nine_messages_snow_festival;
-using the_nine_messages_lunar_new_years_eve;
-using the_nine_messages_watchtower;
-using the_nine_messages_missing_landscape;
-using the_nine_messages_divine_face_to_face;
-using the_nine_messages_fluttering_fan;
-using the_nine_messages_game_custom_function_list;
-using the_nine_messages_forbidden_area;
-using the_nine_messages_game_brilliant;
-using the_nine_messages_game_player_not_visible;
 
 public sealed partial class AlvoTra : TypeModel {
 
@@ -236,7 +39,7 @@ public sealed partial class AlvoTra : TypeModel {
 				case E_PROTO_RESULT.PROTO_RESULT_UNKNOWN:
 					ProtoWriter.WriteInt32((Int32)0, writer);
 					break;
-				case E_PROTO_RESULT.PROTO_RESULT_OK:
+				case E_PROTO_RESULT.Fpsuccess10:
 					ProtoWriter.WriteInt32((Int32)1, writer);
 					break;
 				case E_PROTO_RESULT.PROTO_RESULT_CHARACTER_NOT_EXIST:
@@ -835,7 +638,7 @@ public sealed partial class AlvoTra : TypeModel {
 				case E_PROTO_RESULT.PROTO_RESULT_MAIL_ENOUGH:
 					ProtoWriter.WriteInt32((Int32)13004, writer);
 					break;
-				case E_PROTO_RESULT.PROTO_RESULT_MAIL_NOT_EXIST:
+				case E_PROTO_RESULT.MescortRobErrMovingTargetInPuzzle:
 					ProtoWriter.WriteInt32((Int32)13501, writer);
 					break;
 				case E_PROTO_RESULT.PROTO_RESULT_MAIL_ANNEX_ALREADY_DRAW:
@@ -850,7 +653,7 @@ public sealed partial class AlvoTra : TypeModel {
 				case E_PROTO_RESULT.PROTO_RESULT_MAIL_NOT_FOLLOW:
 					ProtoWriter.WriteInt32((Int32)13505, writer);
 					break;
-				case E_PROTO_RESULT.PROTO_RESULT_MONEY_NOT_ENOUGH:
+				case E_PROTO_RESULT.MteamTryoutViewMainNotFound:
 					ProtoWriter.WriteInt32((Int32)14001, writer);
 					break;
 				case E_PROTO_RESULT.PROTO_RESULT_MONEY_GOLD_TRANSFER_ENOUGH:
@@ -874,13 +677,13 @@ public sealed partial class AlvoTra : TypeModel {
 				case E_PROTO_RESULT.PROTO_RESULT_SHOP_NOT_BUY_THIS_ITEM:
 					ProtoWriter.WriteInt32((Int32)14501, writer);
 					break;
-				case E_PROTO_RESULT.PROTO_RESULT_BAG_FULL:
+				case E_PROTO_RESULT.MlabyrinthNetworkError:
 					ProtoWriter.WriteInt32((Int32)14502, writer);
 					break;
 				case E_PROTO_RESULT.PROTO_RESULT_SHOP_CASH_NOT_ENOUGH:
 					ProtoWriter.WriteInt32((Int32)14503, writer);
 					break;
-				case E_PROTO_RESULT.PROTO_RESULT_SHOP_GOLD_NOT_ENOUGH:
+				case E_PROTO_RESULT.MlabyrinthFloorUnlockForbidden:
 					ProtoWriter.WriteInt32((Int32)14504, writer);
 					break;
 				case E_PROTO_RESULT.PROTO_COMPLETE_ITEM_NOT_EXIST:

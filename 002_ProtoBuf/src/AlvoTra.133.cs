@@ -259,7 +259,7 @@ public sealed partial class AlvoTra : TypeModel
 				case 15002: result = E_PROTO_RESULT.PROTO_GUILD_CREATE_NO_FUNDS; break;
 				case 15003: result = E_PROTO_RESULT.PROTO_GUILD_NAME_DIRTY; break;
 				case 15004: result = E_PROTO_RESULT.PROTO_GUILD_NAME_INVALID; break;
-				case 15005: result = E_PROTO_RESULT.PROTO_GUILD_NOT_EXIST; break;
+				case 15005: result = E_PROTO_RESULT.MminiRaidBossFloorNotReached; break;
 				case 15006: result = E_PROTO_RESULT.PROTO_GUILD_REQ_ALREADY; break;
 				case 15007: result = E_PROTO_RESULT.PROTO_GUILD_NO_RIGHT; break;
 				case 15008: result = E_PROTO_RESULT.PROTO_GUILD_JOINED_ALREADY; break;

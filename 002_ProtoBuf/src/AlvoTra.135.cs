@@ -28,7 +28,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			// unknown, ThrowEnumException fires with the header already in dest. The output from
 			// that failed call therefore holds a tag with no value after it, and should be
 			// discarded rather than sent.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 			// The cast to the enum on the line above checks nothing in C#, so this switch is the
 			// only filter on the result code. A number missing from these cases reaches the
 			// default branch and throws. That includes numbers inside the gaps between groups,
@@ -900,7 +900,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			global::the_nine_define.E_SOULSTONE_TYPE value2 = (global::the_nine_define.E_SOULSTONE_TYPE)obj.type;
 			// The tag for field 17 is 17 * 8 = 136, which goes out as 0x88 0x01. As with field 16,
 			// it is written before the value is checked.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
 			// Only 0, 1, 2 and 99 are accepted. Any other stone type throws with the field 17
 			// header already written to dest.
 			switch ((int)value2)
@@ -930,7 +930,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 		{
 			// The level header is written only inside the Specified branch. Field 18 therefore
 			// appears once at most per message.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
 			// WriteInt32 does no range check. Under protobuf varint rules, a negative int32 is
 			// sign-extended to 64 bits and takes ten bytes. A level of 300, by contrast, takes
 			// two: 0xAC 0x02.
@@ -941,7 +941,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 		if (obj.expSpecified)
 		{
 			// The tag for field 19 is 19 * 8 = 152, which goes out as the bytes 0x98 0x01.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
 			// Like the level, exp is encoded as a plain int32 varint rather than zigzag. Negative
 			// values therefore cost ten bytes, while 127 or less fits in one byte.
 			global::ProtoBuf.ProtoWriter.WriteInt32(obj.exp, dest);

@@ -57,7 +57,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 // The 100s block starts at 101 and does not continue from 14. Values 15 through
                 // 100 have no case here and would reach the default branch.
                 case the_nine_messages_result.E_PROTO_RESULT.RESULT_PROTOCOL_CONTENT_ERROR : ProtoBuf.ProtoWriter.WriteInt32((Int32)101, b); break;
-                case the_nine_messages_result.E_PROTO_RESULT.RESULT_PARAMETER_INVALID : ProtoBuf.ProtoWriter.WriteInt32((Int32)102, b); break;
+                case the_nine_messages_result.E_PROTO_RESULT.McmdWrongUsage : ProtoBuf.ProtoWriter.WriteInt32((Int32)102, b); break;
                 case the_nine_messages_result.E_PROTO_RESULT.RESULT_PROTOCOL_USER_ERROR : ProtoBuf.ProtoWriter.WriteInt32((Int32)103, b); break;
                 case the_nine_messages_result.E_PROTO_RESULT.RESULT_PROTOCOL_ERROR : ProtoBuf.ProtoWriter.WriteInt32((Int32)104, b); break;
                 case the_nine_messages_result.E_PROTO_RESULT.RESULT_SEQ_ERROR : ProtoBuf.ProtoWriter.WriteInt32((Int32)105, b); break;

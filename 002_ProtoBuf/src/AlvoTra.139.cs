@@ -23,7 +23,7 @@ using ProtoBuf.Meta;
         // this header is already in dest with no value after it, so the stream should be discarded
         // after the exception rather than written to further. Field 16 with wire type Varint gives
         // the key (16 << 3) | 0 = 128, which is two varint bytes, 0x80 0x01.
-        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
         switch (enumValue) {
           // SUCCESS is emitted like any other code when it is specified. This case writes the one
           // byte 0x00, so the whole field is the three bytes 0x80 0x01 0x00.
@@ -1464,7 +1464,7 @@ using ProtoBuf.Meta;
         int num = (int)obj.tutorial_step;
         // Field 17 with wire type Varint gives the key (17 << 3) | 0 = 136, which is the two bytes
         // 0x88 0x01. It follows field 16, so the known fields go out in ascending number order.
-        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32((int)num, dest);
       }
       // Unknown fields kept on the object from an earlier read are written back after the known

@@ -8,7 +8,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     {
       // The field header goes out before the value is checked, so an unmapped enum value raises
       // after the header is already in the stream; treat the writer as unusable after that error.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // The numbers written in each of these writers are the protocol contract with the peer, not
       // the C# enum's underlying values; renumbering, reordering or reusing a number breaks
       // messages exchanged with a peer built against the old mapping.
@@ -45,7 +45,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     {
       // Skill types use field 1 with varint encoding like every other enum in this class, so all
       // of them share one wrapper layout on the wire.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       if (value == the_nine_define.E_SKILL_TYPE.E_SKILL_TYPE_NORMAL)
         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
       else if (value == the_nine_define.E_SKILL_TYPE.E_SKILL_TYPE_RUSH)
@@ -66,7 +66,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_SOULSTONE_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Soul stone numbers are not contiguous: MONSTER travels as 99, not 3. A wire value of 3 is
       // rejected on read, so a new colour added here needs a free number that the peer also maps.
       if (value == the_nine_define.E_SOULSTONE_TYPE.E_SOULSTONE_RED)
@@ -97,7 +97,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_SOUND_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // BGM is 0, so a defaulted sound type is read as background music.
       if (value == the_nine_define.E_SOUND_TYPE.E_SOUND_TYPE_BGM)
         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -119,7 +119,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_STAGE_LIMIT_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Stage limit has only NONE (0) and OK (1); any other number, including the 2 used by the
       // tower and town limits, raises on read.
       if (value == the_nine_define.E_STAGE_LIMIT_TYPE.E_STAGE_LIMIT_TYPE_NONE)
@@ -142,7 +142,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_STORE_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Store type 0 is EQUIPMENT, a real choice, not a "none"; a default-valued enum therefore
       // decodes as an equipment store.
       if (value == the_nine_define.E_STORE_TYPE.E_STORE_TYPE_EQUIPMENT)
@@ -171,7 +171,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_SYNC_PVP_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // MATCH is 0, so an unset or default PvP sync value decodes as a match, not as an empty
       // state.
       if (value == the_nine_define.E_SYNC_PVP_TYPE.E_SYNC_PVP_TYPE_MATCH)
@@ -200,7 +200,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_SYSTEM_BUFF_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // GAMEMONEY is 0, so a zero on the wire means the game-money buff rather than "no buff".
       if (value == the_nine_define.E_SYSTEM_BUFF_TYPE.E_SYSTEM_BUFF_GAMEMONEY)
         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -231,7 +231,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_TICKET_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // STAGE is 0, so a defaulted ticket type is read back as a stage ticket.
       if (value == the_nine_define.E_TICKET_TYPE.E_TICKET_TYPE_STAGE)
         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -262,7 +262,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_TOWER_LIMIT_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Tower limit has a third state, END (2), beyond the NONE/OK pair used by the stage limit; a
       // peer that knows only 0 and 1 will reject it.
       if (value == the_nine_define.E_TOWER_LIMIT_TYPE.E_TOWER_LIMIT_TYPE_NONE)
@@ -288,7 +288,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_TOWN_LIMIT_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Town limit value 2 carries the member name exactly as declared; rename it only together
       // with the enum definition.
       if (value == the_nine_define.E_TOWN_LIMIT_TYPE.E_TOWN_LIMIT_TYPE_NONE)
@@ -314,7 +314,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_USER_BLOCK_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Block result 0 is NONE and 2 is CANCEL; keep them distinct from the OK value 1 the peer
       // checks for.
       if (value == the_nine_define.E_USER_BLOCK_TYPE.E_USER_BLOCK_NONE)
@@ -340,7 +340,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_USER_EDIT_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Edit results 4 and 5 are two distinct nickname-change outcomes; their order is fixed by
       // the wire numbers, not by the suffix in the names.
       if (value == the_nine_define.E_USER_EDIT_TYPE.E_USER_EDIT_NONE)
@@ -375,7 +375,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_USER_KICKOUT_REASON_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Kickout reasons 0 through 5 are consecutive; a new reason should take 6 so existing
       // numbers keep their meaning.
       if (value == the_nine_define.E_USER_KICKOUT_REASON_TYPE.E_USER_KICKOUT_REASON_NONE)
@@ -412,7 +412,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_USER_SEARCH_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Search modes pair an exact and a LIKE form for UID (0, 1) and nickname (2, 3); keep each
       // pair's numbers in step with the peer's table.
       if (value == the_nine_define.E_USER_SEARCH_TYPE.E_USER_SEARCH_UID)
@@ -441,7 +441,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     }
     private static void Write(the_nine_define.E_WEB_IMAGE_TYPE value, ProtoBuf.ProtoWriter dest)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // SHOP is 0, so a default image type decodes as a shop image.
       if (value == the_nine_define.E_WEB_IMAGE_TYPE.E_WEB_IMAGE_SHOP)
         ProtoBuf.ProtoWriter.WriteInt32(0, dest);

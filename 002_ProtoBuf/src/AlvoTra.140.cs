@@ -1,4 +1,4 @@
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Deserializes one tutorial-command reply from source. When instance is non-null it is filled
@@ -53,7 +53,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         case 0: entity = global::the_nine_messages_result.E_PROTO_RESULT.OK; break;
                         case 1: entity = global::the_nine_messages_result.E_PROTO_RESULT.UNKNOWN_ERROR; break;
                         case 2: entity = global::the_nine_messages_result.E_PROTO_RESULT.NOT_IMPL; break;
-                        case 3: entity = global::the_nine_messages_result.E_PROTO_RESULT.INVALID_PARAMETER; break;
+                        case 3: entity = global::the_nine_messages_result.E_PROTO_RESULT.FpstateBad100; break;
                         case 4: entity = global::the_nine_messages_result.E_PROTO_RESULT.OUT_OF_RANGE; break;
                         case 5: entity = global::the_nine_messages_result.E_PROTO_RESULT.ACTOR_CAN_NOT_EXIST; break;
                         case 6: entity = global::the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_BATTLE_ACTOR; break;
@@ -73,7 +73,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         case 105: entity = global::the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_NOT_MATCH; break;
                         case 106: entity = global::the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_IN_CHARACTER; break;
                         // Character outcomes occupy 1001 to 1015.
-                        case 1001: entity = global::the_nine_messages_result.E_PROTO_RESULT.CHARACTER_NOT_EXIST; break;
+                        case 1001: entity = global::the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterComplete; break;
                         case 1002: entity = global::the_nine_messages_result.E_PROTO_RESULT.CHARACTER_STAMINA_NOT_ENOUGH; break;
                         case 1003: entity = global::the_nine_messages_result.E_PROTO_RESULT.CHARACTER_MAX_COUNT; break;
                         case 1004: entity = global::the_nine_messages_result.E_PROTO_RESULT.CHARACTER_CAN_NOT_CREATE; break;
@@ -137,12 +137,12 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         case 2053: entity = global::the_nine_messages_result.E_PROTO_RESULT.ACTOR_OPTION_EXTRA_UP_DENY; break;
                         // Item, equipment, skill, option and story lookups occupy 3001 to 3015.
                         case 3001: entity = global::the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_EXIST; break;
-                        case 3002: entity = global::the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_ENOUGH; break;
+                        case 3002: entity = global::the_nine_messages_result.E_PROTO_RESULT.MvalueWithoutBattle; break;
                         case 3003: entity = global::the_nine_messages_result.E_PROTO_RESULT.ITEM_CAN_NOT_SELL; break;
                         case 3004: entity = global::the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_CONSUMABLE; break;
                         case 3005: entity = global::the_nine_messages_result.E_PROTO_RESULT.ITEM_CAN_NOT_REWARD; break;
                         case 3006: entity = global::the_nine_messages_result.E_PROTO_RESULT.ITEM_REWARD_NOT_EXIST; break;
-                        case 3007: entity = global::the_nine_messages_result.E_PROTO_RESULT.EQUIP_NOT_EXIST; break;
+                        case 3007: entity = global::the_nine_messages_result.E_PROTO_RESULT.MresCharterStarAlreadyGet; break;
                         case 3008: entity = global::the_nine_messages_result.E_PROTO_RESULT.EQUIP_NOT_ENOUGH; break;
                         case 3009: entity = global::the_nine_messages_result.E_PROTO_RESULT.SKILL_NOT_EXIST; break;
                         case 3010: entity = global::the_nine_messages_result.E_PROTO_RESULT.SKILL_NOT_ENOUGH; break;
@@ -183,7 +183,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         case 5001: entity = global::the_nine_messages_result.E_PROTO_RESULT.TRADE_NOT_EXIST; break;
                         case 5002: entity = global::the_nine_messages_result.E_PROTO_RESULT.TRADE_NOT_ENOUGH; break;
                         case 5003: entity = global::the_nine_messages_result.E_PROTO_RESULT.TRADE_CAN_NOT_RECEIVED; break;
-                        case 6001: entity = global::the_nine_messages_result.E_PROTO_RESULT.FRIEND_NOT_EXIST; break;
+                        case 6001: entity = global::the_nine_messages_result.E_PROTO_RESULT.MtowerDaredWipeout; break;
                         case 6002: entity = global::the_nine_messages_result.E_PROTO_RESULT.FRIENDSHIP_NOT_EXIST; break;
                         case 6003: entity = global::the_nine_messages_result.E_PROTO_RESULT.FRIENDSHIP_NOT_ENOUGH; break;
                         case 7001: entity = global::the_nine_messages_result.E_PROTO_RESULT.SHOP_NOT_EXIST; break;
@@ -199,7 +199,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         case 7011: entity = global::the_nine_messages_result.E_PROTO_RESULT.SHOP_SUB_MISC_PRODUCT_UNLOCK_END; break;
                         case 7012: entity = global::the_nine_messages_result.E_PROTO_RESULT.SHOP_SUB_MISC_PRODUCT_UNLOCKED; break;
                         case 7013: entity = global::the_nine_messages_result.E_PROTO_RESULT.SHOP_BUYT_COUNT_MAX; break;
-                        case 8001: entity = global::the_nine_messages_result.E_PROTO_RESULT.MAIL_NOT_EXIST; break;
+                        case 8001: entity = global::the_nine_messages_result.E_PROTO_RESULT.MproductAlreadyBought; break;
                         case 8002: entity = global::the_nine_messages_result.E_PROTO_RESULT.MAIL_ALREADY_RECEIVED; break;
                         // World-map outcomes occupy 9001 to 9005. Dungeon, defense, raid and
                         // terrain follow at 10001, 10501, 11001 and 11501.
@@ -234,7 +234,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         case 11509: entity = global::the_nine_messages_result.E_PROTO_RESULT.TERRAIN_NOT_FOUND_USEABLEPOS; break;
                         case 11510: entity = global::the_nine_messages_result.E_PROTO_RESULT.TERRAIN_DEFENSEREGIST_FAILED; break;
                         // Battle outcomes occupy 12001 to 12022. Drops are at 12501.
-                        case 12001: entity = global::the_nine_messages_result.E_PROTO_RESULT.BATTLE_NOT_START; break;
+                        case 12001: entity = global::the_nine_messages_result.E_PROTO_RESULT.MsoulqueenNotFound; break;
                         case 12002: entity = global::the_nine_messages_result.E_PROTO_RESULT.BATTLE_ALREADY_STARTED; break;
                         case 12003: entity = global::the_nine_messages_result.E_PROTO_RESULT.BATTLE_ALREADY_ENDED; break;
                         case 12004: entity = global::the_nine_messages_result.E_PROTO_RESULT.BATTLE_ALREADY_REPLAYED; break;

@@ -24,7 +24,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
             // caller that catches the exception holds a partial message. With field number 16 and
             // wire type Varint, the tag is (16 << 3) | 0 = 128. That is two bytes on the wire
             // (0x80 0x01), because only field numbers 1 to 15 fit a one-byte tag.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16,global::ProtoBuf.WireType.Varint,b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16,global::ProtoBuf.WireType.Variant,b);
             // The mapping from enum member to wire number is spelled out case by case rather than
             // cast. Reordering or renumbering the C# enum therefore leaves the bytes unchanged,
             // while editing a literal here changes what the peer receives. The reading side has to
@@ -116,7 +116,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 case global::the_nine_messages_result.E_PROTO_RESULT.NPC_NOT_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1004,b);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_FOUND:
+                case global::the_nine_messages_result.E_PROTO_RESULT.MgameTownHallUpgradeTier:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1005,b);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.ITEM_PRICE_NO_FOUND:
@@ -170,7 +170,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 case global::the_nine_messages_result.E_PROTO_RESULT.ROOM_FULL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2007,b);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.TARGET_NOT_EXIST:
+                case global::the_nine_messages_result.E_PROTO_RESULT.MitemNoMoreSpaceOnPosition:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2008,b);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.PACK_FULL:
@@ -784,7 +784,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 case global::the_nine_messages_result.E_PROTO_RESULT.FRIEND_ADD_REQUEST_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15503,b);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.FRIEND_ALREADY_ADD:
+                case global::the_nine_messages_result.E_PROTO_RESULT.MdeepRoadRoomFloorNotE:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15504,b);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.FRIEND_ADD_YOURSELF_NOT_ALLOW:
@@ -836,7 +836,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 case global::the_nine_messages_result.E_PROTO_RESULT.CONNECTION_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteInt32(99901,b);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.REQUEST_ERROR:
+                case global::the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorDataLoaderRollback:
                     global::ProtoBuf.ProtoWriter.WriteInt32(99902,b);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.SHORTAGE_OF_GOLD:
@@ -848,10 +848,10 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 case global::the_nine_messages_result.E_PROTO_RESULT.SHORTAGE_OF_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1000101,b);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.SKILL_NOT_EXIST:
+                case global::the_nine_messages_result.E_PROTO_RESULT.MikoCtUnsupportedReference:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1000201,b);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.SKILL_LEVEL_MAX:
+                case global::the_nine_messages_result.E_PROTO_RESULT.MikoCtWrongRefIdType:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1000202,b);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.SKILL_SLOT_ERROR:
@@ -869,7 +869,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 case global::the_nine_messages_result.E_PROTO_RESULT.ITEM_COUNT_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1000401,b);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.EXCHANGE_NOT_ENOUGH_MONEY:
+                case global::the_nine_messages_result.E_PROTO_RESULT.MheroDataConfigNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1000501,b);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.EXCHANGE_NOT_ENOUGH_ITEM:
@@ -886,7 +886,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 case global::the_nine_messages_result.E_PROTO_RESULT.EXCHANGE_NOT_ENOUGH_GUILD_LEVEL:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1000512,b);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.EXCHANGE_MONEY_NOT_ENOUGH:
+                case global::the_nine_messages_result.E_PROTO_RESULT.McharterConfigInfoNotFound:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1000521,b);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.EXCHANGE_NOT_IN_LIMIT_DAY:

@@ -2,7 +2,7 @@
 /// Serializer model for the event key reply. Each message type gets a static Write that emits
 /// fields in ascending field-number order.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes a ResEventKey as protobuf. The layout is field 16 (outcome code, varint), then field

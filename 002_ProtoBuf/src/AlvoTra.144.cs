@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads one ResEventKey from the reader, filling the passed instance when one is given, or
@@ -82,10 +82,10 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
 					result = global::the_nine_messages_result.E_PROTO_RESULT.INVALID_STATE;
 					break;
 				case 10:
-					result = global::the_nine_messages_result.E_PROTO_RESULT.INVALID_REQUEST;
+					result = global::the_nine_messages_result.E_PROTO_RESULT.FpgeneralOperationFail10000;
 					break;
 				case 11:
-					result = global::the_nine_messages_result.E_PROTO_RESULT.INVALID_DATA;
+					result = global::the_nine_messages_result.E_PROTO_RESULT.MtransactionIdConflict;
 					break;
 				case 12:
 					result = global::the_nine_messages_result.E_PROTO_RESULT.INVALID_TIMING;
@@ -118,7 +118,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
 					result = global::the_nine_messages_result.E_PROTO_RESULT.USER_ALREADY_EXIST;
 					break;
 				case 1002:
-					result = global::the_nine_messages_result.E_PROTO_RESULT.USER_NOT_EXIST;
+					result = global::the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterFail;
 					break;
 				case 1003:
 					result = global::the_nine_messages_result.E_PROTO_RESULT.NICKNAME_ALREADY_EXIST;
@@ -358,7 +358,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
 					result = global::the_nine_messages_result.E_PROTO_RESULT.NO_USE_OBJECT;
 					break;
 				case 4009:
-					result = global::the_nine_messages_result.E_PROTO_RESULT.INVALID_OBJECT;
+					result = global::the_nine_messages_result.E_PROTO_RESULT.Mdodge80percent;
 					break;
 				case 4010:
 					result = global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_BANK;
@@ -418,7 +418,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
 					result = global::the_nine_messages_result.E_PROTO_RESULT.INVALID_RECEIPT_INFO;
 					break;
 				case 5003:
-					result = global::the_nine_messages_result.E_PROTO_RESULT.STORE_ERROR;
+					result = global::the_nine_messages_result.E_PROTO_RESULT.MendlessLayerIdxError;
 					break;
 				case 6001:
 					result = global::the_nine_messages_result.E_PROTO_RESULT.CAN_NOT_CHECK_ATTENDANCE;
@@ -643,7 +643,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
 					result = global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_ACCEPTED;
 					break;
 				case 13003:
-					result = global::the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_POINT;
+					result = global::the_nine_messages_result.E_PROTO_RESULT.MarenaAlreadyFighting;
 					break;
 				case 13004:
 					result = global::the_nine_messages_result.E_PROTO_RESULT.MAX_RECEIVE_COUNT;
@@ -685,10 +685,10 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
 					result = global::the_nine_messages_result.E_PROTO_RESULT.INVALID_INVITE_CODE;
 					break;
 				case 14501:
-					result = global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_USER;
+					result = global::the_nine_messages_result.E_PROTO_RESULT.MlabyrinthCurrentLogNotFound;
 					break;
 				case 14502:
-					result = global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_COUPON;
+					result = global::the_nine_messages_result.E_PROTO_RESULT.MlabyrinthNetworkError;
 					break;
 				case 14503:
 					result = global::the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_COUPON;
@@ -733,7 +733,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
 					result = global::the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_PROPOSE;
 					break;
 				case 15013:
-					result = global::the_nine_messages_result.E_PROTO_RESULT.TARGET_NOT_EXIST;
+					result = global::the_nine_messages_result.E_PROTO_RESULT.MminiRaidBagUnlockChanceUsedUp;
 					break;
 				case 15014:
 					result = global::the_nine_messages_result.E_PROTO_RESULT.INVALID_FRIEND_CODE;
@@ -790,7 +790,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
 					result = global::the_nine_messages_result.E_PROTO_RESULT.NEED_STAMP_REWARD;
 					break;
 				case 15504:
-					result = global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_EVENT_REWARD;
+					result = global::the_nine_messages_result.E_PROTO_RESULT.MdeepRoadRoomFloorNotE;
 					break;
 				case 15505:
 					result = global::the_nine_messages_result.E_PROTO_RESULT.NOT_RECEIVE_EVENT_REWARD;

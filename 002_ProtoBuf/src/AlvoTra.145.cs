@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializer model whose writer below emits the game-event reply type on the protobuf wire format.
 /// It derives from TypeModel so it can use the protobuf-net helpers for subtype and enum failures.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Writes message a to writer b in this order: result as field 16, game_data_key as field 17,

@@ -82,7 +82,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                                 break;
                             case 1003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_DB_UNIQUE_ERROR;
                                 break;
-                            case 1004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_PARAM;
+                            case 1004: result = the_nine_messages_result.E_PROTO_RESULT.MgameTownTierUp;
                                 break;
                             case 1005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_CENSORED_WORD;
                                 break;
@@ -194,13 +194,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                                 break;
                             case 2053: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_OWNER_CANCEL;
                                 break;
-                            case 3001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_TIMEOUT;
+                            case 3001: result = the_nine_messages_result.E_PROTO_RESULT.MmonsterDieInBattle;
                                 break;
                             case 3002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_REPLY_WRONG;
                                 break;
                             case 3003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NEED_REFRESH;
                                 break;
-                            case 3004: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_ENOUGH_POINT;
+                            case 3004: result = the_nine_messages_result.E_PROTO_RESULT.McharterInfoNotFound;
                                 break;
                             case 3005: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_EVENT_GROUP;
                                 break;
@@ -210,7 +210,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                                 break;
                             case 3008: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_CLIENTSTATE;
                                 break;
-                            case 3009: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_OPERATION;
+                            case 3009: result = the_nine_messages_result.E_PROTO_RESULT.MbattleNotFound;
                                 break;
                             case 3010: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_ATTEND;
                                 break;
@@ -218,7 +218,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                                 break;
                             case 3012: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NEED_RECOVERY;
                                 break;
-                            case 3013: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_MAINTENANCE;
+                            case 3013: result = the_nine_messages_result.E_PROTO_RESULT.MteamBattleUnknowfailure;
                                 break;
                             case 3014: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_CANCEL_PARALLEL_EVENT;
                                 break;
@@ -540,7 +540,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                                 break;
                             case 16001: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FRIEND_ALREADY_REQ_FRIEND;
                                 break;
-                            case 16002: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FRIEND_ALREADY_FRIEND;
+                            case 16002: result = the_nine_messages_result.E_PROTO_RESULT.MunderNestInsecureModeConfirmed;
                                 break;
                             case 16003: result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FRIEND_OVER_MAX_FRIEND;
                                 break;

@@ -39,7 +39,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if(instance.accept_timeSpecified)
         {
             var value = instance.accept_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         // Unknown fields kept from an earlier Read are written back after the known fields, so
@@ -123,20 +123,20 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if(instance.send_pointSpecified)
         {
             var value = instance.send_point;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
             // A bool travels as a one-byte varint, 0 or 1.
             ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
         }
         if(instance.receive_pointSpecified)
         {
             var value = instance.receive_point;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
         }
         if(instance.assist_timeSpecified)
         {
             var value = instance.assist_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
             // An int64 travels as a plain varint, not zigzag. A negative time therefore takes the
             // full ten bytes.
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
@@ -207,7 +207,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if(instance.tidSpecified)
         {
             var value = instance.tid;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
             // WriteInt32 on a plain varint sign-extends negative values. A tid of -1 takes ten
             // bytes, while 300 takes two.
             ProtoBuf.ProtoWriter.WriteInt32(value, writer);
@@ -233,19 +233,19 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if(instance.levelSpecified)
         {
             var value = instance.level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
         if(instance.rebirth_countSpecified)
         {
             var value = instance.rebirth_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
         if(instance.combat_powerSpecified)
         {
             var value = instance.combat_power;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
         if(instance.last_logoutSpecified)
@@ -253,7 +253,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // Field numbers 23 and 24 have no case here. If they arrive, they land in the
             // extension data and are written back unchanged.
             var value = instance.last_logout;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -342,7 +342,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if(instance.remove_countSpecified)
         {
             var value = instance.remove_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -411,7 +411,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if(instance.request_timeSpecified)
         {
             var value = instance.request_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -561,7 +561,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if(instance.IsClearSpecified)
         {
             var value = instance.IsClear;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);

@@ -35,7 +35,7 @@ public sealed partial class AlvoTra : TypeModel
             int val = obj.stage_type;
             // Field numbers from 16 upward need a two-byte tag. (16 << 3) | 0 = 128 is encoded as
             // 0x80 0x01.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             // A negative value is sign-extended to 64 bits and takes ten bytes as a varint. Small
             // non-negative values take one byte.
             ProtoWriter.WriteInt32(val, writer);
@@ -46,7 +46,7 @@ public sealed partial class AlvoTra : TypeModel
             // member added to E_PARTY_RAID_LEVEL must be added here and in the matching switch in
             // Read, or writing it throws.
             the_nine_define.E_PARTY_RAID_LEVEL val = obj.stage_level;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             switch (val)
             {
                 case the_nine_define.E_PARTY_RAID_LEVEL.NONE:
@@ -122,7 +122,7 @@ public sealed partial class AlvoTra : TypeModel
         if (obj.stage_idSpecified)
         {
             int val = obj.stage_id;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
         }
         // Unknown fields kept from an earlier read are written back after the known ones. A

@@ -35,7 +35,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // the exception comes after the tag is already in dest, so dest must be treated as
             // unusable once this method throws. Field 16 needs a two-byte tag: (16 << 3) | 0 =
             // 128, which encodes as 0x80 0x01.
-            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             // Each enum member is mapped to an explicit wire number instead of casting the enum to
             // int. The numbers on the wire therefore depend only on this table, not on the values
             // declared in E_PROTO_RESULT. To add a member you must add a case here too, or
@@ -64,7 +64,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_OP_LIMIT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NO_RIGHT:
+                case the_nine_messages_result.E_PROTO_RESULT.FperrorDataType2001:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_TIMEOUT:
@@ -103,7 +103,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_LOGIN_OUT:
                     global::ProtoBuf.ProtoWriter.WriteInt32(103, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_LOGIN_ERROR:
+                case the_nine_messages_result.E_PROTO_RESULT.McmdFail:
                     global::ProtoBuf.ProtoWriter.WriteInt32(104, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_TOTLA_FULL:
@@ -162,13 +162,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PLAYER_NO_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2001, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NEED_LOGIN:
+                case the_nine_messages_result.E_PROTO_RESULT.MerrorStoreItemAlreadyMerged:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2002, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_GOLD_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2003, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_IN_ROOM:
+                case the_nine_messages_result.E_PROTO_RESULT.MaddItemNoMoreBlankGrid:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2004, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PROP_NOT_EXIST:

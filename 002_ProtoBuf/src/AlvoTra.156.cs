@@ -1,5 +1,3 @@
-using MsgPool;
-using P2l;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Runtime.CompilerServices;
@@ -64,7 +62,7 @@ public sealed partial class AlvoTra : TypeModel
 					resultValue = E_PROTO_RESULT.E_RESULT_NO_AUTHORITIES;
 					break;
 				case 5:
-					resultValue = E_PROTO_RESULT.E_RESULT_INVALID_PARAMETER;
+					resultValue = E_PROTO_RESULT.FperrorParameter2000;
 					break;
 				case 6:
 					resultValue = E_PROTO_RESULT.E_RESULT_RESEND_TIMEOUT;

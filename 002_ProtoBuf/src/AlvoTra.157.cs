@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : TypeModel
             // The field-16 header is written before the value is chosen, so if the switch below
             // throws for an unknown code, the writer already holds a header with no value after
             // it. Output from a writer that threw here must not be sent or kept.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
             global::the_nine_messages_result.E_PROTO_RESULT resultCode = result;
             // Each case writes its own fixed wire number rather than the enum's numeric value, so
             // the bytes on the wire stay the same even if the enum is reordered or renumbered. A

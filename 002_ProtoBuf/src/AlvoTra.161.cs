@@ -36,7 +36,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // The field header goes out before the switch picks a number, so the header for field 16
         // is already in the stream when the default branch throws. The value that follows is a
         // plain varint of the mapped number, not of the enum's own underlying value.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer); switch(value)
+        ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer); switch(value)
         {
     // Each case pins one enum member to a fixed wire number; the reader on the other end decodes
     // by these numbers, so renumbering a case changes what the peer sees even if the enum itself

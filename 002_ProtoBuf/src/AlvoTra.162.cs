@@ -68,7 +68,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             obj.result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_MEDIA_SIZE_OVER;
                             break;
                         case 11:
-                            obj.result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PARAMETER_INVALID;
+                            obj.result = global::the_nine_messages_result.E_PROTO_RESULT.MtransactionIdConflict;
                             break;
                         case 12:
                             obj.result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOTICE_DB_EXCEP;
@@ -403,7 +403,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             obj.result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_OUT_OF_GOLD;
                             break;
                         case 5003:
-                            obj.result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_ITEM;
+                            obj.result = global::the_nine_messages_result.E_PROTO_RESULT.MendlessLayerIdxError;
                             break;
                         case 6001:
                             obj.result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_GUILD_NOT_FOUND;
@@ -875,7 +875,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             obj.result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_GUILD_NOT_ENOUGH_GOLD;
                             break;
                         case 1000531:
-                            obj.result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_GUILD_ALREADY_INVITE;
+                            obj.result = global::the_nine_messages_result.E_PROTO_RESULT.MitemDataConfigNotFound;
                             break;
                         case 1000532:
                             obj.result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_GUILD_NOT_FOUND_INVITATION;

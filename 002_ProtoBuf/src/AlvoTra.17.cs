@@ -7,7 +7,7 @@ using the_nine_messages_game;
 /// with fixed field numbers, so the wire layout is set here rather than read from attributes at
 /// runtime.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a NotifyKickoutUser as up to two varint fields: result as field 16 and reason_code as

@@ -98,7 +98,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_USER_NOT_LOGIN:
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ALREADY_LOGIN:
+                case the_nine_messages_result.E_PROTO_RESULT.FperrorParameter2000:
                     global::ProtoBuf.ProtoWriter.WriteInt32(((int)(5)), dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NO_ROOM:

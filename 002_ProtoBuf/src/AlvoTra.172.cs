@@ -67,7 +67,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_SENDING_TIMEOUT;
                             break;
                         case 104:
-                            instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_SERVER_BUSY;
+                            instance.result = global::the_nine_messages_result.E_PROTO_RESULT.McmdFail;
                             break;
                         case 105:
                             instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_API_TYPE;
@@ -460,13 +460,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_LENGTH;
                             break;
                         case 10502:
-                            instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_ALREADY_REGIST;
+                            instance.result = global::the_nine_messages_result.E_PROTO_RESULT.MhunterFetchRewardFailConfigNotFound;
                             break;
                         case 10503:
                             instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_CHECK_PHRASE;
                             break;
                         case 11001:
-                            instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_MONEY;
+                            instance.result = global::the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorTitleCanNotSet;
                             break;
                         case 11002:
                             instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_BRONZE;
@@ -484,7 +484,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_STAMINA;
                             break;
                         case 11007:
-                            instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_GEM;
+                            instance.result = global::the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorGameCardCanNotSet;
                             break;
                         case 11008:
                             instance.result = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_FRIEND_POINT;

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ResRemoveFriend from the reader and returns it. The message is filled from the
@@ -243,10 +243,10 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             case 13505: r_result = global::the_nine_messages_result.E_PROTO_RESULT.RES_ERROR_EVENT_CAN_NOT_JOIN; break;
                             case 14001: r_result = global::the_nine_messages_result.E_PROTO_RESULT.RES_ERROR_FRIEND_NOT_EXIST; break;
                             case 14002: r_result = global::the_nine_messages_result.E_PROTO_RESULT.RES_ERROR_FRIEND_ALREADY_EXIST; break;
-                            case 14003: r_result = global::the_nine_messages_result.E_PROTO_RESULT.RES_ERROR_FRIEND_ALREADY_RECEIVED; break;
-                            case 14004: r_result = global::the_nine_messages_result.E_PROTO_RESULT.RES_ERROR_FRIEND_ALREADY_REQUEST; break;
+                            case 14003: r_result = global::the_nine_messages_result.E_PROTO_RESULT.MteamTryoutViewSubInsufficient; break;
+                            case 14004: r_result = global::the_nine_messages_result.E_PROTO_RESULT.MteamTryoutViewDone; break;
                             case 14005: r_result = global::the_nine_messages_result.E_PROTO_RESULT.RES_ERROR_FRIEND_ALREADY_BLOCKED; break;
-                            case 14006: r_result = global::the_nine_messages_result.E_PROTO_RESULT.RES_ERROR_FRIEND_NOT_FRIEND; break;
+                            case 14006: r_result = global::the_nine_messages_result.E_PROTO_RESULT.MteamTryoutTokenDepricated; break;
                             case 14007: r_result = global::the_nine_messages_result.E_PROTO_RESULT.RES_ERROR_FRIEND_STRING_OVER; break;
                             case 14501: r_result = global::the_nine_messages_result.E_PROTO_RESULT.RES_ERROR_TITLE_NOT_EXIST; break;
                             case 14502: r_result = global::the_nine_messages_result.E_PROTO_RESULT.RES_ERROR_TITLE_ALREADY_EXIST; break;

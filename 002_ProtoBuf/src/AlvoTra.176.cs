@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Deserializes a ResRequestFriend from the reader's current position. The obj argument may be
     /// null or an existing instance. When it is an existing instance, fields read from the stream

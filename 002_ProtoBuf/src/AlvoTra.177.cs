@@ -96,7 +96,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_DATA_NOT_FOUND:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_REQUEST:
+                case the_nine_messages_result.E_PROTO_RESULT.FperrorStringSize2002:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, b);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_CANNT_PROCESSING:
@@ -120,7 +120,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_DB_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 14, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_EXPIRED:
+                case the_nine_messages_result.E_PROTO_RESULT.McmdDontNeedResponse:
                     // The 101 to 106 block still fits in a single varint byte, because it is at
                     // most 127.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 101, b);

@@ -85,9 +85,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             break;
                         }
 
-                    // SUCCESS is written as 2, not 0. A reader that treats 0 as success would read
+                    // Fpsuccess20 is written as 2, not 0. A reader that treats 0 as success would read
                     // this value differently.
-                    case global::the_nine_messages_result.E_PROTO_RESULT.SUCCESS:
+                    case global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, (global::ProtoBuf.ProtoWriter)writer);
                             break;
@@ -117,7 +117,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             break;
                         }
 
-                    case global::the_nine_messages_result.E_PROTO_RESULT.TIMEOUT:
+                    case global::the_nine_messages_result.E_PROTO_RESULT.FperrorStringSize2002:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)7, (global::ProtoBuf.ProtoWriter)writer);
                             break;
@@ -190,7 +190,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             break;
                         }
 
-                    case global::the_nine_messages_result.E_PROTO_RESULT.WRONG_PASSWORD:
+                    case global::the_nine_messages_result.E_PROTO_RESULT.MrunWithNoPlayer:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)105, (global::ProtoBuf.ProtoWriter)writer);
                             break;
@@ -208,7 +208,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             break;
                         }
 
-                    case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_LOGIN:
+                    case global::the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterFail:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)1002, (global::ProtoBuf.ProtoWriter)writer);
                             break;
@@ -915,7 +915,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             break;
                         }
 
-                    case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ARGUMENT:
+                    case global::the_nine_messages_result.E_PROTO_RESULT.MproductAlreadyBought:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)8001, (global::ProtoBuf.ProtoWriter)writer);
                             break;
@@ -963,7 +963,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             break;
                         }
 
-                    case global::the_nine_messages_result.E_PROTO_RESULT.UNKNOWN_ERROR:
+                    case global::the_nine_messages_result.E_PROTO_RESULT.MfriendCampUnlocked:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)10002, (global::ProtoBuf.ProtoWriter)writer);
                             break;
@@ -1669,7 +1669,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                             break;
                         }
 
-                    case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_COMPLETE:
+                    case global::the_nine_messages_result.E_PROTO_RESULT.MitemInstanceAlreadyExistUpdateError:
                         {
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)1000101, (global::ProtoBuf.ProtoWriter)writer);
                             break;

@@ -120,7 +120,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num3 == 9)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.RESULT_FAIL;
+                    result = the_nine_messages_result.E_PROTO_RESULT.FperrorUnknownProtocol666;
                 }
                 else if (num3 == 10)
                 {
@@ -156,7 +156,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num3 == 104)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.INVALID_TIMESTAMP;
+                    result = the_nine_messages_result.E_PROTO_RESULT.McmdFail;
                 }
                 else if (num3 == 105)
                 {
@@ -164,7 +164,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num3 == 106)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.INVALID_TOKEN;
+                    result = the_nine_messages_result.E_PROTO_RESULT.MreqPowerLack;
                 }
                 else if (num3 == 1001)
                 {
@@ -204,11 +204,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num3 == 1010)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ACCOUNT_ALREADY_EXIST;
+                    result = the_nine_messages_result.E_PROTO_RESULT.MmidasOrderPending;
                 }
                 else if (num3 == 1011)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.RESULT_ACCOUNT_NOT_EXIST;
+                    result = the_nine_messages_result.E_PROTO_RESULT.MmidasOrderExpired;
                 }
                 else if (num3 == 1012)
                 {
@@ -224,7 +224,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num3 == 1015)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.RESULT_NAME_ALREADY_EXIST;
+                    result = the_nine_messages_result.E_PROTO_RESULT.MluckyBoxNotFound;
                 }
                 else if (num3 == 2001)
                 {
@@ -468,7 +468,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num3 == 4003)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.RESULT_IP_LIMIT;
+                    result = the_nine_messages_result.E_PROTO_RESULT.MshuffleRandomPos;
                 }
                 else if (num3 == 4004)
                 {
@@ -556,7 +556,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num3 == 4503)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.FRIEND_ALREADY_ADD;
+                    result = the_nine_messages_result.E_PROTO_RESULT.MbattleSpeechBossNotHaveBossSpeech;
                 }
                 else if (num3 == 4504)
                 {
@@ -648,11 +648,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num3 == 9001)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.ROLE_NOT_EXIST;
+                    result = the_nine_messages_result.E_PROTO_RESULT.MfiveconsStartError;
                 }
                 else if (num3 == 9002)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_EXIST;
+                    result = the_nine_messages_result.E_PROTO_RESULT.MfiveconsDrawError;
                 }
                 else if (num3 == 9003)
                 {
@@ -904,7 +904,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num3 == 14002)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.TASK_NOT_EXIST;
+                    result = the_nine_messages_result.E_PROTO_RESULT.MteamTryoutViewSubExcessive;
                 }
                 else if (num3 == 14003)
                 {
@@ -984,7 +984,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num3 == 15011)
                 {
-                    result = the_nine_messages_result.E_PROTO_RESULT.BALANCE_NOT_ENOUGH;
+                    result = the_nine_messages_result.E_PROTO_RESULT.MminiRaidNotFinished;
                 }
                 else if (num3 == 15012)
                 {

@@ -8,7 +8,7 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
 	private static void Write(the_nine_messages_game_friend.ResSendFriendPoint a, global::ProtoBuf.ProtoWriter b)
 	{
@@ -868,11 +868,11 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
 
 		}
 		
-		if (((global::the_nine_messages_game_friend.PbufFriend)((object)a).friend) != null)
+		if (((global::the_nine_messages_game_friend.PbufFriend)a.friend) != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)17, global::ProtoBuf.WireType.String, b);
-			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)((global::the_nine_messages_game_friend.PbufFriend)((object)a).friend), b);
-			AlvoTra.Write((global::the_nine_messages_game_friend.PbufFriend)((object)a).friend, b);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)((global::the_nine_messages_game_friend.PbufFriend)a.friend), b);
+			AlvoTra.Write((global::the_nine_messages_game_friend.PbufFriend)a.friend, b);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);

@@ -70,8 +70,8 @@ public sealed partial class AlvoTra : TypeModel {
             case global::the_nine_messages_result.E_PROTO_RESULT.UNLIMITATION:
                 ProtoWriter.WriteInt32(14, dest);
                 break;
-            case global::the_nine_messages_result.E_PROTO_RESULT.SUCCESS:
-                // SUCCESS is 101, not 0, so a reader that falls back to zero for a missing field
+            case global::the_nine_messages_result.E_PROTO_RESULT.McmdDontNeedResponse:
+                // McmdDontNeedResponse is 101, not 0, so a reader that falls back to zero for a missing field
                 // never sees that as success.
                 ProtoWriter.WriteInt32(101, dest);
                 break;
@@ -105,7 +105,7 @@ public sealed partial class AlvoTra : TypeModel {
             case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_SERVER_NOT_RUN:
                 ProtoWriter.WriteInt32(1005, dest);
                 break;
-            case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_SERVER_ERROR:
+            case global::the_nine_messages_result.E_PROTO_RESULT.MsuccessUpdateAgcloud1001:
                 ProtoWriter.WriteInt32(1006, dest);
                 break;
             case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_DATABASE_ERROR:

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Builds or fills a ResApproveJoinGuild from the reader. The instance may come in as null and
@@ -666,7 +666,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                                 key2 = the_nine_messages_result.E_PROTO_RESULT.E_GUILD_MEMBER_COUNT;
                                 break;
                             case 14004:
-                                key2 = the_nine_messages_result.E_PROTO_RESULT.E_GUILD_NOT_MEMBER;
+                                key2 = the_nine_messages_result.E_PROTO_RESULT.MteamTryoutViewDone;
                                 break;
                             case 14005:
                                 key2 = the_nine_messages_result.E_PROTO_RESULT.E_GUILD_MAX_APPLY;

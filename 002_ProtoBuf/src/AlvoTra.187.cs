@@ -28,8 +28,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       // not skipped the way a default value might be.
       case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
       case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-      case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-      case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_CONTINUE: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+      case the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+      case the_nine_messages_result.E_PROTO_RESULT.FpstateBad100: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
       case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PARAMETER_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
       case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_DB_UPDATE_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
       case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_DB_SELECT_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;

@@ -2,7 +2,7 @@
 /// Hand-written serializer model: each Write overload emits one message type field by field, in
 /// ascending field-number order, straight to a ProtoWriter.
 /// </summary>
-sealed public class AlvoTra : ProtoBuf.Meta.TypeModel
+sealed public partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one ResChangeGuildJoinType: optional field 16 (result), then optional field 17
@@ -28,7 +28,7 @@ sealed public class AlvoTra : ProtoBuf.Meta.TypeModel
             // written before the value is checked. If the default branch throws, dest already
             // holds this header with no value after it, so the output of a failed call should be
             // discarded.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             // Only the listed values are accepted. A new member added to the result enum also
             // needs a case here, or writing it throws. Worked example: result 1001 becomes 80 01
             // E9 07 (1001 = 7 * 128 + 105, and 105 | 0x80 = 0xE9).
@@ -341,7 +341,7 @@ sealed public class AlvoTra : ProtoBuf.Meta.TypeModel
             var hasValue = (int)obj.change_join_type;
             // The tag is (17 << 3) | 0 = 136, encoded as 0x88 0x01. Worked example: a join type of
             // 2 produces the three bytes 88 01 02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
             // Only 0, 1 and 2 are accepted for the join type. Any other value, including one added
             // to the enum later, reaches the default branch and throws after the header is
             // written.

@@ -24,7 +24,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel  {
 			// Field number 16 does not fit in a one-byte key. The key is (16 << 3) | 0 = 128,
 			// which encodes as the two varint bytes 0x80 0x01. The header goes out before the
 			// value, and each case below must write exactly one varint to complete it.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 			// Each named code is mapped to a fixed wire number written as a literal. That number,
 			// not the enum's underlying value, is what peers see, so renumbering the enum does not
 			// change the bytes as long as these cases stay. Adding a named code requires adding a
@@ -100,7 +100,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel  {
 					// 16383 takes two bytes: 1001 encodes as 0xE9 0x07.
 					ProtoBuf.ProtoWriter.WriteInt32((int)1001, dest);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.INVALID_PASSWORD:
+				case the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterFail:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1002, dest);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.INVALID_STEAM_TICKET:
@@ -136,7 +136,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel  {
 				case the_nine_messages_result.E_PROTO_RESULT.INVALID_LOGIN_TOACCOUNT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1013, dest);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.INVALID_ACCOUNT:
+				case the_nine_messages_result.E_PROTO_RESULT.MwxMpUserFindFriendTimeout:
 					ProtoBuf.ProtoWriter.WriteInt32((int)1014, dest);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_LOCK:
@@ -396,7 +396,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel  {
 				case the_nine_messages_result.E_PROTO_RESULT.INVALID_COLLECTED_ARTBOOK_ID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)4504, dest);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_MAIL:
+				case the_nine_messages_result.E_PROTO_RESULT.MendlessNotInitialized:
 					ProtoBuf.ProtoWriter.WriteInt32((int)5001, dest);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_ALARM:
@@ -417,7 +417,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel  {
 				case the_nine_messages_result.E_PROTO_RESULT.INVALID_FOLK_HERO_ID:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7001, dest);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.INVALID_WEAPON_ID:
+				case the_nine_messages_result.E_PROTO_RESULT.MshopNotEnoughStone:
 					ProtoBuf.ProtoWriter.WriteInt32((int)7002, dest);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.INVALID_COSTUME_ID:
@@ -494,7 +494,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel  {
 				case the_nine_messages_result.E_PROTO_RESULT.MAX_FRIEND_COUNT:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11001, dest);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.ALREADY_FRIEND:
+				case the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorBackgroundMismatch:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11002, dest);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.MAX_BLACKLIST_COUNT:
@@ -515,7 +515,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel  {
 				case the_nine_messages_result.E_PROTO_RESULT.ALREADY_BLACKLIST:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11008, dest);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_FRIEND:
+				case the_nine_messages_result.E_PROTO_RESULT.MnoPkhostCanBeFoundInThisRoom:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11009, dest);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.NOT_REQUEST_FRIEND:
@@ -533,7 +533,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel  {
 				case the_nine_messages_result.E_PROTO_RESULT.CANT_REQUEST_GUILD:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11504, dest);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.ALREADY_RECEIVE_REWARD:
+				case the_nine_messages_result.E_PROTO_RESULT.MpvpRankPublicRewardFailNoPlayerOfflineRank:
 					ProtoBuf.ProtoWriter.WriteInt32((int)11505, dest);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.EXCEED_FRIEND_CHAT_TEXT_LENGTH:

@@ -128,7 +128,7 @@ public sealed partial class AlvoTra : TypeModel
 					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_CHARACTER_TOO_MUCH;
 					break;
 				case 1007:
-					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_PLAYER_NOT_FOUND;
+					temp2 = the_nine_messages_result.E_PROTO_RESULT.MerrorRefreshAgcloudQuest;
 					break;
 				case 1008:
 					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_PID_ERROR;
@@ -146,7 +146,7 @@ public sealed partial class AlvoTra : TypeModel
 					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_DUPLICATE_BID;
 					break;
 				case 1013:
-					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MONEY_NOT_ENOUGH;
+					temp2 = the_nine_messages_result.E_PROTO_RESULT.MmidasOrderNotFound;
 					break;
 				case 1014:
 					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NICK_MODIFY_FAIL;
@@ -863,7 +863,7 @@ public sealed partial class AlvoTra : TypeModel
 					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ORANGE_GOBLIN_END;
 					break;
 				case 1000501:
-					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GUILD_NOT_EXIST;
+					temp2 = the_nine_messages_result.E_PROTO_RESULT.MheroDataConfigNotFound;
 					break;
 				case 1000502:
 					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GUILD_NOT_IN;
@@ -884,7 +884,7 @@ public sealed partial class AlvoTra : TypeModel
 					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GUILD_RENAME_ALREADY_EXIST;
 					break;
 				case 1000532:
-					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GUILD_NO_PERMISSION;
+					temp2 = the_nine_messages_result.E_PROTO_RESULT.MdiscipleDataConfigNotFound;
 					break;
 				case 1000601:
 					temp2 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_LOCAL_ZONE_CHAT_FAILD;

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel {
+public sealed partial class AlvoTra : TypeModel {
     private static global::the_nine_messages_game_guild.ResChangeGuildOpen Read(global::the_nine_messages_game_guild.ResChangeGuildOpen obj, ProtoReader reader) {
         global::the_nine_messages_result.E_PROTO_RESULT _result = default;
         int field;

@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : TypeModel
 			global::the_nine_messages_result.E_PROTO_RESULT result = a.result;
 			// Field 16 with wire type Varint gives a tag of (16 << 3) | 0 = 128. That is above
 			// 127, so the header takes two bytes on the wire rather than one.
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
 			// The numbers written below are the wire contract for result codes, spelled out case
 			// by case rather than taken from the enum's underlying values. Changing one alters
 			// what every peer reads for that code. A new enum member with no case here falls
@@ -903,7 +903,7 @@ public sealed partial class AlvoTra : TypeModel
 		{
 			int attendance_count = a.attendance_count;
 			// Field 17 with Varint gives a tag of (17 << 3) | 0 = 136, another two-byte header.
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
 			// The count is written as a plain int32 varint. A non-negative count such as 5 takes
 			// one byte. A negative count is sign-extended under the protobuf encoding and takes
 			// ten bytes.

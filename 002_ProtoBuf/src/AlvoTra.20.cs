@@ -9,7 +9,7 @@ using the_nine_messages_result;
 /// written only when its Specified flag is set. An instance with neither flag set and no extension
 /// data therefore produces no bytes at all.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// The caller owns the writer and must have positioned it at the start of this message's body.
@@ -241,7 +241,7 @@ public sealed class AlvoTra : TypeModel
                 ProtoWriter.WriteInt32((int)2001, writer);
                 break;
 
-            case E_PROTO_RESULT.RESULT_ALREADY_EXIST_NAME: // ALREADY_EXIST_NAME
+            case E_PROTO_RESULT.MerrorStoreItemAlreadyMerged: // ALREADY_EXIST_NAME
                 ProtoWriter.WriteFieldHeader((int)16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)2002, writer);
                 break;
@@ -466,7 +466,7 @@ public sealed class AlvoTra : TypeModel
                 ProtoWriter.WriteInt32((int)3002, writer);
                 break;
 
-            case E_PROTO_RESULT.RESULT_INVALID_PRODUCT: // INVALID_PRODUCT
+            case E_PROTO_RESULT.MheroDieInBattle: // INVALID_PRODUCT
                 ProtoWriter.WriteFieldHeader((int)16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)3003, writer);
                 break;
@@ -826,7 +826,7 @@ public sealed class AlvoTra : TypeModel
                 ProtoWriter.WriteInt32((int)11001, writer);
                 break;
 
-            case E_PROTO_RESULT.RESULT_ROOM_CREATE_FAIL: // ROOM_CREATE_FAIL
+            case E_PROTO_RESULT.MheroProfileErrorBackgroundMismatch: // ROOM_CREATE_FAIL
                 ProtoWriter.WriteFieldHeader((int)16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)11002, writer);
                 break;
@@ -1399,7 +1399,7 @@ public sealed class AlvoTra : TypeModel
             // SYSTEM_ERROR and the codes after it are above one million and still fit in three
             // varint bytes. For example, 1000001 is below 2^21 = 2097152, so the result field
             // totals 2 + 3 = 5 bytes.
-            case E_PROTO_RESULT.RESULT_SYSTEM_ERROR: // SYSTEM_ERROR
+            case E_PROTO_RESULT.MheartBeatServerDidntFindActiveQuest: // SYSTEM_ERROR
                 ProtoWriter.WriteFieldHeader((int)16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)1000001, writer);
                 break;
@@ -1422,7 +1422,7 @@ public sealed class AlvoTra : TypeModel
                 ProtoWriter.WriteInt32((int)1000202, writer);
                 break;
 
-            case E_PROTO_RESULT.RESULT_INVALID_EMAIL: // INVALID_EMAIL
+            case E_PROTO_RESULT.MikoCtNotFound: // INVALID_EMAIL
                 ProtoWriter.WriteFieldHeader((int)16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)1000203, writer);
                 break;

@@ -6,7 +6,7 @@ using ProtoBuf.Serializers;
 /// The model holds one hand-written Write method per message type and emits protobuf wire format
 /// directly through ProtoWriter, without reflection at serialization time.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Writes a ResGuildBanish message: an optional result code in field 16, then any extension
@@ -641,7 +641,7 @@ public sealed class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_CANNOT_SHELTER:
                     ProtoWriter.WriteInt32((int)13002, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_OVER_LIMIT:
+                case the_nine_messages_result.E_PROTO_RESULT.MarenaAlreadyFighting:
                     ProtoWriter.WriteInt32((int)13003, b);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_CANNOT_FIRE:
@@ -728,7 +728,7 @@ public sealed class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_COPY_RECORD_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)15011, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_QUEST_NOT_ACCEPTED:
+                case the_nine_messages_result.E_PROTO_RESULT.MminiRaidAlreadyFetchedHurdleReward:
                     ProtoWriter.WriteInt32((int)15012, b);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_WASTE_ITEM_FAIL:

@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : TypeModel
       the_nine_messages_result.E_PROTO_RESULT result = message.result;
       // The header is written before the value is checked, so a rejected result throws with the
       // field 16 tag already in the writer's output.
-      ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
       the_nine_messages_result.E_PROTO_RESULT value = result;
       // Only values listed here are written; any other number, including one cast into the enum
       // without a named member, reaches the default and throws instead of going onto the wire.

@@ -54,7 +54,7 @@ public sealed partial class AlvoTra : TypeModel {
 			else if (result == the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT__SUCCEED) {
 			ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (result == the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT__SUCCESS) {
+			else if (result == the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20) {
 			ProtoWriter.WriteInt32(2, writer);
 			}
 			else if (result == the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT__GUILD_NOT_GET_ASSET) {
@@ -831,13 +831,13 @@ public sealed partial class AlvoTra : TypeModel {
 			else if (result == the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT__PET_LOTTERY_FINISH_HINT) {
 			ProtoWriter.WriteInt32(16113, writer);
 			}
-			else if (result == the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PARAMETER_ERROR) {
+			else if (result == the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorNotFound) {
 			ProtoWriter.WriteInt32(99900, writer);
 			}
-			else if (result == the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_AP) {
+			else if (result == the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorCantRead) {
 			ProtoWriter.WriteInt32(99901, writer);
 			}
-			else if (result == the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_DIAMOND) {
+			else if (result == the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorDataLoaderRollback) {
 			ProtoWriter.WriteInt32(99902, writer);
 			}
 			else if (result == the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT__6_LOGIN_FAILED) {

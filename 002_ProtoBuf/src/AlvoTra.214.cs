@@ -21,7 +21,7 @@ public sealed partial class AlvoTra : TypeModel
                 the_nine_messages_result.E_PROTO_RESULT result = message.result;
                 // The header goes out before the range check, so an unknown code throws with the
                 // field header already written.
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 int value = (int)result;
                 // Accepts only the listed enum values; a cast number outside these ranges, such as
                 // 15, 100 or 16102, counts as unknown.

@@ -2,7 +2,7 @@
 /// Hand-written protobuf-net type model that decodes messages without reflection; each Read method
 /// rebuilds one message type from a ProtoReader.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Decodes one ResJoinGuild. The passed-in value may be null, in which case a new instance is

@@ -85,7 +85,7 @@ public sealed partial class AlvoTra : TypeModel {
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ALLOW:
           ProtoWriter.WriteInt32(4, dest);
           break;
-          case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_RETRY:
+          case the_nine_messages_result.E_PROTO_RESULT.FperrorParameter2000:
           ProtoWriter.WriteInt32(5, dest);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_BACKOFF:
@@ -106,7 +106,7 @@ public sealed partial class AlvoTra : TypeModel {
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_COIN_MONEY_ERR:
           ProtoWriter.WriteInt32(11, dest);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_COIN:
+        case the_nine_messages_result.E_PROTO_RESULT.McmdDoNothing:
           ProtoWriter.WriteInt32(12, dest);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_YUANBAO:
@@ -118,7 +118,7 @@ public sealed partial class AlvoTra : TypeModel {
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_EMPTY:
           ProtoWriter.WriteInt32(101, dest);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID:
+        case the_nine_messages_result.E_PROTO_RESULT.McmdWrongUsage:
           ProtoWriter.WriteInt32(102, dest);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_UPPATH:

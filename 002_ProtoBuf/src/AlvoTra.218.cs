@@ -27,7 +27,7 @@ public sealed partial class AlvoTra
             // 128, which is written as 0x80 0x01. Field numbers 1 to 15 fit in one byte. The field
             // number and wire type must match the reader's schema for this message, or the value
             // is read as a different field or skipped.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             // The switch only lets through values that are named members of E_PROTO_RESULT. Each
             // listed case writes the member's own integer value, so the numbers on the wire are
             // the enum's declared values. Reordering the cases changes nothing, but changing a

@@ -139,7 +139,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                                 break;
 
                             case 6:
-                                value = the_nine_messages_result.E_PROTO_RESULT.PROTO_ERROR;
+                                value = the_nine_messages_result.E_PROTO_RESULT.FperrorDataType2001;
                                 break;
 
                             case 7:
@@ -1166,7 +1166,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                                 break;
 
                             case 99902:
-                                value = the_nine_messages_result.E_PROTO_RESULT.ACHIEVEMENT_FINISHED;
+                                value = the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorDataLoaderRollback;
                                 break;
 
                             case 1000001:

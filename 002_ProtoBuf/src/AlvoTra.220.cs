@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// reflection, so the field numbers and enum wire values below are fixed here and must match the
 /// peer's schema.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Writes field 16 (result), then field 17 (info), then any extension data. Absent optional

@@ -28,7 +28,7 @@ public  sealed partial class AlvoTra : TypeModel {
             // result value therefore throws after the header is already in the output, and the
             // whole write fails. Field number 16 does not fit in one tag byte: the tag is (16 <<
             // 3) | 0 = 128, which takes two varint bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
             // Each known result value maps to an explicit wire number, and the numbers are not
             // contiguous. They run 0 to 14, then 101 to 106, then blocks starting at 1001, 2001,
             // 3001 and so on. The number sent is the one written in each case, not whatever the C#

@@ -10,7 +10,7 @@ public sealed partial class AlvoTra : TypeModel
 		// The result is written only when resultSpecified is set, so an unset result leaves field
 		// 16 out of the message. The header is written before the value is checked, so a rejected
 		// value throws with the header already in the output.
-		if (obj.resultSpecified) { global::the_nine_messages_result.E_PROTO_RESULT tmp = obj.result; ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest); 
+		if (obj.resultSpecified) { global::the_nine_messages_result.E_PROTO_RESULT tmp = obj.result; ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest); 
 			{global::the_nine_messages_result.E_PROTO_RESULT val = tmp; int number = (int)val;
 				// Only the listed numbers are accepted. Any other value, such as 2040 or a cast
 				// integer outside the enum, reaches the default branch and throws instead of being

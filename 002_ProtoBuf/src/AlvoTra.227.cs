@@ -57,7 +57,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel	{
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FAIL: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_OP_FORBID: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PARAM_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-        case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+        case global::the_nine_messages_result.E_PROTO_RESULT.FppermissionDenied1000: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_USER: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_ACCOUNT: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_SIGN: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
@@ -81,7 +81,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel	{
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_APPID: global::ProtoBuf.ProtoWriter.WriteInt32(1005, writer); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_SERVER_VERSION: global::ProtoBuf.ProtoWriter.WriteInt32(1006, writer); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_ACCOUNT_FROZEN: global::ProtoBuf.ProtoWriter.WriteInt32(1007, writer); break;
-        case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_USERNAME: global::ProtoBuf.ProtoWriter.WriteInt32(1008, writer); break;
+        case global::the_nine_messages_result.E_PROTO_RESULT.MchapterShopNotFound: global::ProtoBuf.ProtoWriter.WriteInt32(1008, writer); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_NICKNAME: global::ProtoBuf.ProtoWriter.WriteInt32(1009, writer); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_USERNICK: global::ProtoBuf.ProtoWriter.WriteInt32(1010, writer); break;
         case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_FORBID_BE_FRIEND: global::ProtoBuf.ProtoWriter.WriteInt32(1011, writer); break;

@@ -133,7 +133,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                                 tmp43 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_SUCCESS;
                                 break;
                             case 1:
-                                tmp43 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_OK;
+                                tmp43 = the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10;
                                 break;
                             case 2:
                                 tmp43 = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RET_FAIL;

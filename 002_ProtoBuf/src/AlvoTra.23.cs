@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Reads one NotifySystemNotice from the reader and fills the given instance, or a new one when
     /// obj is null. Field 16 is the result code and field 17 is the notice text. Any other field
@@ -70,7 +70,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                             result = the_nine_messages_result.E_PROTO_RESULT.DUPLICATE_PKG;
                             break;
                         case 12:
-                            result = the_nine_messages_result.E_PROTO_RESULT.CRITICAL_ERROR;
+                            result = the_nine_messages_result.E_PROTO_RESULT.McmdDoNothing;
                             break;
                         case 13:
                             result = the_nine_messages_result.E_PROTO_RESULT.PARSING_CHANNEL_IDX_FAILED;
@@ -97,10 +97,10 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                             result = the_nine_messages_result.E_PROTO_RESULT.NOT_READY_UE5_GAME_SERVER;
                             break;
                         case 1001:
-                            result = the_nine_messages_result.E_PROTO_RESULT.INVALID_STATE;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterComplete;
                             break;
                         case 1002:
-                            result = the_nine_messages_result.E_PROTO_RESULT.INVALID_PARAM;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterFail;
                             break;
                         case 1003:
                             result = the_nine_messages_result.E_PROTO_RESULT.INVALID_ROOM_IDX;
@@ -646,7 +646,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                             result = the_nine_messages_result.E_PROTO_RESULT.INVALID_ARTIFACT_CATEGORY;
                             break;
                         case 15002:
-                            result = the_nine_messages_result.E_PROTO_RESULT.INVALID_INVENTORY;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MminiRaidWrongBossFloorIndex;
                             break;
                         case 15003:
                             result = the_nine_messages_result.E_PROTO_RESULT.NOT_MATCH_INVENTORY_CATEGORY;
@@ -790,7 +790,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                             result = the_nine_messages_result.E_PROTO_RESULT.INVALID_USER_TOKEN_KEY;
                             break;
                         case 1000101:
-                            result = the_nine_messages_result.E_PROTO_RESULT.ACCESS_DENIED;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MitemInstanceAlreadyExistUpdateError;
                             break;
                         case 1000201:
                             result = the_nine_messages_result.E_PROTO_RESULT.INVALID_HERO_IDX;

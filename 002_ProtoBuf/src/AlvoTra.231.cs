@@ -286,7 +286,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         case 12019: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_NO_SIGN_MAP; break;
                         case 12020: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_CHANGE_NAME_VIP_NOT_ENOUGH; break;
                         case 12021: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_CHANGE_NAME_LEVEL_NOT_ENOUGH; break;
-                        case 12022: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_COIN_NOT_ENOUGH; break;
+                        case 12022: ___result = global::the_nine_messages_result.E_PROTO_RESULT.MtriangleGameMasterChoseOver; break;
                         case 12501: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_DEEPLINK_NICKNAME_EQUAL; break;
                         case 12502: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_DEEPLINK_NICKNAME_INVALID; break;
                         case 13001: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_FRIEND_NICKNAME_NOTFOUND; break;
@@ -300,7 +300,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         case 13505: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_RELATION_REPEAT_SEND_OP; break;
                         case 14001: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_MAIL_NEEDITEMERROR; break;
                         case 14002: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_MAIL_BODYERROR; break;
-                        case 14003: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_MAIL_BOX_FULL; break;
+                        case 14003: ___result = global::the_nine_messages_result.E_PROTO_RESULT.MteamTryoutViewSubInsufficient; break;
                         case 14004: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_MAIL_ALREADY_VISITED; break;
                         case 14005: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_MAIL_ITEM_LOCK; break;
                         case 14006: ___result = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_MAIL_ALREADY_READ; break;

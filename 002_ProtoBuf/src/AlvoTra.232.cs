@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         // The header goes out before the value is checked. Field 16 with wire type Varint gives
         // the tag (16 << 3) | 0 = 128. That does not fit in seven bits, so it takes two bytes, 80
         // 01. Field numbers 1 to 15 would need only one byte.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
         switch(val)
         {
           // Through ACCOUNT_BLOCKED the value written is the member cast to int. For these members
@@ -45,7 +45,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
           case global::the_nine_messages_result.E_PROTO_RESULT.TOO_MANY_REQUESTS: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.TOO_MANY_REQUESTS, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INTERNAL_SERVER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.INTERNAL_SERVER_ERROR, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.UNKNOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.UNKNOWN, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.MAINTENANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.MAINTENANCE, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.FpdataCollisionKey2003: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.FpdataCollisionKey2003, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.PENDING: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.PENDING, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.TOO_MANY_CONNECT: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.TOO_MANY_CONNECT, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.CAN_NOT_CREATE_BINDED_ANONYMOUS: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.CAN_NOT_CREATE_BINDED_ANONYMOUS, writer); break;
@@ -56,26 +56,26 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
           case global::the_nine_messages_result.E_PROTO_RESULT.GUESTACCOUNTLOGIN_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.GUESTACCOUNTLOGIN_FAILED, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.MAINTENACE_DATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.MAINTENACE_DATE, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.DUPLICATE_LOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.DUPLICATE_LOGIN, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.SESSION_EXPIRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.SESSION_EXPIRED, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MrunWithNoPlayer: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.MrunWithNoPlayer, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_BLOCKED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_BLOCKED, writer); break;
           // From here on the wire value is a literal, not the enum's own number. Changing a
           // member's underlying value in the enum changes nothing on the wire for these cases.
           // Changing a literal here changes what readers receive. As a worked number, 1001 is
           // 0b1111101001. Its low seven bits 1101001 with the continuation bit set give 0xE9, and
           // 1001 >> 7 = 7 gives 0x07, so the value goes out as E9 07.
-          case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_VERSION: global::ProtoBuf.ProtoWriter.WriteInt32(1001, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterComplete: global::ProtoBuf.ProtoWriter.WriteInt32(1001, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_VERSION_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(1002, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_RECT: global::ProtoBuf.ProtoWriter.WriteInt32(1003, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_GUID: global::ProtoBuf.ProtoWriter.WriteInt32(1004, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_PLAYLOAD_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(1005, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ACCOUNT_KEY: global::ProtoBuf.ProtoWriter.WriteInt32(1006, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_LOGIN_KEY: global::ProtoBuf.ProtoWriter.WriteInt32(1007, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_SESSION_KEY: global::ProtoBuf.ProtoWriter.WriteInt32(1008, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MchapterShopNotFound: global::ProtoBuf.ProtoWriter.WriteInt32(1008, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_CHAIN_KEY: global::ProtoBuf.ProtoWriter.WriteInt32(1009, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_SKIN_ID: global::ProtoBuf.ProtoWriter.WriteInt32(1010, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_LOBBY_STATE: global::ProtoBuf.ProtoWriter.WriteInt32(1011, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ROOM_KEY: global::ProtoBuf.ProtoWriter.WriteInt32(1012, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ROOM_STATE: global::ProtoBuf.ProtoWriter.WriteInt32(1013, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MmidasOrderNotFound: global::ProtoBuf.ProtoWriter.WriteInt32(1013, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_BLOCK_INDEX: global::ProtoBuf.ProtoWriter.WriteInt32(1014, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_VALUE: global::ProtoBuf.ProtoWriter.WriteInt32(1015, writer); break;
           // The 2000 series starts here. No case writes any value from 2035 through 2044. The run
@@ -83,25 +83,25 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_TARGET_ID: global::ProtoBuf.ProtoWriter.WriteInt32(2001, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_STORE_PRODUCT_ID: global::ProtoBuf.ProtoWriter.WriteInt32(2002, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_LOBBY_ID: global::ProtoBuf.ProtoWriter.WriteInt32(2003, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ACCOUNT_ID: global::ProtoBuf.ProtoWriter.WriteInt32(2004, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MaddItemNoMoreBlankGrid: global::ProtoBuf.ProtoWriter.WriteInt32(2004, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_REGISTED_DEVICE: global::ProtoBuf.ProtoWriter.WriteInt32(2005, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ANONYMOUS_INFO: global::ProtoBuf.ProtoWriter.WriteInt32(2006, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ACCOUNT_DATA: global::ProtoBuf.ProtoWriter.WriteInt32(2007, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_SYMBOL: global::ProtoBuf.ProtoWriter.WriteInt32(2008, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_EMAIL: global::ProtoBuf.ProtoWriter.WriteInt32(2009, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_PASSWORD: global::ProtoBuf.ProtoWriter.WriteInt32(2010, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_STRING: global::ProtoBuf.ProtoWriter.WriteInt32(2011, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MitemInstanceLocked: global::ProtoBuf.ProtoWriter.WriteInt32(2010, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MitemInstanceNotEnough: global::ProtoBuf.ProtoWriter.WriteInt32(2011, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(2012, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_MONEY: global::ProtoBuf.ProtoWriter.WriteInt32(2013, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_TICKET: global::ProtoBuf.ProtoWriter.WriteInt32(2014, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_OX_CARD_BACKGROUND: global::ProtoBuf.ProtoWriter.WriteInt32(2015, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_RUBY: global::ProtoBuf.ProtoWriter.WriteInt32(2016, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32(2017, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_PARAM: global::ProtoBuf.ProtoWriter.WriteInt32(2018, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MitemSellForbidden: global::ProtoBuf.ProtoWriter.WriteInt32(2017, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MitemInstanceNotEquipped: global::ProtoBuf.ProtoWriter.WriteInt32(2018, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ACCOUNTS: global::ProtoBuf.ProtoWriter.WriteInt32(2019, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_MEMBERS: global::ProtoBuf.ProtoWriter.WriteInt32(2020, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_MEMBER_INFOS: global::ProtoBuf.ProtoWriter.WriteInt32(2021, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_COUPON: global::ProtoBuf.ProtoWriter.WriteInt32(2022, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MitemInstanceNotFound: global::ProtoBuf.ProtoWriter.WriteInt32(2022, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_MISSION: global::ProtoBuf.ProtoWriter.WriteInt32(2023, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_PACKAGE: global::ProtoBuf.ProtoWriter.WriteInt32(2024, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ACHIEVEMENTS: global::ProtoBuf.ProtoWriter.WriteInt32(2025, writer); break;
@@ -127,7 +127,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
           // The 3000 series ends at 3015. The NOT_FOUND codes continue in the 4000 series at the
           // next case, so the name prefix alone does not tell the range.
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_ACCESS_TOKEN: global::ProtoBuf.ProtoWriter.WriteInt32(3001, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_SESSION: global::ProtoBuf.ProtoWriter.WriteInt32(3002, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MvalueWithoutBattle: global::ProtoBuf.ProtoWriter.WriteInt32(3002, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_LOGIN_KEY: global::ProtoBuf.ProtoWriter.WriteInt32(3003, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_GUEST_KEY: global::ProtoBuf.ProtoWriter.WriteInt32(3004, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_AUTH_SESSION: global::ProtoBuf.ProtoWriter.WriteInt32(3005, writer); break;
@@ -141,7 +141,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_STORE_PRODUCT: global::ProtoBuf.ProtoWriter.WriteInt32(3013, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_PURCHASE: global::ProtoBuf.ProtoWriter.WriteInt32(3014, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_LOBBY: global::ProtoBuf.ProtoWriter.WriteInt32(3015, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_ACCOUNT: global::ProtoBuf.ProtoWriter.WriteInt32(4001, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MbuffStunMovemodelControlRandom: global::ProtoBuf.ProtoWriter.WriteInt32(4001, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_PLAYER_ACCOUNT: global::ProtoBuf.ProtoWriter.WriteInt32(4002, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_ROOM: global::ProtoBuf.ProtoWriter.WriteInt32(4003, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_INVITER: global::ProtoBuf.ProtoWriter.WriteInt32(4004, writer); break;
@@ -205,7 +205,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
           // of its thousand for a second run. One example is NOT_LIMIT_STAKE at 11501, which
           // follows NOT_LIMIT_ATTEND at 11010.
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_PARAM: global::ProtoBuf.ProtoWriter.WriteInt32(10501, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32(10502, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MhunterFetchRewardFailConfigNotFound: global::ProtoBuf.ProtoWriter.WriteInt32(10502, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_TEAM: global::ProtoBuf.ProtoWriter.WriteInt32(10503, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_LIMIT_FRIEND: global::ProtoBuf.ProtoWriter.WriteInt32(11001, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_LIMIT_GROUP: global::ProtoBuf.ProtoWriter.WriteInt32(11002, writer); break;
@@ -252,10 +252,10 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
           case global::the_nine_messages_result.E_PROTO_RESULT.OVER_PURCHASE_COUNT: global::ProtoBuf.ProtoWriter.WriteInt32(12501, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.OVER_TODAY_PURCHASE_COUNT: global::ProtoBuf.ProtoWriter.WriteInt32(12502, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_BUSY: global::ProtoBuf.ProtoWriter.WriteInt32(13001, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_STARTED: global::ProtoBuf.ProtoWriter.WriteInt32(13002, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MarenaEnemyMaxHpMatchFailed: global::ProtoBuf.ProtoWriter.WriteInt32(13002, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_PLAYING: global::ProtoBuf.ProtoWriter.WriteInt32(13003, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32(13004, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_ADDED: global::ProtoBuf.ProtoWriter.WriteInt32(13501, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MescortRobErrMovingTargetInPuzzle: global::ProtoBuf.ProtoWriter.WriteInt32(13501, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_LEAVED: global::ProtoBuf.ProtoWriter.WriteInt32(13502, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_ENDED: global::ProtoBuf.ProtoWriter.WriteInt32(13503, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXCHANGED: global::ProtoBuf.ProtoWriter.WriteInt32(13504, writer); break;
@@ -267,8 +267,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_RECIEVED: global::ProtoBuf.ProtoWriter.WriteInt32(14005, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_RECIEVED_PACKAGE: global::ProtoBuf.ProtoWriter.WriteInt32(14006, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_RECIEVED_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32(14007, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_ACCOUNT: global::ProtoBuf.ProtoWriter.WriteInt32(14501, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_ID: global::ProtoBuf.ProtoWriter.WriteInt32(14502, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MlabyrinthCurrentLogNotFound: global::ProtoBuf.ProtoWriter.WriteInt32(14501, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MlabyrinthNetworkError: global::ProtoBuf.ProtoWriter.WriteInt32(14502, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_EMAIL: global::ProtoBuf.ProtoWriter.WriteInt32(14503, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_NICKNAME: global::ProtoBuf.ProtoWriter.WriteInt32(14504, writer); break;
           // These INVALID_ codes live in the 15000 block, far from the INVALID_ codes at 1001 to
@@ -289,7 +289,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ACHIEVEMENT_CODE: global::ProtoBuf.ProtoWriter.WriteInt32(15014, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_PRODUCT_STATE: global::ProtoBuf.ProtoWriter.WriteInt32(15015, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_EVENT_CODE: global::ProtoBuf.ProtoWriter.WriteInt32(15016, writer); break;
-          case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_EVENT_STATE: global::ProtoBuf.ProtoWriter.WriteInt32(15017, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MminiRaidTryForbidden: global::ProtoBuf.ProtoWriter.WriteInt32(15017, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_AUTH_TOKEN: global::ProtoBuf.ProtoWriter.WriteInt32(15018, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_FRIEND_MESSAGE_STATE: global::ProtoBuf.ProtoWriter.WriteInt32(15019, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_CHEAT: global::ProtoBuf.ProtoWriter.WriteInt32(15020, writer); break;
@@ -318,7 +318,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
           case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_GUILDMARK_EDIT: global::ProtoBuf.ProtoWriter.WriteInt32(16005, writer); break;
           // The guild codes use tens steps inside the 16000 block: 16001, 16101 and 16111. Both
           // 16101 and 16111 are still below 16384 and encode in two bytes.
-          case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32(16101, writer); break;
+          case global::the_nine_messages_result.E_PROTO_RESULT.MgambleStartFailedPetBusy: global::ProtoBuf.ProtoWriter.WriteInt32(16101, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.DISABLE_GUILD_ENROLL: global::ProtoBuf.ProtoWriter.WriteInt32(16111, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.DISABLE_LEVELUP_ENCHANT_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32(16112, writer); break;
           case global::the_nine_messages_result.E_PROTO_RESULT.DISABLE_GUILD_EDIT: global::ProtoBuf.ProtoWriter.WriteInt32(16113, writer); break;

@@ -5,7 +5,7 @@ using System;
 /// type. This overload writes a ResEquipJewelItem in a fixed order: field 1 (jewels), field 16
 /// (result), field 17 (equipment), then extension data.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one ResEquipJewelItem to protoBufWriter. Nothing is written for a null jewel list, an

@@ -120,7 +120,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             instance.result = E_PROTO_RESULT.PROTO_RESULT_REWARD;
                             break;
                         case 13:
-                            instance.result = E_PROTO_RESULT.PROTO_RESULT_BAN_USER;
+                            instance.result = E_PROTO_RESULT.MplayerInfoUpdate;
                             break;
                         case 14:
                             instance.result = E_PROTO_RESULT.PROTO_RESULT_NO_SHOP;
@@ -144,7 +144,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             instance.result = E_PROTO_RESULT.PROTO_RESULT_DB_ERROR;
                             break;
                         case 1001:
-                            instance.result = E_PROTO_RESULT.PROTO_RESULT_NO_DATA;
+                            instance.result = E_PROTO_RESULT.MsuccessChapterComplete;
                             break;
                         case 1002:
                             instance.result = E_PROTO_RESULT.PROTO_RESULT_ITEM_NOT_FOUND;

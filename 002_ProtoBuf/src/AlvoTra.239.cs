@@ -65,7 +65,7 @@ public sealed partial class AlvoTra : TypeModel
 			// The header is written before the switch picks the number, so the varint must follow
 			// in every non-throwing branch. A new case that forgets to write a value, or that
 			// breaks out early, would leave a dangling header and corrupt every field after it.
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			// This table maps each enum member to its wire number, and the numbers are not
 			// contiguous. Examples: 14 jumps to 101, 1015 jumps to 2001, 2034 jumps to 2045, and
 			// the last group sits at 1000001 and above. A new result code needs its own case with

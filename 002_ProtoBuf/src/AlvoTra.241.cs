@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// the fields of one message type in ascending field-number order, which is the order protobuf
 /// readers expect for canonical output, though readers also accept fields out of order.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 	//the_nine_messages_game_item.ResSellConsumeItem
 	private static void Write(the_nine_messages_game_item.ResSellConsumeItem obj, ProtoBuf.ProtoWriter writer)
@@ -854,7 +854,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 			    case the_nine_messages_result.E_PROTO_RESULT.E_PROBABILITYTICKET_GET_NOT_EXIST:
 				    ProtoBuf.ProtoWriter.WriteInt32((int)16113, writer);
 				    break;
-			    case the_nine_messages_result.E_PROTO_RESULT.E_UNKNOWN:
+			    case the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorNotFound:
 				    // Values in the 99900 range are larger than two varint bytes can hold. For
 				    // example, 99900 needs three payload bytes because it is at least 16384 and
 				    // below 2097152.

@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : TypeModel
             // 127, so this header takes two bytes (0x80 0x01). The header is written before the
             // switch, so if the default branch throws, the header is already in the output and the
             // whole buffer must be discarded.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, a_writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, a_writer);
             // Each enum member is mapped to its wire number by name, not cast from its underlying
             // value. The bytes sent therefore do not change if the enum's declaration order or
             // values change, but every new member needs its own case here or it reaches the

@@ -47,7 +47,7 @@ public sealed partial class AlvoTra : TypeModel {
                         case 3: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_RETRY; break;
                         case 4: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_INTERRUPT; break;
                         case 5: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NO_RIGHT; break;
-                        case 6: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_FAIL; break;
+                        case 6: __pbn__result = E_PROTO_RESULT.FperrorDataType2001; break;
                         case 7: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_SYSTEM_ERROR; break;
                         case 8: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NEXT; break;
                         case 9: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_SYSTEM_BUSY; break;
@@ -56,7 +56,7 @@ public sealed partial class AlvoTra : TypeModel {
                         case 12: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_DONT_RESTART; break;
                         case 13: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_CANCEL; break;
                         case 14: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NOT_CONNECT_INTER; break;
-                        case 101: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_ALREADY_LOGIN; break;
+                        case 101: __pbn__result = E_PROTO_RESULT.McmdDontNeedResponse; break;
                         case 102: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_ANTI_ADDICTION; break;
                         case 103: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_INVALID_PLAYER; break;
                         case 104: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_INVALID_USERNAME; break;
@@ -168,7 +168,7 @@ public sealed partial class AlvoTra : TypeModel {
                         case 6002: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_INVALID_CMAPAIGN_ATTENDANCE_CHECK_DAY; break;
                         case 6003: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_INVALID_CMAPAIGN_NORMAL_ATTENDANCE_CHECK_DAY; break;
                         case 7001: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_INVALID_CHARACTER_COST_CONDITION; break;
-                        case 7002: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_ITEM; break;
+                        case 7002: __pbn__result = E_PROTO_RESULT.MshopNotEnoughStone; break;
                         case 7003: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_INVALID_CHARACTER_COST_CONDITION_MONEY; break;
                         case 7004: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_INVALID_CHARACTER_COST_CONDITION_RUBY; break;
                         case 7005: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_INVALID_CHARACTER_COST_CONDITION_ITEM; break;
@@ -220,13 +220,13 @@ public sealed partial class AlvoTra : TypeModel {
                         case 12006: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NOT_AVAILABLE_BUY; break;
                         case 12007: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_SHOP_SLOT; break;
                         case 12008: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_EVENT_SLOT; break;
-                        case 12009: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_SHOP; break;
+                        case 12009: __pbn__result = E_PROTO_RESULT.MweekRankHotSearchNotFound; break;
                         case 12010: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_ITEM_PACKAGE; break;
                         case 12011: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_INVALID_ITEM_PACKAGE_PURCHARGE_COUNNT; break;
                         case 12012: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_WILDMODE_ENERGY_NOT_ENOUGH; break;
                         case 12013: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_REFINE_STEEL; break;
                         case 12014: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_REFINE_RESULT; break;
-                        case 12015: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_SHOP_ALREADY_BUY; break;
+                        case 12015: __pbn__result = E_PROTO_RESULT.MtriangleGameStated; break;
                         case 12016: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_SHOP_NOT_FOUND_HOT; break;
                         case 12017: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_SHOP_DAY_NOT_HOT; break;
                         case 12018: __pbn__result = E_PROTO_RESULT.PROTO_RESULT_SHOP_NOT_EVENT_TIME; break;

@@ -23,7 +23,7 @@
                 // The header is written before the switch looks at the value. For an unknown code
                 // the exception is raised after the header for field 16 is already in the stream,
                 // so the output at that point is incomplete and must not be used.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
                 // This switch is the wire mapping for E_PROTO_RESULT. Each case writes a fixed
                 // integer that clients decode by number, so the integers must stay as they are
                 // even if the C# enum members are renamed or reordered. A new enum member needs a
@@ -1358,7 +1358,7 @@
 						ProtoBuf.ProtoWriter.WriteInt32(99901, dest);
 						break;
 					}
-                    case the_nine_messages_result.E_PROTO_RESULT.PROTO_ERROR:
+                    case the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorDataLoaderRollback:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(99902, dest);
 						break;
@@ -1440,7 +1440,7 @@
 						ProtoBuf.ProtoWriter.WriteInt32(1000512, dest);
 						break;
 					}
-                    case the_nine_messages_result.E_PROTO_RESULT.MONEY_NOT_ENOUGH:
+                    case the_nine_messages_result.E_PROTO_RESULT.McharterConfigInfoNotFound:
 					{
 						ProtoBuf.ProtoWriter.WriteInt32(1000521, dest);
 						break;

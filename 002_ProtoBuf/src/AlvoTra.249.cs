@@ -299,7 +299,7 @@ public sealed partial class AlvoTra : TypeModel {
                         case 16111: result = the_nine_messages_result.E_PROTO_RESULT.ENTER_ARENA_E_IN_CERTAIN_STATE; break;
                         case 16112: result = the_nine_messages_result.E_PROTO_RESULT.ENTER_ARENA_E_WAIT_CLOSED; break;
                         case 16113: result = the_nine_messages_result.E_PROTO_RESULT.ENTER_ARENA_E_DISAPPEAR_IN_SECONDS; break;
-                        case 99900: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_MAX; break;
+                        case 99900: result = the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorNotFound; break;
                         case 99901: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ERR_DB_ZERO; break;
                         case 99902: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ERR_DB_NEGATIVE; break;
                         case 1000001: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_APP_ERROR_MIN; break;

@@ -18,7 +18,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
       // Field 16 uses the varint wire type. The header goes out before the value is checked, so if
       // the default case throws, the writer already holds a header with no value and its output
       // must be discarded.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
       // Each enum member is mapped to an explicit wire number instead of being cast. Wire numbers
       // are therefore independent of the members' order or underlying values in the enum. Changing
       // any number here changes what peers decode, so existing numbers must stay fixed.
@@ -826,7 +826,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_UNKNOWN_REASON:
           global::ProtoBuf.ProtoWriter.WriteInt32(99901, dest);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NOT_IMPLEMENTED:
+        case the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorDataLoaderRollback:
           global::ProtoBuf.ProtoWriter.WriteInt32(99902, dest);
           break;
         // The million-range codes still take only three varint bytes. For example, 1000601 is
@@ -858,7 +858,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NOT_LOGINED:
           global::ProtoBuf.ProtoWriter.WriteInt32(1000401, dest);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_INVALID_SESSION:
+        case the_nine_messages_result.E_PROTO_RESULT.MheroDataConfigNotFound:
           global::ProtoBuf.ProtoWriter.WriteInt32(1000501, dest);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_INVALID_SESSION_SID_ERROR:

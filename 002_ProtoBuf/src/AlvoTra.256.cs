@@ -685,7 +685,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_SKILL_IN_CD:
                     ProtoWriter.WriteInt32(15001, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_SKILL_NOT_EXIST:
+                case the_nine_messages_result.E_PROTO_RESULT.MminiRaidWrongBossFloorIndex:
                     ProtoWriter.WriteInt32(15002, b);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_SKILL_LEVEL_LIMIT:

@@ -1,5 +1,4 @@
 #pragma warning disable 612, 618
-using ProtoBuf = global::ProtoBuf;
 
 public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// <summary>

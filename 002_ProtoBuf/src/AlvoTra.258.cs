@@ -108,7 +108,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ALREADY_REWARDED_BATTLE:
                     ProtoWriter.WriteInt32(14, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_TIME_OVER:
+                case the_nine_messages_result.E_PROTO_RESULT.McmdDontNeedResponse:
                     // The numbering jumps from 14 to 101 at this point. Values 15 to 100 have no
                     // member in this mapping.
                     ProtoWriter.WriteInt32(101, b);
@@ -562,10 +562,10 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ALREADY_BOOKMARK:
                     ProtoWriter.WriteInt32(11503, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_USER_NOT_EXIST:
+                case the_nine_messages_result.E_PROTO_RESULT.MpvpRankPublicRewardFailNotReachTime:
                     ProtoWriter.WriteInt32(11504, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_FRIEND:
+                case the_nine_messages_result.E_PROTO_RESULT.MpvpRankPublicRewardFailNoPlayerOfflineRank:
                     ProtoWriter.WriteInt32(11505, b);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PEER_FRIEND_USER_NO_EXIST:
@@ -580,7 +580,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PEER_FRIEND_NONE:
                     ProtoWriter.WriteInt32(11509, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ALREADY_FRIEND:
+                case the_nine_messages_result.E_PROTO_RESULT.MheroPvpFailDefenceFormationContainsIllegalHero:
                     ProtoWriter.WriteInt32(11510, b);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_REGIST_RESERVE_CHAR_CODE:

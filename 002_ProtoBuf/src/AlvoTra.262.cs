@@ -249,7 +249,7 @@ public sealed partial class AlvoTra : TypeModel{
                                 }
                             case 2005:
                                 {
-                                    result = E_PROTO_RESULT.E_PROTO_RESULT_INVALID_ACCOUNT_STATUS;
+                                    result = E_PROTO_RESULT.MitemDuplicateUuid;
                                     break;
                                 }
                             case 2006:
@@ -1354,7 +1354,7 @@ public sealed partial class AlvoTra : TypeModel{
                                 }
                             case 99901:
                                 {
-                                    result = E_PROTO_RESULT.E_PROTO_RESULT_UNKNOWN_ERROR;
+                                    result = E_PROTO_RESULT.MfpDatabaseOperationErrorCantRead;
                                     break;
                                 }
                             case 99902:

@@ -298,7 +298,7 @@ public sealed partial class AlvoTra : TypeModel
           case the_nine_messages_result.E_PROTO_RESULT.ROOM_KEY_ERROR:
             ProtoWriter.WriteInt32(3006, writer);
             break;
-          case the_nine_messages_result.E_PROTO_RESULT.NOT_IN_ROOM:
+          case the_nine_messages_result.E_PROTO_RESULT.MresCharterStarAlreadyGet:
             ProtoWriter.WriteInt32(3007, writer);
             break;
           case the_nine_messages_result.E_PROTO_RESULT.ROOM_NOT_READY:
@@ -478,7 +478,7 @@ public sealed partial class AlvoTra : TypeModel
           case the_nine_messages_result.E_PROTO_RESULT.VALIDATE_PROGRESS_NOT_FOUND:
             ProtoWriter.WriteInt32(9004, writer);
             break;
-          case the_nine_messages_result.E_PROTO_RESULT.INVALID_KEY:
+          case the_nine_messages_result.E_PROTO_RESULT.MfiremagicSwitchFail:
             ProtoWriter.WriteInt32(9005, writer);
             break;
           case the_nine_messages_result.E_PROTO_RESULT.IPAY_COND_ERR:

@@ -6,7 +6,7 @@ using the_nine_messages_game_market;
 /// Serializer type model for the market messages. It holds hand-written readers that turn protobuf
 /// wire data into message objects without reflection.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Fills the ResMarketGoodsReward passed in, or creates one if it is null, from the fields left
     /// in the reader. Field 16 carries the result code. Any other field is stored as extension data
@@ -74,7 +74,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                              val2 = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_NO_PERMISSION;
                              break;
                          case 8:
-                             val2 = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_OUT_OF_LIMIT;
+                             val2 = global::the_nine_messages_result.E_PROTO_RESULT.FpdataCollisionKey2003;
                              break;
                          case 9:
                              val2 = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_SESSION;
@@ -86,10 +86,10 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                              val2 = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_ENOUGH_CURRENCY;
                              break;
                          case 12:
-                             val2 = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_SYSTEM_ERROR;
+                             val2 = global::the_nine_messages_result.E_PROTO_RESULT.McmdDoNothing;
                              break;
                          case 13:
-                             val2 = global::the_nine_messages_result.E_PROTO_RESULT.ERROR_NETWORK;
+                             val2 = global::the_nine_messages_result.E_PROTO_RESULT.MplayerInfoUpdate;
                              break;
                          case 14:
                              val2 = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_EXLIMITLEVEL;

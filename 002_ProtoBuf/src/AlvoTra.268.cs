@@ -224,7 +224,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 					case 12007: resultValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FRIEND_GIFT_NUM_ERROR; break;
 					case 12008: resultValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FRIEND_GIFT_SYSTEM_CLOSE; break;
 					case 12009: resultValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FRIEND_INVALID_FRIEND_PID; break;
-					case 12010: resultValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FRIEND_ALREADY_FRIEND; break;
+					case 12010: resultValue = global::the_nine_messages_result.E_PROTO_RESULT.MsinglePvpmanAlreadyMatching; break;
 					case 12011: resultValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FRIEND_GET_REQUEST_DATA_FAILED; break;
 					case 12012: resultValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FRIEND_INITIATOR_ALREAD_EXIST; break;
 					case 12013: resultValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FRIEND_ACCEPT_ALREAD_EXIST; break;

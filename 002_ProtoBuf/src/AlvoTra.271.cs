@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using messages;
 
 public sealed partial class AlvoTra : TypeModel
 {

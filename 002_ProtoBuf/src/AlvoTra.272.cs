@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
  
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one ResGetFieldCollection into the protobuf stream held by b: the optional result
@@ -24,7 +24,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 			// The header is written before the value is checked. Field 16 with wire type Varint
 			// gives the tag (16 << 3) | 0 = 128, which takes two bytes as a varint (0x80 0x01).
 			// Field 16 is the smallest field number whose tag no longer fits in one byte.
-			ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
 			// Each member is mapped to its wire number explicitly rather than cast from its C#
 			// value, so the numbers on the wire are fixed by this table alone. The numbers are
 			// sparse and grouped in ranges (for example 2001 to 2053 with 2035 to 2044 unused).
@@ -231,7 +231,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 				case global::the_nine_messages_result.E_PROTO_RESULT.MSG_ERROR:
 					ProtoWriter.WriteInt32((int)2029, b);
 					break;
-				case global::the_nine_messages_result.E_PROTO_RESULT.ERROR_PARAM:
+				case global::the_nine_messages_result.E_PROTO_RESULT.MtreasureOpenLimitCave:
 					ProtoWriter.WriteInt32((int)2030, b);
 					break;
 				case global::the_nine_messages_result.E_PROTO_RESULT.MSG_TIME_OUT:
@@ -282,7 +282,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 				case global::the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_EXISTED:
 					ProtoWriter.WriteInt32((int)3003, b);
 					break;
-				case global::the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_ENOUGH:
+				case global::the_nine_messages_result.E_PROTO_RESULT.McharterInfoNotFound:
 					ProtoWriter.WriteInt32((int)3004, b);
 					break;
 				case global::the_nine_messages_result.E_PROTO_RESULT.ITEM_IS_FULL:
@@ -437,7 +437,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 				case global::the_nine_messages_result.E_PROTO_RESULT.LAND_NOT_MY:
 					ProtoWriter.WriteInt32((int)7007, b);
 					break;
-				case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_BUFF:
+				case global::the_nine_messages_result.E_PROTO_RESULT.MshopNotEnoughGold:
 					ProtoWriter.WriteInt32((int)7008, b);
 					break;
 				case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_BUFF_INNER:
@@ -638,7 +638,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 				case global::the_nine_messages_result.E_PROTO_RESULT.NOT_CAN_ADD_SELF:
 					ProtoWriter.WriteInt32((int)13501, b);
 					break;
-				case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_ADD_FRIEND:
+				case global::the_nine_messages_result.E_PROTO_RESULT.MescortRobErrMovingTargetNotInMap:
 					ProtoWriter.WriteInt32((int)13502, b);
 					break;
 				case global::the_nine_messages_result.E_PROTO_RESULT.FRIEND_DATA_LIMT:
@@ -722,7 +722,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 				case global::the_nine_messages_result.E_PROTO_RESULT.ACTIVITY_TASK_IS_REWARDED:
 					ProtoWriter.WriteInt32((int)15013, b);
 					break;
-				case global::the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_EXP:
+				case global::the_nine_messages_result.E_PROTO_RESULT.MminiRaidBagUnlockTicketsNotEnough:
 					ProtoWriter.WriteInt32((int)15014, b);
 					break;
 				case global::the_nine_messages_result.E_PROTO_RESULT.ME_THANKED:
@@ -818,7 +818,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 				case global::the_nine_messages_result.E_PROTO_RESULT.ALLIANCE_PLUNDER_WAR_ERROR_2:
 					ProtoWriter.WriteInt32((int)16113, b);
 					break;
-				case global::the_nine_messages_result.E_PROTO_RESULT.SERVER_ERROR:
+				case global::the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorNotFound:
 					// 99900 is above 16383 and below 2097152, so it is written as a three-byte
 					// varint.
 					ProtoWriter.WriteInt32((int)99900, b);

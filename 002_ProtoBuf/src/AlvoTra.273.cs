@@ -74,7 +74,7 @@ public sealed partial class AlvoTra : TypeModel {
                                 _result = global::the_nine_messages_result.E_PROTO_RESULT.BAD_REQ_DATA;
                                 break;
                             case 3:
-                                _result = global::the_nine_messages_result.E_PROTO_RESULT.FAIL;
+                                _result = global::the_nine_messages_result.E_PROTO_RESULT.FpstateBad100;
                                 break;
                             case 4:
                                 _result = global::the_nine_messages_result.E_PROTO_RESULT.NONE_USER;
@@ -176,16 +176,16 @@ public sealed partial class AlvoTra : TypeModel {
                                 _result = global::the_nine_messages_result.E_PROTO_RESULT.PIN_NUMBER_BAD_FORMAT;
                                 break;
                             case 2001:
-                                _result = global::the_nine_messages_result.E_PROTO_RESULT.USER_NOT_EXIST;
+                                _result = global::the_nine_messages_result.E_PROTO_RESULT.MuniqueChannelKeyNotMatch;
                                 break;
                             case 2002:
-                                _result = global::the_nine_messages_result.E_PROTO_RESULT.USER_ALREADY_EXIST;
+                                _result = global::the_nine_messages_result.E_PROTO_RESULT.MerrorStoreItemAlreadyMerged;
                                 break;
                             case 2003:
                                 _result = global::the_nine_messages_result.E_PROTO_RESULT.NEW_USER_INFO_REGISTERED;
                                 break;
                             case 2004:
-                                _result = global::the_nine_messages_result.E_PROTO_RESULT.COUPON_ALREADY_USED;
+                                _result = global::the_nine_messages_result.E_PROTO_RESULT.MaddItemNoMoreBlankGrid;
                                 break;
                             case 2005:
                                 _result = global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_COUPON_EXPIRED;
@@ -236,7 +236,7 @@ public sealed partial class AlvoTra : TypeModel {
                                 _result = global::the_nine_messages_result.E_PROTO_RESULT.LIMIT_OF_ENTER_REACHED;
                                 break;
                             case 2021:
-                                _result = global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_IN_GAME;
+                                _result = global::the_nine_messages_result.E_PROTO_RESULT.MitemContainerCheckNotPass;
                                 break;
                             case 2022:
                                 _result = global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_LEAVE_ROOM;

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ResKillFieldBossMonster from the stream and merges it into the given instance.

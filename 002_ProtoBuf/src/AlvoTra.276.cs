@@ -20,7 +20,7 @@ public sealed partial class AlvoTra : TypeModel
             // The field header is written before the value is checked, so a rejected code throws
             // after the header is already in the output; the writer's contents are not usable
             // after that throw.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 
             // Only result codes listed here reach the wire; any other value, including a gap
             // inside a numbered range such as 2035 to 2044, makes ThrowEnumException abort the
@@ -97,7 +97,7 @@ public sealed partial class AlvoTra : TypeModel
         if (message.expSpecified)
         {
             long exp = message.exp;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt64(exp, writer);
         }
         // Money carries no Specified flag; a null reference means the field is left out entirely.

@@ -1,6 +1,6 @@
 using ProtoBuf;
 
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one leave-table reply into the binary stream held by b.

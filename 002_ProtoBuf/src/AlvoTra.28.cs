@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (obj.shop_tabSpecified)
         {
             var value = obj.shop_tab;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             // Each enum member is mapped to a fixed wire number, so the bytes do not depend on the
             // enum's underlying values. The numbers run 0–19 and then jump to 100–106.
             switch (value)
@@ -69,7 +69,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (obj.buy_tidSpecified)
         {
             int value = obj.buy_tid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
         // Unknown fields kept from an earlier read are emitted after the known ones. This lets a
@@ -177,7 +177,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // field-1 entries, each with its own key byte, in list order.
             foreach (var subValue in tmp1)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(subValue, writer);
             }
         }
@@ -185,7 +185,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (obj.shop_tabSpecified)
         {
             var value = obj.shop_tab;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             switch (value)
             {
                 case global::the_nine_define.E_SHOP_TAB.E_SHOP_NONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
@@ -247,7 +247,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         // The sub-item token must be handed back to EndSubItem so the reader
                         // returns to the outer message's bounds.
                         var tmpFld = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                             tmp1.Add(reader.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(tmpFld, reader);
                     }
@@ -331,7 +331,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (obj.char_idxSpecified)
         {
             int value = obj.char_idx;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -380,14 +380,14 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (obj.IsClearSpecified)
         {
             bool value = obj.IsClear;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
         }
 
         if (obj.StarNumSpecified)
         {
             int value = obj.StarNum;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
 
@@ -443,7 +443,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (obj.IsClearSpecified)
         {
             bool value = obj.IsClear;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -492,7 +492,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (obj.typeSpecified)
         {
             var value = obj.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
             // The soulstone types map to 0, 1 and 2, and LIMIT maps to 99. Any other value throws,
             // so the reading side must use the same table.
             switch (value)
@@ -508,7 +508,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (obj.stage_tidSpecified)
         {
             int value = obj.stage_tid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
         }
 
@@ -516,7 +516,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (obj.is_clearSpecified)
         {
             bool value = obj.is_clear;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteBoolean(value, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -235,7 +235,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (instance.quest_typeSpecified)
         {
             the_nine_define.E_QUEST_TYPE quest_type = instance.quest_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             the_nine_define.E_QUEST_TYPE questType = quest_type;
             // The nested comparisons map each known enum member to its wire number, 0 through 7.
             // For example, DAILYQUEST writes 2 and MISSION writes 7.
@@ -304,13 +304,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (instance.quest_tidSpecified)
         {
             int quest_tid = instance.quest_tid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(quest_tid, dest);
         }
         if (instance.npc_tidSpecified)
         {
             int npc_tid = instance.npc_tid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(npc_tid, dest);
         }
         // Kept unknown fields are written last, after the known fields, preserving them for peers
@@ -426,7 +426,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     int current = enumerator.Current;
                     // Each tid gets its own header and varint, an unpacked encoding. For example,
                     // three tids produce three separate field-1 entries.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -440,7 +440,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (instance.quest_typeSpecified)
         {
             the_nine_define.E_QUEST_TYPE quest_type = instance.quest_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             the_nine_define.E_QUEST_TYPE questType = quest_type;
             if (questType != 0)
             {
@@ -533,7 +533,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue stops at the packed block's boundary. An empty block adds
                         // nothing but is still consumed in full.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             quest_tid.Add(source.ReadInt32());
                         }
@@ -620,7 +620,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (instance.quest_typeSpecified)
         {
             the_nine_define.E_QUEST_TYPE quest_type = instance.quest_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             the_nine_define.E_QUEST_TYPE questType = quest_type;
             // The enum-to-number mapping matches the reader's table. Any change here has to be
             // mirrored in every Read method that decodes field 16.
@@ -687,7 +687,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (instance.quest_tidSpecified)
         {
             int quest_tid = instance.quest_tid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(quest_tid, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -778,7 +778,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (instance.quest_typeSpecified)
         {
             the_nine_define.E_QUEST_TYPE quest_type = instance.quest_type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             the_nine_define.E_QUEST_TYPE questType = quest_type;
             if (questType != 0)
             {
@@ -925,7 +925,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         if (instance.quest_tidSpecified)
         {
             int quest_tid = instance.quest_tid;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(quest_tid, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -2,7 +2,7 @@
 /// Serializer model built on protobuf-net's TypeModel. Each Write overload emits one message type's
 /// fields in ascending field-number order, using a fixed field number and wire type for each field.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes a completed-mission-quest list reply: field 1 holds the quest numbers and field 16
@@ -52,7 +52,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 // The codes start at 0 for RESULT_OK. Because proto enums are varints, each code
                 // from 0 to 14 takes one byte.
                 case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_OK: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer); break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_UNKNOWN: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_DB_ERR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_INTERNAL_ERR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_STRING_ERR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, writer); break;
@@ -61,7 +61,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_ERR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 7, writer); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_NULL_ERR: global::ProtoBuf.ProtoWriter.WriteInt32((int) 8, writer); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_UNAVAILABLE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 9, writer); break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.FpgeneralOperationFail10000: global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_CANT_USE: global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_OVERFLOW: global::ProtoBuf.ProtoWriter.WriteInt32((int) 12, writer); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.RESULT_DENY: global::ProtoBuf.ProtoWriter.WriteInt32((int) 13, writer); break;

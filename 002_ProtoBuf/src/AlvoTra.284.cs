@@ -77,7 +77,7 @@ public sealed partial class AlvoTra : TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.CHAT_NOT_CONNECTED: ProtoWriter.WriteInt32((int)1001, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_FOUND: ProtoWriter.WriteInt32((int)1002, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.NOT_USED_ITEM: ProtoWriter.WriteInt32((int)1003, b); break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_ITEM: ProtoWriter.WriteInt32((int)1004, b); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.MgameTownTierUp: ProtoWriter.WriteInt32((int)1004, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.CLIENT_TIMEOUT: ProtoWriter.WriteInt32((int)1005, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.DONT_HAVE_FOOT: ProtoWriter.WriteInt32((int)1006, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.DONT_DEFINITION_QUEST_TYPE: ProtoWriter.WriteInt32((int)1007, b); break;
@@ -186,7 +186,7 @@ public sealed partial class AlvoTra : TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_MAC_ADDRESS: ProtoWriter.WriteInt32((int)6002, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.UPDATE_FAIL_CONFIRM_PAYMENT: ProtoWriter.WriteInt32((int)6003, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_SERVER_ADDRESS: ProtoWriter.WriteInt32((int)7001, b); break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_PORT: ProtoWriter.WriteInt32((int)7002, b); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.MshopNotEnoughStone: ProtoWriter.WriteInt32((int)7002, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_SERVER_PERMISSION: ProtoWriter.WriteInt32((int)7003, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.SERVER_STATE_IS_UNKNOWN: ProtoWriter.WriteInt32((int)7004, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.SERVER_STATE_IS_NORMAL: ProtoWriter.WriteInt32((int)7005, b); break;
@@ -203,11 +203,11 @@ public sealed partial class AlvoTra : TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.EXIST_ALREADY: ProtoWriter.WriteInt32((int)9001, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.NON_EXISTANCE: ProtoWriter.WriteInt32((int)9002, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_DATA: ProtoWriter.WriteInt32((int)9003, b); break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_DATA: ProtoWriter.WriteInt32((int)9004, b); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.MarcanaUpleError: ProtoWriter.WriteInt32((int)9004, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.DOES_NOT_EXIST_PACKAGE: ProtoWriter.WriteInt32((int)9005, b); break;
                 // From 10001 on, each code still fits in two varint bytes up to 16383. The largest
                 // code in that range here is 16113.
-                case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_VERSION: ProtoWriter.WriteInt32((int)10001, b); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.MdungeonAccessDenied: ProtoWriter.WriteInt32((int)10001, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_MESSAGE_TYPE: ProtoWriter.WriteInt32((int)10002, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.PACKET_DATA_FORMAT_ERROR: ProtoWriter.WriteInt32((int)10501, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.PACKET_PUBLIC_KEY_IS_DIFFRENCE: ProtoWriter.WriteInt32((int)10502, b); break;
@@ -215,8 +215,8 @@ public sealed partial class AlvoTra : TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_GAME_CHARACTER_ID: ProtoWriter.WriteInt32((int)11001, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_GAME_CHARACTER_NAME: ProtoWriter.WriteInt32((int)11002, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_STORAGE_ID: ProtoWriter.WriteInt32((int)11003, b); break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_LEVEL: ProtoWriter.WriteInt32((int)11004, b); break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_EXP: ProtoWriter.WriteInt32((int)11005, b); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorBoxBackgroundCanNotSet: ProtoWriter.WriteInt32((int)11004, b); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorSignCanNotSet: ProtoWriter.WriteInt32((int)11005, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_CHARACTER_UNIT_ID: ProtoWriter.WriteInt32((int)11006, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_BATTLE_POINT: ProtoWriter.WriteInt32((int)11007, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_CHAT_PARTY_ID: ProtoWriter.WriteInt32((int)11008, b); break;
@@ -267,7 +267,7 @@ public sealed partial class AlvoTra : TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.NOT_FOUND_MOON_SHINE: ProtoWriter.WriteInt32((int)13505, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_SEPARATED_STORAGE: ProtoWriter.WriteInt32((int)14001, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_RECEIVED_STORAGE: ProtoWriter.WriteInt32((int)14002, b); break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_STORAGE: ProtoWriter.WriteInt32((int)14003, b); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.MteamTryoutViewSubInsufficient: ProtoWriter.WriteInt32((int)14003, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.HUNT_EVENT_FULL: ProtoWriter.WriteInt32((int)14004, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.HUNT_EVENT_TIME_OVER: ProtoWriter.WriteInt32((int)14005, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.FROM_PCBANG_SINCE_ITEM: ProtoWriter.WriteInt32((int)14006, b); break;
@@ -292,7 +292,7 @@ public sealed partial class AlvoTra : TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.SELL_GOODS_NOT_FOUND_AMONG_GOODS_GROUP_DATA: ProtoWriter.WriteInt32((int)15014, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.EXPEDITION_COST_NOT_FOUND: ProtoWriter.WriteInt32((int)15015, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_GROUP_WAR_MEMBER_DATE: ProtoWriter.WriteInt32((int)15016, b); break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_COUNTRY_CODE: ProtoWriter.WriteInt32((int)15017, b); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.MminiRaidTryForbidden: ProtoWriter.WriteInt32((int)15017, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_MESSAGE_SERVER_MESSAGE: ProtoWriter.WriteInt32((int)15018, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_INTEGRITY: ProtoWriter.WriteInt32((int)15019, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_SAD_PARAMETERS: ProtoWriter.WriteInt32((int)15020, b); break;
@@ -350,7 +350,7 @@ public sealed partial class AlvoTra : TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.F_COMPETITION_QUEST: ProtoWriter.WriteInt32((int)1000521, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.F_AVATER_LEVEL_QUEST: ProtoWriter.WriteInt32((int)1000531, b); break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.F_FORCE_GIVE_UP_QUEST: ProtoWriter.WriteInt32((int)1000532, b); break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.INVALID_PROTOCOL: ProtoWriter.WriteInt32((int)1000601, b); break;
+                case global::the_nine_messages_result.E_PROTO_RESULT.MnotFoundChallengeInfo: ProtoWriter.WriteInt32((int)1000601, b); break;
                 // Any value not listed above goes to ThrowEnumException. This includes an integer
                 // cast to E_PROTO_RESULT that matches no named member, and any member added to the
                 // enum later without a case here. The exception stops the write, and the quest and

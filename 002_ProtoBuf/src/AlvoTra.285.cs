@@ -284,7 +284,7 @@ public sealed partial class AlvoTra : TypeModel {
             case 16113: value = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PF_FAILED_ADD_PRESENT_WRAP; break;
             case 99900: value = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SERVER; break;
             case 99901: value = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_LOGIN; break;
-            case 99902: value = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_DB; break;
+            case 99902: value = global::the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorDataLoaderRollback; break;
             case 1000001: value = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_USER_CANCEL; break;
             case 1000101: value = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_CURRENCY_NOTENOUGH_COST; break;
             case 1000201: value = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_LOGIN_NOT_AUTHORIZED; break;

@@ -104,7 +104,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // goes out before the value is checked. If the default branch throws, a tag without a
             // value is already in the output, so the caller must discard the whole output rather
             // than use it.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
             // Each enum member is mapped to its wire number by an explicit case, so the numbers
             // sent do not depend on the enum's underlying values. A member added to the enum
             // without a case here reaches the default branch and throws. The wire numbers come in

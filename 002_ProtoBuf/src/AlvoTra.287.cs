@@ -141,7 +141,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         case 5: typed_value = the_nine_messages_result.E_PROTO_RESULT.AUTH_ERROR; break;
                         case 6: typed_value = the_nine_messages_result.E_PROTO_RESULT.NEW_VERSION_EXIST; break;
                         case 7: typed_value = the_nine_messages_result.E_PROTO_RESULT.VERSION_INCOMPATIBLE; break;
-                        case 8: typed_value = the_nine_messages_result.E_PROTO_RESULT.TIMEOUT; break;
+                        case 8: typed_value = the_nine_messages_result.E_PROTO_RESULT.FpdataCollisionKey2003; break;
                         case 9: typed_value = the_nine_messages_result.E_PROTO_RESULT.SERVER_MAINTENANCE; break;
                         case 10: typed_value = the_nine_messages_result.E_PROTO_RESULT.ACCOUNTBLOCK_TRY_RECOVERY; break;
                         case 11: typed_value = the_nine_messages_result.E_PROTO_RESULT.OPEN_TIME_LIMIT; break;
@@ -149,7 +149,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         case 13: typed_value = the_nine_messages_result.E_PROTO_RESULT.SERVER_BILLING_ERROR; break;
                         case 14: typed_value = the_nine_messages_result.E_PROTO_RESULT.FUNCTION_DEACTIVATE; break;
                         case 101: typed_value = the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_DISMATCH; break;
-                        case 102: typed_value = the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_NOT_EXIST; break;
+                        case 102: typed_value = the_nine_messages_result.E_PROTO_RESULT.McmdWrongUsage; break;
                         case 103: typed_value = the_nine_messages_result.E_PROTO_RESULT.DB_INSERT_ERROR; break;
                         case 104: typed_value = the_nine_messages_result.E_PROTO_RESULT.DB_UPDATE_ERROR; break;
                         case 105: typed_value = the_nine_messages_result.E_PROTO_RESULT.DB_OBJECT_NOT_EXIST; break;
@@ -191,7 +191,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         case 2020: typed_value = the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_INVALID_APPROVAL_UNIXTIME; break;
                         case 2021: typed_value = the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_INVALID_LC_UNIXTIME; break;
                         case 2022: typed_value = the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_INVALID_STATUS_VER; break;
-                        case 2023: typed_value = the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_ALREADY_EXIST; break;
+                        case 2023: typed_value = the_nine_messages_result.E_PROTO_RESULT.MinventoryChangeFail; break;
                         case 2024: typed_value = the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_INVALID_LEVEL; break;
                         case 2025: typed_value = the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_INVALID_AVATAR_SLOT; break;
                         case 2026: typed_value = the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_INVALID_TUTOR_STEP; break;
@@ -398,8 +398,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         // 99900 to 99902 sit apart from the feature groups above. The
                         // 1000001-and-up block below follows a separate numbering scheme.
                         case 99900: typed_value = the_nine_messages_result.E_PROTO_RESULT.INTERNAL_ASSERT; break;
-                        case 99901: typed_value = the_nine_messages_result.E_PROTO_RESULT.INVALID_STATE; break;
-                        case 99902: typed_value = the_nine_messages_result.E_PROTO_RESULT.CONFIG_ERROR; break;
+                        case 99901: typed_value = the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorCantRead; break;
+                        case 99902: typed_value = the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorDataLoaderRollback; break;
                         case 1000001: typed_value = the_nine_messages_result.E_PROTO_RESULT.INVALID_DATABASE_SHARD_POOL; break;
                         case 1000101: typed_value = the_nine_messages_result.E_PROTO_RESULT.DB_SELECT; break;
                         case 1000201: typed_value = the_nine_messages_result.E_PROTO_RESULT.DB_BEGIN_TRANSACTION; break;

@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : TypeModel {
 			// Field 16 is written as a varint. The header is written before the switch, which is
 			// why an unmatched value in the default case leaves a dangling header instead of
 			// skipping the field.
-			ProtoWriter.WriteFieldHeader(16,WireType.Varint,writer);
+			ProtoWriter.WriteFieldHeader(16,WireType.Variant,writer);
 			// The wire number for each result is chosen here, not taken from the enum's underlying
 			// value, so reordering or renumbering enum members in C# does not change the bytes
 			// sent; only editing a case below does. Every case must keep the number the reading

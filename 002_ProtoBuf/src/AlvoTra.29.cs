@@ -415,17 +415,17 @@ public sealed partial class AlvoTra : TypeModel
 			// leaves a header with no value in dest, so the output must not be used after that
 			// exception.
 			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-			// E_CHAPTER_LEVEL maps EASY..SUPERHARD to 0..3 on the wire. The reader's table must
+			// E_CHAPTER_LEVEL maps E_CHAPTER_LEVEL_NULL..SUPERHARD to 0..3 on the wire. The reader's table must
 			// match.
 			switch(tmpb)
 			{
-			case the_nine_define.E_CHAPTER_LEVEL.EASY:
+			case the_nine_define.E_CHAPTER_LEVEL.E_CHAPTER_LEVEL_NULL:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case the_nine_define.E_CHAPTER_LEVEL.NORMAL:
+			case the_nine_define.E_CHAPTER_LEVEL.E_CHAPTER_LEVEL_NORMAL_1:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case the_nine_define.E_CHAPTER_LEVEL.HARD:
+			case the_nine_define.E_CHAPTER_LEVEL.E_CHAPTER_LEVEL_NORMAL_2:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			case the_nine_define.E_CHAPTER_LEVEL.SUPERHARD:
@@ -478,13 +478,13 @@ public sealed partial class AlvoTra : TypeModel
 				switch (tmp)
 				{
 				case 0:
-					tmpe = the_nine_define.E_CHAPTER_LEVEL.EASY;
+					tmpe = the_nine_define.E_CHAPTER_LEVEL.E_CHAPTER_LEVEL_NULL;
 					break;
 				case 1:
-					tmpe = the_nine_define.E_CHAPTER_LEVEL.NORMAL;
+					tmpe = the_nine_define.E_CHAPTER_LEVEL.E_CHAPTER_LEVEL_NORMAL_1;
 					break;
 				case 2:
-					tmpe = the_nine_define.E_CHAPTER_LEVEL.HARD;
+					tmpe = the_nine_define.E_CHAPTER_LEVEL.E_CHAPTER_LEVEL_NORMAL_2;
 					break;
 				case 3:
 					tmpe = the_nine_define.E_CHAPTER_LEVEL.SUPERHARD;

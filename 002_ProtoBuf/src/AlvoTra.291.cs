@@ -716,7 +716,7 @@ private static void Write(the_nine_messages_game_quest.ResScenarioQuestReward ob
         case the_nine_messages_result.E_PROTO_RESULT.RET_IS_ALREADY_GUILD:
             ProtoWriter.WriteInt32((int)(15006), dest);
             break;
-        case the_nine_messages_result.E_PROTO_RESULT.RET_GUILD_CLOSED:
+        case the_nine_messages_result.E_PROTO_RESULT.MminiRaidFloorsResetForbidden:
             ProtoWriter.WriteInt32((int)(15007), dest);
             break;
         case the_nine_messages_result.E_PROTO_RESULT.RET_GUILD_MAX_GUILD:
@@ -846,10 +846,10 @@ private static void Write(the_nine_messages_game_quest.ResScenarioQuestReward ob
         case the_nine_messages_result.E_PROTO_RESULT.RET_SOLDIER_CREATED:
             ProtoWriter.WriteInt32((int)(99902), dest);
             break;
-        // PROTO_RESULT_MAX is a real value on the wire, written as 1000001, and is not treated as
+        // MheartBeatServerDidntFindActiveQuest is a real value on the wire, written as 1000001, and is not treated as
         // a sentinel. The entries after it are numbered higher still, so it is not the largest
         // value sent.
-        case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_MAX:
+        case the_nine_messages_result.E_PROTO_RESULT.MheartBeatServerDidntFindActiveQuest:
             ProtoWriter.WriteInt32((int)(1000001), dest);
             break;
         // The 1000xxx codes need three varint bytes each; 1000101 lies below 2^21, which is the

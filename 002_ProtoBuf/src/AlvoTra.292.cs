@@ -414,7 +414,7 @@ public sealed partial class AlvoTra : TypeModel
                             numVal = the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_NOT_EXIST_USER;
                             break;
                         case 6002:
-                            numVal = the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_NOT_EXIST;
+                            numVal = the_nine_messages_result.E_PROTO_RESULT.MtowerIsAlive;
                             break;
                         case 6003:
                             numVal = the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_ALREADY_EXIST_NAME;

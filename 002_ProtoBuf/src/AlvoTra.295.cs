@@ -110,7 +110,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                                 read_result = the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_SEATS;
                                 break;
                             case 13:
-                                read_result = the_nine_messages_result.E_PROTO_RESULT.INVALID_USER;
+                                read_result = the_nine_messages_result.E_PROTO_RESULT.MplayerInfoUpdate;
                                 break;
                             case 14:
                                 read_result = the_nine_messages_result.E_PROTO_RESULT.INVADUP_USER_ENTRY;
@@ -134,7 +134,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                                 read_result = the_nine_messages_result.E_PROTO_RESULT.FAIL_JOIN_GAME;
                                 break;
                             case 1001:
-                                read_result = the_nine_messages_result.E_PROTO_RESULT.INVALID_DATA;
+                                read_result = the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterComplete;
                                 break;
                             case 1002:
                                 read_result = the_nine_messages_result.E_PROTO_RESULT.PVP_FIND_NOT_OPPONENT;
@@ -713,7 +713,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                                 read_result = the_nine_messages_result.E_PROTO_RESULT.COUPON_INPUT_OVER;
                                 break;
                             case 14504:
-                                read_result = the_nine_messages_result.E_PROTO_RESULT.COUPON_ALREADY_USED;
+                                read_result = the_nine_messages_result.E_PROTO_RESULT.MlabyrinthFloorUnlockForbidden;
                                 break;
                             case 15001:
                                 read_result = the_nine_messages_result.E_PROTO_RESULT.INVALID_NO_PROMOTION;

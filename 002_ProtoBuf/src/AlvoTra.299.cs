@@ -99,10 +99,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_FIELD_BEGIN;
 					break;
 				case 1:
-					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_SUCCESS;
+					result = the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10;
 					break;
 				case 2:
-					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_SYSTEM_ERROR;
+					result = the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20;
 					break;
 				case 3:
 					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_LOGIN_OTHERDEVICE;
@@ -151,7 +151,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_COMMON_ERROR;
 					break;
 				case 104:
-					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_PARAM_ERROR;
+					result = the_nine_messages_result.E_PROTO_RESULT.McmdFail;
 					break;
 				case 105:
 					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_PARAM_INVALID;

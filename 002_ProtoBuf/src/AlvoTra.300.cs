@@ -198,7 +198,7 @@ public sealed partial class AlvoTra : TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ACTIVITY_EXPIRE:
                     ProtoBuf.ProtoWriter.WriteInt32(2005, b);
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_OTHER_ERROR:
+                case global::the_nine_messages_result.E_PROTO_RESULT.MitemTypeDataNotFound:
                     ProtoBuf.ProtoWriter.WriteInt32(2006, b);
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_REQ_HALTED:

@@ -65,7 +65,7 @@ public sealed partial class AlvoTra : TypeModel
             // The field header is written before the value is checked. If the switch reaches the
             // default branch and throws, the header is already in the output without a value, so
             // that output must be thrown away.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             // Each named member maps to a fixed wire number written as a literal. The wire value
             // therefore does not depend on how the enum is numbered in C#. A new enum member with
             // no case here always ends in the default branch and throws. The numbers are not

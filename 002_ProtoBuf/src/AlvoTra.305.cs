@@ -284,7 +284,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         case 16002: value = global::the_nine_messages_result.E_PROTO_RESULT.MAIL_NOT_SAVED; break;
                         case 16003: value = global::the_nine_messages_result.E_PROTO_RESULT.MAIL_NOT_READED; break;
                         case 16004: value = global::the_nine_messages_result.E_PROTO_RESULT.MAIL_NOT_ONLINE; break;
-                        case 16005: value = global::the_nine_messages_result.E_PROTO_RESULT.MAIL_NOT_EXIST; break;
+                        case 16005: value = global::the_nine_messages_result.E_PROTO_RESULT.MunderNestMapExplouredCompleted; break;
                         case 16101: value = global::the_nine_messages_result.E_PROTO_RESULT.MAIL_NOT_READED_UTC; break;
                         case 16111: value = global::the_nine_messages_result.E_PROTO_RESULT.MAIL_NOT_ONLINE_VILLAGE; break;
                         case 16112: value = global::the_nine_messages_result.E_PROTO_RESULT.MAIL_NOT_ONLINE_REGION; break;

@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net type model whose static Read methods decode the game's messages field
 /// by field.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Reads one ResSaveSkillPreset from the current protobuf position. Field 1 is the repeated

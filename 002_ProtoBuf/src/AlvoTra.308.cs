@@ -20,7 +20,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         // 16's tag is already in the output; the partial output must be discarded, not sent.
         // Nothing is written for this field when resultSpecified is false, which lets a reader
         // tell an unset result apart from a result of 0.
-        if (message.resultSpecified){ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);global::the_nine_messages_result.E_PROTO_RESULT val = message.result;
+        if (message.resultSpecified){ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);global::the_nine_messages_result.E_PROTO_RESULT val = message.result;
             // The switch acts as a whitelist: only the listed numeric codes are encoded, and any
             // other integer held in the enum (for example a value cast from an out-of-range int)
             // reaches the default branch. A new result code added to E_PROTO_RESULT must also get

@@ -700,7 +700,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 }
                 else if (num2 == 11504)
                 {
-                    nullableE_PROTO_RESULT = the_nine_messages_result.E_PROTO_RESULT.RESULT_BAG_FULL;
+                    nullableE_PROTO_RESULT = the_nine_messages_result.E_PROTO_RESULT.MpvpRankPublicRewardFailNotReachTime;
                 }
                 else if (num2 == 11505)
                 {

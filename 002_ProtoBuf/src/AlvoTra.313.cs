@@ -101,7 +101,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			case the_nine_messages_result.E_PROTO_RESULT.SVR_CODE_EXCEPTION:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
 				break;
-			case the_nine_messages_result.E_PROTO_RESULT.USER_NOT_LOGIN:
+			case the_nine_messages_result.E_PROTO_RESULT.MaccountKickedOut:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, b);
 				break;
 			case the_nine_messages_result.E_PROTO_RESULT.REPLY_FROM_NOT_NEED:
@@ -142,7 +142,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 			case the_nine_messages_result.E_PROTO_RESULT.UPD_ONLINE_PERIOD_FAIL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1006, b);
 				break;
-			case the_nine_messages_result.E_PROTO_RESULT.MONEY_NOT_ENOUGH:
+			case the_nine_messages_result.E_PROTO_RESULT.MerrorRefreshAgcloudQuest:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1007, b);
 				break;
 			case the_nine_messages_result.E_PROTO_RESULT.DIAMD_NOT_ENOUGH:

@@ -110,7 +110,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             break;
                         // The codes jump from 14 to 101. Values 15 to 100 have no case and throw.
                         case 101:
-                            oneofValue1 = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_LOGIN;
+                            oneofValue1 = the_nine_messages_result.E_PROTO_RESULT.McmdDontNeedResponse;
                             break;
                         case 102:
                             oneofValue1 = the_nine_messages_result.E_PROTO_RESULT.RESULT_LOGIN_FAILED_PLATFORM_ID;
@@ -539,7 +539,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             oneofValue1 = the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_ALREADY_EXIST;
                             break;
                         case 11006:
-                            oneofValue1 = the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_NOT_EXIST;
+                            oneofValue1 = the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorSocialLinksCanNotSet;
                             break;
                         case 11007:
                             oneofValue1 = the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_GUILDID_INVALID;

@@ -4,7 +4,7 @@ using global::System;
 /// <summary>
 /// A hand-written protobuf serializer that emits replies field by field.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Writes the reply in a fixed order: field 16 (result), then field 17 (skillbook_uid), then any
@@ -103,7 +103,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.RET_NOT_ENOUGH_HELPER_COIN:
           global::ProtoBuf.ProtoWriter.WriteInt32(1002, writer);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.RET_NOT_ENOUGH_GOLD:
+        case the_nine_messages_result.E_PROTO_RESULT.MgameTownLevelUp:
           global::ProtoBuf.ProtoWriter.WriteInt32(1003, writer);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.RET_NOT_ENOUGH_ACTION_POINT:
@@ -808,13 +808,13 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.RET_SELECTBOX_SELECT_ERROR:
           global::ProtoBuf.ProtoWriter.WriteInt32(16111, writer);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.RET_DB_ERROR:
+        case the_nine_messages_result.E_PROTO_RESULT.MnewHeroGiftFirstRefreshPlayerLevelNotEnough:
           global::ProtoBuf.ProtoWriter.WriteInt32(16112, writer);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.RET_DB_NO_RESULT:
           global::ProtoBuf.ProtoWriter.WriteInt32(16113, writer);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.RET_INTERNAL_SERVER_ERROR:
+        case the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorNotFound:
           // Larger codes take more varint bytes. For example, 0 takes 1 byte, 99900 takes 3 bytes,
           // and 1000601, which is under 2^21, also takes 3 bytes.
           global::ProtoBuf.ProtoWriter.WriteInt32(99900, writer);

@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : TypeModel
       // The header goes out before the switch picks a number. If the default branch throws, the
       // writer has already emitted a field header with no value, so the destination must be
       // treated as unusable after an enum exception.
-      ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
       // Each case maps an enum member to a fixed wire number rather than casting the enum
       // directly. The wire numbers are the contract with the other side of the connection, so
       // changing any literal here changes what peers decode even if the C# enum is untouched. The

@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			// exception at the end of the chain is thrown with this header already in the stream,
 			// so that writer's output should not be used. Field 16 with wire type Varint encodes
 			// as (16 << 3) | 0 = 128, which takes two bytes: 0x80 0x01.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
 			// The enum is compared as a plain int. Each branch writes back the same number it
 			// matched, so the chain acts only as a list of allowed codes. A new E_PROTO_RESULT
 			// member serializes only once it has its own branch here; until then it falls through

@@ -14,10 +14,10 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case(the_nine_messages_result.E_PROTO_RESULT.NONE):
                      global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); 
                     break;
-                case(the_nine_messages_result.E_PROTO_RESULT.SUCCESS):
+                case(the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10):
                      global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); 
                     break;
-                case(the_nine_messages_result.E_PROTO_RESULT.FAIL):
+                case(the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20):
                      global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); 
                     break;
                 case(the_nine_messages_result.E_PROTO_RESULT.ERROR_INTERNAL):
@@ -29,13 +29,13 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case(the_nine_messages_result.E_PROTO_RESULT.DUPLICATE):
                      global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); 
                     break;
-                case(the_nine_messages_result.E_PROTO_RESULT.INVALID):
+                case(the_nine_messages_result.E_PROTO_RESULT.FperrorDataType2001):
                      global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); 
                     break;
-                case(the_nine_messages_result.E_PROTO_RESULT.INVALID_PARAMETER):
+                case(the_nine_messages_result.E_PROTO_RESULT.FperrorStringSize2002):
                      global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); 
                     break;
-                case(the_nine_messages_result.E_PROTO_RESULT.INVALID_REQUEST):
+                case(the_nine_messages_result.E_PROTO_RESULT.FpdataCollisionKey2003):
                      global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); 
                     break;
                 case(the_nine_messages_result.E_PROTO_RESULT.INVALID_DATA):

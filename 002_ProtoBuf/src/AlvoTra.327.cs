@@ -2,7 +2,7 @@
 /// Serializer type model that writes messages straight to a ProtoWriter, with one static Write per
 /// message type.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one NotifyPvpMatchFailed to b in this order: subtype check, optional result field 16,

@@ -3,7 +3,7 @@ using System.Reflection;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Deserializes NotifyPvpMatchFailed, filling the given instance or creating one when it is

@@ -29,7 +29,7 @@ public sealed partial class AlvoTra : TypeModel
             // incomplete; callers must discard that output rather than send it.
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             // Every known member is written as its own numeric value, so the wire number equals
-            // the enum value. For example, E_PROTO_RESULT_DB_ERROR is written as 6. Adding a
+            // the enum value. For example, FperrorDataType2001 is written as 6. Adding a
             // member to E_PROTO_RESULT requires adding a case here, otherwise that value reaches
             // the default branch and throws.
             switch (currentVal = result)
@@ -54,7 +54,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_LOGIN_MISMATCH /*5*/:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_DB_ERROR /*6*/:
+                case the_nine_messages_result.E_PROTO_RESULT.FperrorDataType2001 /*6*/:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_STEAM_TICKET_INVALID /*7*/:

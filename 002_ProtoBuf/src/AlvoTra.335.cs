@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel {
+public sealed partial class AlvoTra : TypeModel {
     /// <summary>
     /// Fills in the given message, or creates one when it is null, from the fields the reader
     /// supplies. The result never comes back null: an empty payload still yields a fresh message
@@ -117,7 +117,7 @@ public sealed class AlvoTra : TypeModel {
                             protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_GET_USER_INFO_ERR;
                             break;
                         case 1004:
-                            protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_LOGIN;
+                            protoResult = the_nine_messages_result.E_PROTO_RESULT.MgameTownTierUp;
                             break;
                         case 1005:
                             protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_CREATE_USER_ERR;
@@ -153,10 +153,10 @@ public sealed class AlvoTra : TypeModel {
                             protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_UNION_SERVER_ERR;
                             break;
                         case 2001:
-                            protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_IN_ROOM;
+                            protoResult = the_nine_messages_result.E_PROTO_RESULT.MuniqueChannelKeyNotMatch;
                             break;
                         case 2002:
-                            protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_IN_ROOM;
+                            protoResult = the_nine_messages_result.E_PROTO_RESULT.MerrorStoreItemAlreadyMerged;
                             break;
                         case 2003:
                             protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_GET_NO_SEAT_IN_RO;
@@ -471,7 +471,7 @@ public sealed class AlvoTra : TypeModel {
                             protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_MAIL_NOT_ALLOW_DELCOLLETED;
                             break;
                         case 9002:
-                            protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_MAIL_NOT_FOUND;
+                            protoResult = the_nine_messages_result.E_PROTO_RESULT.MfiveconsDrawError;
                             break;
                         case 9003:
                             protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_MAIL_OVER_BOX_USER;
@@ -558,7 +558,7 @@ public sealed class AlvoTra : TypeModel {
                             protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_TRADE_ITEM_LVEL_REQUIRE;
                             break;
                         case 12001:
-                            protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_BAG_FULL;
+                            protoResult = the_nine_messages_result.E_PROTO_RESULT.MsoulqueenNotFound;
                             break;
                         case 12002:
                             protoResult = the_nine_messages_result.E_PROTO_RESULT.RESULT_BAG_HERO_FULL;

@@ -8,7 +8,7 @@ using System.Collections.Generic;
 /// Write overload, so the wire layout is fixed in code and not discovered by reflection at run
 /// time.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one ResEnterRoom to dest. Fields go out in ascending tag order: 1 (members), 16

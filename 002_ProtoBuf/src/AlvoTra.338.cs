@@ -6,7 +6,7 @@ using global::System;
 /// over attributes. Each Write overload emits fields in ascending field-number order, followed by
 /// any extension data.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 
   /// <summary>
   /// Writes a ranking-list reply in this order: field 1 (each rank entry), then field 16 (outcome
@@ -60,7 +60,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
       // The field-16 header is written before the value is chosen. If the code turns out to be
       // unknown, the default branch throws with this header already in the output, and that output
       // does not form a complete message.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
       // The switch runs on the numeric value of the enum. Each case then writes a fixed literal,
       // and that literal, not the enum's own number, is what readers decode. Changing a literal
       // changes the wire contract even if the enum stays the same.
@@ -94,7 +94,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         case (int)the_nine_messages_result.E_PROTO_RESULT.E_PROTO_TASK_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(104, writer); break;
         case (int)the_nine_messages_result.E_PROTO_RESULT.E_PROTO_TASK_NOT_IN_COOL: global::ProtoBuf.ProtoWriter.WriteInt32(105, writer); break;
         case (int)the_nine_messages_result.E_PROTO_RESULT.E_PROTO_TASK_TIANCI_NOT_IN_CD: global::ProtoBuf.ProtoWriter.WriteInt32(106, writer); break;
-        case (int)the_nine_messages_result.E_PROTO_RESULT.E_PROTO_ITEM_NOT_ENOUGH: global::ProtoBuf.ProtoWriter.WriteInt32(1001, writer); break;
+        case (int)the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterComplete: global::ProtoBuf.ProtoWriter.WriteInt32(1001, writer); break;
         case (int)the_nine_messages_result.E_PROTO_RESULT.E_PROTO_ITEM_OVER_PACK: global::ProtoBuf.ProtoWriter.WriteInt32(1002, writer); break;
         case (int)the_nine_messages_result.E_PROTO_RESULT.E_PROTO_ITEM_NO_USE_ADD_BUFFER: global::ProtoBuf.ProtoWriter.WriteInt32(1003, writer); break;
         case (int)the_nine_messages_result.E_PROTO_RESULT.E_PROTO_ITEM_UNFIND_FROM_MYSERVER: global::ProtoBuf.ProtoWriter.WriteInt32(1004, writer); break;

@@ -70,7 +70,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.ERROR_INVALID_VERSION:
                     ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.ERROR_MONEY_NOT_ENOUGH:
+                case the_nine_messages_result.E_PROTO_RESULT.McmdDoNothing:
                     ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.ERROR_MONEY_IS_UNDERFLOW:

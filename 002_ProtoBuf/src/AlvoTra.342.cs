@@ -20,7 +20,7 @@ public sealed partial class AlvoTra : TypeModel {
           // branch below therefore throws with the tag already written to dest, so dest cannot be
           // reused as a complete message after that exception. Field 16 with varint wire type
           // gives the key (16 << 3) | 0 = 128, which is encoded in two bytes, 0x80 0x01.
-          ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
           // Each enum member is mapped to an explicit wire number. The bytes sent therefore depend
           // only on this table, not on the numeric values the C# enum happens to carry. Adding a
           // member to the enum without adding a case here makes it fail at the default branch.

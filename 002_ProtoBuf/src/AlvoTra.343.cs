@@ -358,7 +358,7 @@ public sealed partial class AlvoTra : TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_QUEST_NOT_ACCEPTED:
           ProtoWriter.WriteInt32(3013, b);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_QUEST_ALREADY_STARTED:
+        case the_nine_messages_result.E_PROTO_RESULT.MteamBattleNotInBattle:
           ProtoWriter.WriteInt32(3014, b);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_QUEST_CIRCLE_ROUND_NOT_FOUND:
@@ -856,7 +856,7 @@ public sealed partial class AlvoTra : TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_REPORT_FULL_NEW_YEAR_GIFTCENTER_OP_IP:
           ProtoWriter.WriteInt32(16101, b);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_LEVEL_LIMIT:
+        case the_nine_messages_result.E_PROTO_RESULT.MnewHeroGiftPlayerLevelInvalid:
           ProtoWriter.WriteInt32(16111, b);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_AWARD_ALREADY_RECEIVED:
@@ -881,7 +881,7 @@ public sealed partial class AlvoTra : TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_USER_BANNED:
           ProtoWriter.WriteInt32(1000001, b);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_SESSION_INVALID:
+        case the_nine_messages_result.E_PROTO_RESULT.MitemInstanceAlreadyExistUpdateError:
           ProtoWriter.WriteInt32(1000101, b);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_CANNOT_FIND_TOP_MCLIENT:

@@ -130,7 +130,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					eNum = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NET_ERROR;
 					break;
 				case 3:
-					eNum = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_SYSTEM_ERROR;
+					eNum = the_nine_messages_result.E_PROTO_RESULT.FpstateBad100;
 					break;
 				case 4:
 					eNum = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ALREADY_LOGIN;
@@ -367,7 +367,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 									eNum = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GACHA_NO_NORMAL;
 									break;
 								case 2052:
-									eNum = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GACHA_INVALID;
+									eNum = the_nine_messages_result.E_PROTO_RESULT.MadvanceAssistMaterialCheckFail;
 									break;
 								case 2053:
 									eNum = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_RESULT_INVALID;

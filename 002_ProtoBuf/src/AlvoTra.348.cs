@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			// The header goes out before the value is checked, so an unknown code throws after
 			// field 16's tag has already been written to b; the stream should be treated as
 			// unusable once that exception escapes.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
 			// Each case writes back the same integer it matched, so the switch acts as a whitelist
 			// of known codes rather than a mapping. A new code added to E_PROTO_RESULT needs its
 			// own case here, or writing a message with it will throw. Values are encoded as

@@ -71,7 +71,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         }
                         case 5:
                         {
-                            val_result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND;
+                            val_result = global::the_nine_messages_result.E_PROTO_RESULT.FperrorParameter2000;
                             break;
                         }
                         case 6:
@@ -86,7 +86,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         }
                         case 8:
                         {
-                            val_result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_TIMEOUT;
+                            val_result = global::the_nine_messages_result.E_PROTO_RESULT.FpdataCollisionKey2003;
                             break;
                         }
                         case 9:
@@ -96,7 +96,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         }
                         case 10:
                         {
-                            val_result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ALREADY_EXIST;
+                            val_result = global::the_nine_messages_result.E_PROTO_RESULT.FpgeneralOperationFail10000;
                             break;
                         }
                         case 11:
@@ -116,7 +116,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         }
                         case 14:
                         {
-                            val_result = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_RETRY;
+                            val_result = global::the_nine_messages_result.E_PROTO_RESULT.MaccountKickedOut;
                             break;
                         }
                         // The codes are grouped in blocks by area: 101 to 106 for server

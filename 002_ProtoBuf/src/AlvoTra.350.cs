@@ -75,7 +75,7 @@ public sealed partial class AlvoTra : TypeModel
                 ProtoWriter.WriteInt32((int)6, dest);
                 break;
             }
-            case the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_ENOUGH_MONEY:
+            case the_nine_messages_result.E_PROTO_RESULT.FperrorStringSize2002:
             {
                 ProtoWriter.WriteInt32((int)7, dest);
                 break;
@@ -219,7 +219,7 @@ public sealed partial class AlvoTra : TypeModel
                 ProtoWriter.WriteInt32((int)1014, dest);
                 break;
             }
-            case the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAYER_NOT_EXIST:
+            case the_nine_messages_result.E_PROTO_RESULT.MluckyBoxNotFound:
             {
                 ProtoWriter.WriteInt32((int)1015, dest);
                 break;

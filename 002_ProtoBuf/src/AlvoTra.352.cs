@@ -595,15 +595,15 @@ public sealed partial class AlvoTra : TypeModel
                 // four bytes, which changes message size but not decoding.
                 break; case E_PROTO_RESULT.INVALID_INIT:
                     ProtoWriter.WriteInt32(1000001, dest);
-                break; case E_PROTO_RESULT.INVALID_LOGIN:
+                break; case E_PROTO_RESULT.MitemInstanceAlreadyExistUpdateError:
                     ProtoWriter.WriteInt32(1000101, dest);
                 break; case E_PROTO_RESULT.INVALID_COUNTRY:
                     ProtoWriter.WriteInt32(1000201, dest);
-                break; case E_PROTO_RESULT.INVALID_NICKNAME:
+                break; case E_PROTO_RESULT.MikoCtWrongRefIdType:
                     ProtoWriter.WriteInt32(1000202, dest);
                 break; case E_PROTO_RESULT.INVALID_CHANNEL:
                     ProtoWriter.WriteInt32(1000203, dest);
-                break; case E_PROTO_RESULT.INVALID_MODE:
+                break; case E_PROTO_RESULT.MikoCtOutOfRange:
                     ProtoWriter.WriteInt32(1000204, dest);
                 break; case E_PROTO_RESULT.INVALID_ACTIVE:
                     ProtoWriter.WriteInt32(1000301, dest);

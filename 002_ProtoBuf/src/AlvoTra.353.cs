@@ -106,7 +106,7 @@ public sealed partial class AlvoTra : TypeModel
 							result = E_PROTO_RESULT.PROTO_RESULT_GAME_SETTLEMENT;
 							break;
 						case 1001:
-							result = E_PROTO_RESULT.PROTO_RESULT_LOGIN_ALREADY;
+							result = E_PROTO_RESULT.MsuccessChapterComplete;
 							break;
 						case 1002:
 							result = E_PROTO_RESULT.PROTO_RESULT_LOGIN_IP_FAST;

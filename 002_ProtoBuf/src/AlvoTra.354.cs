@@ -1,4 +1,4 @@
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ResSyncPVPMatchCancel from the reader's current message and returns it. A caller

@@ -8,7 +8,7 @@ using ProtoBuf.Meta;
 /// number and wire type fixed in code rather than looked up from attributes at run time. It is
 /// sealed, so no subtype can change these field choices.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one NotifyEnterTown as field 1 (repeated character entries), field 16 (optional
@@ -238,7 +238,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_BOOTY_NOT_UNLOCKED:
                 ProtoWriter.WriteInt32(2017, dest);
                 break;
-            case the_nine_messages_result.E_PROTO_RESULT.RESULT_GOLD_NOT_ENOUGH:
+            case the_nine_messages_result.E_PROTO_RESULT.MitemInstanceNotEquipped:
                 ProtoWriter.WriteInt32(2018, dest);
                 break;
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_OVER_MAX_SELL_COUNT:
@@ -721,7 +721,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_MAIL_BAG_ALREADY_RECEIVED:
                 ProtoWriter.WriteInt32(14503, dest);
                 break;
-            case the_nine_messages_result.E_PROTO_RESULT.RESULT_MAIL_NOT_FOUND:
+            case the_nine_messages_result.E_PROTO_RESULT.MlabyrinthFloorUnlockForbidden:
                 ProtoWriter.WriteInt32(14504, dest);
                 break;
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_CRONUS_SUPPLY_TIMES_INVALID:

@@ -21,7 +21,7 @@ public sealed partial class AlvoTra:TypeModel
           // headers. A null or empty list writes nothing, and both read back as no ids.
           foreach (int tid in player_tid)
           {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(tid, b);
           }
         }
@@ -32,7 +32,7 @@ public sealed partial class AlvoTra:TypeModel
           E_DEFENSE_STAGE_LEVEL stageLevel = a.stage_level;
           // Field 16 as a varint needs a two-byte header: (16 << 3) | 0 = 128, encoded as 0x80
           // 0x01. _INFERNO then follows as the single byte 0x04.
-          ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
           // Each enum member is mapped to its wire number explicitly, so reordering or renumbering
           // the C# enum does not change the bytes. A new member must be added here and in Read, or
           // it throws.
@@ -247,7 +247,7 @@ public sealed partial class AlvoTra:TypeModel
             else
             {
               SubItemToken token = ProtoReader.StartSubItem(b);
-              while (ProtoReader.HasSubValue(WireType.Varint, b))
+              while (ProtoReader.HasSubValue(WireType.Variant, b))
                 player_tid.Add(b.ReadInt32());
               ProtoReader.EndSubItem(token, b);
             }
@@ -272,7 +272,7 @@ public sealed partial class AlvoTra:TypeModel
         if (a.town_tidSpecified)
         {
           int town_tid = a.town_tid;
-          ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
           ProtoWriter.WriteInt32(town_tid, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -323,19 +323,19 @@ public sealed partial class AlvoTra:TypeModel
         if (a.town_tidSpecified)
         {
           int town_tid = a.town_tid;
-          ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
           ProtoWriter.WriteInt32(town_tid, b);
         }
         if (a.locateSpecified)
         {
           int locate = a.locate;
-          ProtoWriter.WriteFieldHeader(17, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
           ProtoWriter.WriteInt32(locate, b);
         }
         if (a.box_tidSpecified)
         {
           int box_tid = a.box_tid;
-          ProtoWriter.WriteFieldHeader(18, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
           ProtoWriter.WriteInt32(box_tid, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -471,7 +471,7 @@ public sealed partial class AlvoTra:TypeModel
         if (a.town_tidSpecified)
         {
           int town_tid = a.town_tid;
-          ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+          ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
           ProtoWriter.WriteInt32(town_tid, b);
         }
         ProtoWriter.AppendExtensionData(a, b);

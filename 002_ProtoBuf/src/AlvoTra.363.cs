@@ -126,12 +126,12 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         }
                         case 12:
                         {
-                            resultCode = global::the_nine_messages_result.E_PROTO_RESULT.RET_SERVER_MAINTENANCE;
+                            resultCode = global::the_nine_messages_result.E_PROTO_RESULT.McmdDoNothing;
                             break;
                         }
                         case 13:
                         {
-                            resultCode = global::the_nine_messages_result.E_PROTO_RESULT.RET_FAIL;
+                            resultCode = global::the_nine_messages_result.E_PROTO_RESULT.MplayerInfoUpdate;
                             break;
                         }
                         case 14:

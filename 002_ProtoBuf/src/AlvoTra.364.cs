@@ -53,14 +53,14 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // A zero on the wire maps to UNKNOWN explicitly. A sender may write zero
                         // when no outcome was set, and that value is still a known code.
                         if (enumValue == 0) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_UNKNOWN;
-                        else if (enumValue == 1) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SUCCEED;
-                        else if (enumValue == 2) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FAIL;
+                        else if (enumValue == 1) outValue = the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10;
+                        else if (enumValue == 2) outValue = the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20;
                         else if (enumValue == 3) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_REJECT;
                         else if (enumValue == 4) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_DATA_INVALID;
-                        else if (enumValue == 5) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PARAM_INVALID;
+                        else if (enumValue == 5) outValue = the_nine_messages_result.E_PROTO_RESULT.FperrorParameter2000;
                         else if (enumValue == 6) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PARAM_MISSING;
                         else if (enumValue == 7) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_TIMEOUT;
-                        else if (enumValue == 8) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_EXCEPTION;
+                        else if (enumValue == 8) outValue = the_nine_messages_result.E_PROTO_RESULT.FpdataCollisionKey2003;
                         else if (enumValue == 9) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_CONFLICT;
                         else if (enumValue == 10) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_BUSY;
                         else if (enumValue == 11) outValue = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NONSUPPORT;

@@ -603,7 +603,7 @@ public sealed partial class AlvoTra : TypeModel
                         result = the_nine_messages_result.E_PROTO_RESULT.WAIT_FOR_BD_SEE;
                         break;
                     case 12016:
-                        result = the_nine_messages_result.E_PROTO_RESULT.VIP_LEVEL_NOT_ENOUGH;
+                        result = the_nine_messages_result.E_PROTO_RESULT.MtriangleGameNotOver;
                         break;
                     case 12017:
                         result = the_nine_messages_result.E_PROTO_RESULT.BD_ALREADY_START;
@@ -723,7 +723,7 @@ public sealed partial class AlvoTra : TypeModel
                         result = the_nine_messages_result.E_PROTO_RESULT.UNION_MEMBER_OPERATE_TOO_OFTEN;
                         break;
                     case 15012:
-                        result = the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_CONTRIBUTION;
+                        result = the_nine_messages_result.E_PROTO_RESULT.MminiRaidAlreadyFetchedHurdleReward;
                         break;
                     case 15013:
                         result = the_nine_messages_result.E_PROTO_RESULT.GUILD_CANNOT_JOIN_IN;
@@ -732,7 +732,7 @@ public sealed partial class AlvoTra : TypeModel
                         result = the_nine_messages_result.E_PROTO_RESULT.NO_SHENSI_MONSTER;
                         break;
                     case 15015:
-                        result = the_nine_messages_result.E_PROTO_RESULT.BATTLE_ALREADY_ENDED;
+                        result = the_nine_messages_result.E_PROTO_RESULT.MminiRaidFetchDecisionChanceOverlimit;
                         break;
                     case 15016:
                         result = the_nine_messages_result.E_PROTO_RESULT.SUBMIT_YAOSHOU_FAIL;
@@ -831,7 +831,7 @@ public sealed partial class AlvoTra : TypeModel
                         result = the_nine_messages_result.E_PROTO_RESULT.WRONG_IN_CONNECT;
                         break;
                     case 99902:
-                        result = the_nine_messages_result.E_PROTO_RESULT.INVALID_MSG;
+                        result = the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorDataLoaderRollback;
                         break;
                     case 1000001:
                         result = the_nine_messages_result.E_PROTO_RESULT.PUBCODE_LOGIN_FIRST_WRONG_NAME_OR_PASSWORD;

@@ -3,32 +3,8 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using the_nine_messages_game;
 using the_nine_messages_game_account;
-using the_nine_messages_game_activity;
-using the_nine_messages_game_asmr;
-using the_nine_messages_game_autobattler;
-using the_nine_messages_game_battle;
-using the_nine_messages_game_bingo;
-using the_nine_messages_game_dictionary;
-using the_nine_messages_game_map;
-using the_nine_messages_game_mini_game_project;
-using the_nine_messages_game_miniassemble;
-using the_nine_messages_game_move;
-using the_nine_messages_game_shop;
-using the_nine_messages_game_skip_map;
 using the_nine_messages_game_town;
-using the_nine_messages_game_treasure;
-using the_nine_messages_game_treasure_dungeon_drama;
-using the_nine_messages_global_time_attack;
-using the_nine_messages_hunting_archive;
-using the_nine_messages_login;
-using the_nine_messages_master;
-using the_nine_messages_raid;
-using the_nine_messages_raid_boss;
-using the_nine_messages_raid_boss_global;
 using the_nine_messages_result;
-using the_nine_messages_summon_chara;
-using the_nine_messages_traffic_event;
-using the_nine_messages_validation;
 
 public sealed partial class AlvoTra : TypeModel
 {
@@ -81,7 +57,7 @@ public sealed partial class AlvoTra : TypeModel
 					// Each entry is read into a new object (null is passed), so entries never
 					// share state. Entries are appended, so field 1 appearing again later in the
 					// stream adds to the same list instead of replacing it.
-					MapTreasureBoxEntry value = Read(null, source);
+					MapTreasureBoxEntry value = Read((MapTreasureBoxEntry)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					// Entries keep wire order, so the list order is the order the server wrote
 					// them.
@@ -187,7 +163,7 @@ public sealed partial class AlvoTra : TypeModel
 					x = E_PROTO_RESULT.ONGOING;
 					break;
 				case 1:
-					x = E_PROTO_RESULT.SUCCESS;
+					x = E_PROTO_RESULT.Fpsuccess10;
 					break;
 				case 2:
 					x = E_PROTO_RESULT.EXCEPTION_ERROR;

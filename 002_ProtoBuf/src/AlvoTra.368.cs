@@ -692,7 +692,7 @@ using ProtoBuf.Meta;
           case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_INVALID_BATTLE_ROOM_ID:
             ProtoBuf.ProtoWriter.WriteInt32(14503,writer);
             break;
-          case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NAME_ALREADY_EXIST:
+          case the_nine_messages_result.E_PROTO_RESULT.MlabyrinthFloorUnlockForbidden:
             ProtoBuf.ProtoWriter.WriteInt32(14504,writer);
             break;
           case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_INVALID_LEAGUE_PLAY_ID:

@@ -179,7 +179,7 @@ public sealed partial class AlvoTra : TypeModel
             // longer fits in seven bits and is written as the two bytes 0x80 0x01. The header goes
             // out before the switch. If the switch throws, the header has already been written
             // with no value after it.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             // Each case writes the number that the enum member stands for on the wire. The wire
             // value comes from this table, not from the member's underlying integer. If the enum
             // is renumbered, replies keep the same bytes as long as this table is left alone. If

@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : TypeModel
       // 127, the tag itself takes two varint bytes: 0x80 0x01. The header is emitted before the
       // switch checks the value. If the default branch throws, dest already holds this header with
       // no value after it.
-      ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
       // This switch is the wire contract for result codes. Each enum member is mapped to a fixed
       // integer written explicitly, so the bytes depend only on these literals and not on the
       // numeric values behind the C# enum members. Changing a literal changes what every peer

@@ -75,7 +75,7 @@ global::ProtoBuf.ProtoWriter.EndSubItem(__pos_token, writer);
             bool __success = obj.success;
 // Booleans are written as a varint: true is 1 and false is 0, each taking one byte after the
 // header.
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteBoolean(__success, writer);
         }
         if(obj.boss_uidSpecified) {
@@ -213,7 +213,7 @@ global::ProtoBuf.ProtoWriter.WriteString(__boss_uid, writer);
             long __damage = obj.damage;
 // The damage is a plain varint, not zigzag, so a negative damage takes ten bytes. For example,
 // 1000 encodes as the two bytes E8 07, while -1 encodes as ten bytes.
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteInt64(__damage, writer);
         }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -255,7 +255,7 @@ global::ProtoBuf.ProtoWriter.WriteInt64(__damage, writer);
             int __boss_tid = obj.boss_tid;
 // boss_tid is written as an Int32 varint. A negative id is sign-extended and takes ten bytes; for
 // example, 5 encodes as the single byte 05.
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteInt32(__boss_tid, writer);
         }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -290,7 +290,7 @@ global::ProtoBuf.ProtoWriter.WriteInt32(__boss_tid, writer);
         // agree on field 16 being a varint Int32.
         if(obj.boss_tidSpecified) {
             int __boss_tid = obj.boss_tid;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteInt32(__boss_tid, writer);
         }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -345,7 +345,7 @@ global::ProtoBuf.ProtoWriter.WriteInt32(__boss_tid, writer);
         // When boss_tid is not specified, the message body is empty apart from any extension data.
         if(obj.boss_tidSpecified) {
             int __boss_tid = obj.boss_tid;
-global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
 global::ProtoBuf.ProtoWriter.WriteInt32(__boss_tid, writer);
         }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

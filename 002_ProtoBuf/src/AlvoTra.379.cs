@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Serializer model deriving from the protobuf-net TypeModel; this part holds the writer for the
 /// leave-world-boss reply.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
 	/// <summary>
 	/// Writes one ResLeaveWorldBoss to dest. The only known field is the result, under field number
@@ -27,7 +27,7 @@ public sealed class AlvoTra : TypeModel
 			// Field 16 with the Varint wire type encodes as the key (16 << 3) | 0 = 128. That key
 			// takes two varint bytes, 0x80 0x01. The header goes into dest before the value is
 			// checked, so an unknown value throws after those two bytes are already in dest.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 			// Each case writes a wire number fixed here, not derived from the member's position.
 			// Reordering or inserting enum members does not change the output. A member with no
 			// case falls to the default and throws. The numbers come in blocks by thousands with
@@ -387,13 +387,13 @@ public sealed class AlvoTra : TypeModel
 				case global::the_nine_messages_result.E_PROTO_RESULT.RET_RAID_DIFF_TEAM_SHOULD_SEALED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4022, dest);
 					break;
-				case global::the_nine_messages_result.E_PROTO_RESULT.RET_IS_NOT_FRIEND:
+				case global::the_nine_messages_result.E_PROTO_RESULT.MbattleSpeechBossUnknowError:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4501, dest);
 					break;
 				case global::the_nine_messages_result.E_PROTO_RESULT.RET_ADD_FRIEND:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4502, dest);
 					break;
-				case global::the_nine_messages_result.E_PROTO_RESULT.RET_ALREADY_FRIEND:
+				case global::the_nine_messages_result.E_PROTO_RESULT.MbattleSpeechBossNotHaveBossSpeech:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4503, dest);
 					break;
 				case global::the_nine_messages_result.E_PROTO_RESULT.RET_NOT_FIND_APPLY:

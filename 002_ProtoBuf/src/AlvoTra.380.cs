@@ -18,7 +18,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
             }
             if (obj.resultSpecified) {
                 global::the_nine_messages_result.E_PROTO_RESULT resultEnum = obj.result;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                 int resultValue = (int)resultEnum;
                 // Only the listed code ranges are accepted; any other value cast into the enum,
                 // including a gap such as 15 or 2035, causes a throw instead of being written.
@@ -81,7 +81,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 long expValue2 = obj.boss_hp;
                 // WriteInt64 writes the value as a plain varint, so a negative health value takes
                 // ten bytes on the wire.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(expValue2, writer);
             }
             // Any unknown fields kept from an earlier read are appended after the known fields,

@@ -73,7 +73,7 @@ public sealed partial class AlvoTra : TypeModel {
 		if(obj.GetType()!=typeof(the_nine_messages_operation.PbufEditInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(the_nine_messages_operation.PbufEditInfo), obj.GetType());
 		if(obj.categorySpecified){ // .category
 				the_nine_define.E_CATEGORY_TYPE s11 = obj.category;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 				switch(s11) {
 					case the_nine_define.E_CATEGORY_TYPE.E_CATEGORY_INVALID:
 						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -130,14 +130,14 @@ public sealed partial class AlvoTra : TypeModel {
 		}
 		if(obj.typeSpecified){ // .type
 			int s12 = obj.type;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 			// WriteInt32 writes a negative value as a sign-extended varint, so -1 takes ten bytes
 			// on the wire.
 			ProtoBuf.ProtoWriter.WriteInt32(s12, dest);
 		}
 		if(obj.countSpecified){ // .count
 			int s13 = obj.count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(s13, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -238,13 +238,13 @@ public sealed partial class AlvoTra : TypeModel {
 			List<int> s19 = s0;
 			for(int i20=0; i20<s19.Count; i20++) {
 				int s21 = s19[i20];
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(s21, dest);
 			}
 		}
 		if(obj.char_typeSpecified){ // .char_type
 				the_nine_define.E_CHAR_JOB_TYPE s22 = obj.char_type;
-				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 				switch(s22) {
 					case the_nine_define.E_CHAR_JOB_TYPE.E_CHARTYPE_FIRST:
 						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
@@ -296,7 +296,7 @@ public sealed partial class AlvoTra : TypeModel {
 						ProtoBuf.SubItemToken st30 = ProtoBuf.ProtoReader.StartSubItem(source);
 						// Reads varints until the length-delimited block is used up. EndSubItem
 						// then checks that the block ended exactly at its declared length.
-						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 							list29.Add(source.ReadInt32());
 						}
 						ProtoBuf.ProtoReader.EndSubItem(st30, source);

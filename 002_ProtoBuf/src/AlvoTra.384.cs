@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes a single ST_ResAllKickoutUser, field 16 and then any extension data.
@@ -16,7 +16,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 		if (message.resultSpecified)
 		{
 			the_nine_messages_result.E_PROTO_RESULT result = message.result;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
 			// The field header is written before the value is checked, so an unlisted code throws
 			// after the header bytes for field 16 are already in the writer.
 			switch ((int)result)

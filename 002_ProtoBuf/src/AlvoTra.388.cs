@@ -6,7 +6,7 @@
 /// A TypeModel subclass that holds type-specific Write methods working directly against
 /// ProtoWriter, instead of relying on runtime reflection over the message types.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     #region Type-specific serializers
     /// <summary>

@@ -1,18 +1,14 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using the_nine_messages_operation;
-using the_nine_messages_net;
-using the_nine_messages_matching;
 using the_nine_messages_result;
-using the_nine_messages_play;
-using the_nine_messages_center;
 
 /// <summary>
 /// This is a sealed TypeModel that reads messages through hand-written per-type methods rather than
 /// through reflection. Each Read method consumes fields until the end of its message and returns
 /// the instance it filled.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Reads one ST_ResAllowIPAdd from the reader. If extensible is null a new instance is made;
@@ -854,7 +850,7 @@ public sealed class AlvoTra : TypeModel
                                 result = E_PROTO_RESULT.PROTO_RESULT_GM_ADVANCED_OPERATION_ENABLED_NONSELF;
                                 break;
                             case 99900:
-                                result = E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH;
+                                result = E_PROTO_RESULT.MfpDatabaseOperationErrorNotFound;
                                 break;
                             case 99901:
                                 result = E_PROTO_RESULT.PROTO_RESULT_NOT_ZERO;

@@ -149,7 +149,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_LOGIN;
                             break;
                         case 1002:
-                            __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_PARAM;
+                            __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.MsuccessChapterFail;
                             break;
                         case 1003:
                             __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_MAX_SERVANT;
@@ -230,7 +230,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_IN_FRIEND_LIST;
                             break;
                         case 2014:
-                            __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_PLAYER_NOT_FOUND;
+                            __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.MslotIndexNotFound;
                             break;
                         case 2015:
                             __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_FRIEND_SELF;
@@ -848,7 +848,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_ALREADY_REQUESTED_JOIN;
                             break;
                         case 16005:
-                            __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_ALREADY_EXIST;
+                            __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.MunderNestMapExplouredCompleted;
                             break;
                         case 16101:
                             __pbn__result = global::the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_TIER_UP_CONDITION_LACK;

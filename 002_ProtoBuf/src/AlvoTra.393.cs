@@ -1,17 +1,10 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using the_nine_messages_ai;
-using the_nine_messages_base;
-using the_nine_messages_instruction;
 using the_nine_messages_operation;
-using the_nine_messages_physics;
-using the_nine_messages_push;
 using the_nine_messages_result;
-using the_nine_messages_server;
-using Void = the_nine_messages_base.Void;
 
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
 	#region ST_ResCreateCoupon Serializer
 

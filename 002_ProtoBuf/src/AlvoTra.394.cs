@@ -1,4 +1,4 @@
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Builds or fills an ST_ResCreateCoupon from the reader. The caller may pass null, and an
@@ -762,7 +762,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                             xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_INVALID_RESULT_TYPE;
                             break;
                         case 15018:
-                            xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_INVALID_CHARACTER;
+                            xresult = global::the_nine_messages_result.E_PROTO_RESULT.MminiRaidAlreadyFulfilled;
                             break;
                         case 15019:
                             xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_RESULT_USER_SHOP_LIST_EMPTY;

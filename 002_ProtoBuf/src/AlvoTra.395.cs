@@ -27,7 +27,7 @@ public sealed partial class AlvoTra: TypeModel
             // holding an incomplete field. Callers must treat the whole message as failed, not
             // retry on the same writer. The header value is (16 << 3) | 0 = 128, which takes two
             // varint bytes.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             // Each enum member is mapped to its wire number by name here, so the numbers on the
             // wire do not depend on the C# enum's underlying values. When a member is added to the
             // enum, a case must be added here as well, or writing it will throw. The wire numbers
@@ -187,7 +187,7 @@ public sealed partial class AlvoTra: TypeModel
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_MAIL_USER_NOT_EXIST:
                 ProtoWriter.WriteInt32(2013, dest);
                 break;
-            case the_nine_messages_result.E_PROTO_RESULT.RESULT_ITEM_NOT_EXIST:
+            case the_nine_messages_result.E_PROTO_RESULT.MslotIndexNotFound:
                 ProtoWriter.WriteInt32(2014, dest);
                 break;
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_ITEM_CAN_BE_USE:
@@ -279,7 +279,7 @@ public sealed partial class AlvoTra: TypeModel
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_IN_WING_MATCHING:
                 ProtoWriter.WriteInt32(2053, dest);
                 break;
-            case the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_NOT_EXIST:
+            case the_nine_messages_result.E_PROTO_RESULT.MmonsterDieInBattle:
                 ProtoWriter.WriteInt32(3001, dest);
                 break;
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_GUILD_HAVE_IN:
@@ -862,13 +862,13 @@ public sealed partial class AlvoTra: TypeModel
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_SHOP_NO_USE:
                 ProtoWriter.WriteInt32(1000302, dest);
                 break;
-            case the_nine_messages_result.E_PROTO_RESULT.RESULT_TEAM_NOT_CAPTAIN:
+            case the_nine_messages_result.E_PROTO_RESULT.MattrTypeNotFound:
                 ProtoWriter.WriteInt32(1000401, dest);
                 break;
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_TEAM_NO_SELF_TARGET:
                 ProtoWriter.WriteInt32(1000501, dest);
                 break;
-            case the_nine_messages_result.E_PROTO_RESULT.RESULT_TEAM_FULL:
+            case the_nine_messages_result.E_PROTO_RESULT.MheroBiInfoNotFound:
                 ProtoWriter.WriteInt32(1000502, dest);
                 break;
             case the_nine_messages_result.E_PROTO_RESULT.RESULT_TEAM_TIP:

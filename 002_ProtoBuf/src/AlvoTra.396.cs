@@ -5,7 +5,7 @@ using the_nine_messages_result;
 /// A hand-written TypeModel used to deserialize specific message types without reflection. Each
 /// Read method mirrors the field layout of its message.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
 
         /// <summary>
@@ -52,10 +52,10 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                                     instance.result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_GUARD;
                                     break;
                                 case 1:
-                                    instance.result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SUCCEED;
+                                    instance.result = the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10;
                                     break;
                                 case 2:
-                                    instance.result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FAIL;
+                                    instance.result = the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20;
                                     break;
                                 case 3:
                                     instance.result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_EXIST;
@@ -85,7 +85,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
                                     instance.result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_MONEY_TYPE;
                                     break;
                                 case 12:
-                                    instance.result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PARAM;
+                                    instance.result = the_nine_messages_result.E_PROTO_RESULT.McmdDoNothing;
                                     break;
                                 case 13:
                                     instance.result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SERVER_EXCEPTION;

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Writes one reply message: optional field 16 first, then any carried extension data. The writer

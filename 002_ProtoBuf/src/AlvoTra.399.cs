@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : TypeModel {
       // The enum is written as its plain int value. Code 2034 passes, but 2040 falls in the gap
       // between 2034 and 2045 and throws.
       int value = (int)result;
-      ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
       // The field header is already written before this range check, so a value outside every
       // listed range throws with a header already in the output.
       if (value >= 0 && value <= 14) {

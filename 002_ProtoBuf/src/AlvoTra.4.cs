@@ -14,7 +14,7 @@ public sealed partial class AlvoTra : pbm::TypeModel
         // the value follows it. For example, NORMAL goes out as the two bytes 08 02. The header is
         // written before the switch, so it is already in the writer's output when an unknown value
         // throws below.
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         switch (value)
         {
         // These literals are the wire contract with the other side. Changing one, or reusing a
@@ -60,7 +60,7 @@ public sealed partial class AlvoTra : pbm::TypeModel
     /// </summary>
     private static void Write(the_nine_define.E_CHAR_JOB_TYPE value, pb::ProtoWriter writer)
     {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         switch (value)
         {
         case the_nine_define.E_CHAR_JOB_TYPE.YASE_POWER: pb::ProtoWriter.WriteInt32(0, writer);break;
@@ -90,7 +90,7 @@ public sealed partial class AlvoTra : pbm::TypeModel
     }
     private static void Write(the_nine_define.E_CHAR_STAT_TYPE value, pb::ProtoWriter writer)
     {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         switch (value)
         {
         case the_nine_define.E_CHAR_STAT_TYPE.LV: pb::ProtoWriter.WriteInt32(0, writer);break;
@@ -144,7 +144,7 @@ public sealed partial class AlvoTra : pbm::TypeModel
     }
     private static void Write(the_nine_define.E_CHAR_TYPE value, pb::ProtoWriter writer)
     {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         switch (value)
         {
         case the_nine_define.E_CHAR_TYPE.NORMAL: pb::ProtoWriter.WriteInt32(0, writer);break;
@@ -180,7 +180,7 @@ public sealed partial class AlvoTra : pbm::TypeModel
     }
     private static void Write(the_nine_define.E_CONSUME_ITEM_TYPE value, pb::ProtoWriter writer)
     {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         switch (value)
         {
         case the_nine_define.E_CONSUME_ITEM_TYPE.COMMON: pb::ProtoWriter.WriteInt32(0, writer);break;
@@ -204,7 +204,7 @@ public sealed partial class AlvoTra : pbm::TypeModel
     }
     private static void Write(the_nine_define.E_CONTENT_TYPE value, pb::ProtoWriter writer)
     {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         switch (value)
         {
         // The wire values are powers of two, one bit per member, but only single values are
@@ -259,7 +259,7 @@ public sealed partial class AlvoTra : pbm::TypeModel
     }
     private static void Write(the_nine_define.E_COUPON_GROUP_TYPE value, pb::ProtoWriter writer)
     {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         switch (value)
         {
         case the_nine_define.E_COUPON_GROUP_TYPE.WATER_MELON: pb::ProtoWriter.WriteInt32(0, writer);break;
@@ -294,7 +294,7 @@ public sealed partial class AlvoTra : pbm::TypeModel
     }
     private static void Write(the_nine_define.E_COUPON_TYPE value, pb::ProtoWriter writer)
     {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         switch (value)
         {
         case the_nine_define.E_COUPON_TYPE.CASH: pb::ProtoWriter.WriteInt32(0, writer);break;
@@ -320,7 +320,7 @@ public sealed partial class AlvoTra : pbm::TypeModel
     }
     private static void Write(the_nine_define.E_DAY_TYPE value, pb::ProtoWriter writer)
     {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, writer);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
         switch (value)
         {
         case the_nine_define.E_DAY_TYPE.SUN: pb::ProtoWriter.WriteInt32(0, writer);break;

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills a kick-out reply from the protobuf stream, reusing the passed instance when one is
@@ -57,7 +57,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_DB_ERROR;
 				break;
 			case 3:
-				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_PARAM_ERROR;
+				value = the_nine_messages_result.E_PROTO_RESULT.FpstateBad100;
 				break;
 			case 4:
 				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_AUTH_ERROR;
@@ -300,7 +300,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_UNIT_NOT_EXIST;
 				break;
 			case 3006:
-				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ROOM_NOT_EXIST;
+				value = the_nine_messages_result.E_PROTO_RESULT.MbattleHasFinish;
 				break;
 			case 3007:
 				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_DUNGEON_NOT_EXIST;
@@ -504,13 +504,13 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
 				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ITEM_INVALID;
 				break;
 			case 11002:
-				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MONEY_NOT_ENOUGH;
+				value = the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorBackgroundMismatch;
 				break;
 			case 11003:
 				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_BAG_NO_ROOM;
 				break;
 			case 11004:
-				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ITEM_NOT_ENOUGH;
+				value = the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorBoxBackgroundCanNotSet;
 				break;
 			case 11005:
 				value = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NO_EXITED_ITEM;

@@ -2,7 +2,7 @@
 /// A serializer type model whose Read method maps the notice-create response from protobuf wire
 /// data.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills an existing instance, or creates one on the first field when instance is null. The

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Serializer type derived from the protobuf-net TypeModel. The Read overload shown deserializes
 /// one ST_ResNoticeDelete message from a ProtoReader.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
 	/// <summary>
 	/// Fills the passed instance, or creates one when it is null. It reads field headers until the
@@ -335,10 +335,10 @@ public sealed class AlvoTra : TypeModel
 							key = global::the_nine_messages_result.E_PROTO_RESULT.AUTH_INVALID_ID;
 							break;
 						case 4003:
-							key = global::the_nine_messages_result.E_PROTO_RESULT.AUTH_INVALID_PASSWORD;
+							key = global::the_nine_messages_result.E_PROTO_RESULT.MshuffleRandomPos;
 							break;
 						case 4004:
-							key = global::the_nine_messages_result.E_PROTO_RESULT.AUTH_INVALID_NICKNAME;
+							key = global::the_nine_messages_result.E_PROTO_RESULT.MnoTrembling50percent;
 							break;
 						case 4005:
 							key = global::the_nine_messages_result.E_PROTO_RESULT.AUTH_INVALID_ACCESSTOCK;
@@ -832,7 +832,7 @@ public sealed class AlvoTra : TypeModel
 							key = global::the_nine_messages_result.E_PROTO_RESULT.CONTENT_PROCESSING_ERROR;
 							break;
 						case 99901:
-							key = global::the_nine_messages_result.E_PROTO_RESULT.SERVER_MAINTENANCE;
+							key = global::the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorCantRead;
 							break;
 						case 99902:
 							key = global::the_nine_messages_result.E_PROTO_RESULT.INVALID_APPVERSION;

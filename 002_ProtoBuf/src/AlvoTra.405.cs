@@ -178,7 +178,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MAIL_RECEIVE_GOLD_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 2001, writer);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MAIL_NOT_FOUND:
+                case the_nine_messages_result.E_PROTO_RESULT.MerrorStoreItemAlreadyMerged:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 2002, writer);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MAIL_NOT_FIND_RECEIVER:

@@ -7,14 +7,14 @@ using ProtoBuf.Serializers;
 /// numbers and wire types. They must match the reader on the other end exactly, because the wire
 /// carries no field names.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
 	/// <summary>
 	/// Writes one ST_ResNoticeModify to dest in three steps: an exact-type check, the optional
 	/// result field, then extension data. Keep this order. The type check must come before any
 	/// bytes are written. Extension data must come after the known fields.
 	/// </summary>
-	private static void Write(miritor_messages_operation.ST_ResNoticeModify obj, ProtoWriter dest)
+	private static void Write(the_nine_messages_operation.ST_ResNoticeModify obj, ProtoWriter dest)
 	{
 		// obj must not be null. GetType on a null reference throws NullReferenceException before
 		// anything is written, so a null message leaves dest untouched.
@@ -23,11 +23,11 @@ public sealed class AlvoTra : TypeModel
 		// are rejected too. This method knows only this type's field layout. Fields a subclass
 		// adds would be lost, so it fails rather than writing a partial message. The check runs
 		// before any bytes are written, so a rejected object leaves dest unchanged.
-		if(type != typeof(miritor_messages_operation.ST_ResNoticeModify))
+		if(type != typeof(the_nine_messages_operation.ST_ResNoticeModify))
 		{
 			// ThrowUnexpectedSubtype reports both the expected type and the actual type, which
 			// helps locate the caller that passed the subclass.
-			TypeModel.ThrowUnexpectedSubtype(typeof(miritor_messages_operation.ST_ResNoticeModify), type);
+			TypeModel.ThrowUnexpectedSubtype(typeof(the_nine_messages_operation.ST_ResNoticeModify), type);
 		}
 		// When resultSpecified is false, field 16 is left out entirely, tag included. A result of
 		// 0 with resultSpecified set is still written, so "not set" and "0" stay different on the
@@ -38,7 +38,7 @@ public sealed class AlvoTra : TypeModel
 			// The enum is kept in its own variable alongside the int copy below. The int drives
 			// the switch, while the enum value is what the exception in the default branch
 			// reports.
-			miritor_messages_result.E_PROTO_RESULT val = obj.result;
+			the_nine_messages_result.E_PROTO_RESULT val = obj.result;
 			// The field header is written before the value is checked. If the value is unknown and
 			// the default branch throws, the header is already in the output with no value after
 			// it. The writer is then partway through a field, so after any exception from this

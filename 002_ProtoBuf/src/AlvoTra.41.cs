@@ -45,7 +45,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // 1000601 are three.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SUCCESS:
+                case the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_EXIST_GUILD_NAME:
@@ -406,7 +406,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ALREADY_CLOSE_SHOP:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4503, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_SHOP:
+                case the_nine_messages_result.E_PROTO_RESULT.MbattleSpeechBossHereDong:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4504, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FAIL_CHATTING_NOT_TARGET_3:
@@ -718,7 +718,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FAIL_EQUALITY_EVOL_GRADE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15008, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_ITEM:
+                case the_nine_messages_result.E_PROTO_RESULT.MminiRaidAlreadyFetchedFinishedRewards:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)15009, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_LIMIT_LEVEL:

@@ -2,7 +2,7 @@
 /// A protobuf-net type model whose per-type Write methods encode messages field by field, without
 /// reflection.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Encodes a guild-search reply in this order: members as field 1, applicants as field 2, the

@@ -184,7 +184,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         case 4007: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ARENA_AWARDED; break;
                         case 4008: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ARENA_NOT_OPEN; break;
                         case 4009: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ARENA_TEAM_EMPTY; break;
-                        case 4010: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SYSTEM_BUSY; break;
+                        case 4010: genValue = global::the_nine_messages_result.E_PROTO_RESULT.MrageattackWhenBattlingWithStrong; break;
                         case 4011: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ARENA_NOT_ENOUGH_DIAMOND; break;
                         case 4012: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ARENA_SWEEPING; break;
                         case 4013: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ARENA_NOT_CHALLENGE_SELF; break;
@@ -229,7 +229,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         case 9005: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_KNOCK_FIRST_MULTIPLE; break;
                         case 10001: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_REVIVE_AWARD_MAX; break;
                         case 10002: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_IN_PLAYER_COOLING; break;
-                        case 10501: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_FIND_GUILD; break;
+                        case 10501: genValue = global::the_nine_messages_result.E_PROTO_RESULT.MhunterFetchRewardFail; break;
                         case 10502: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_HAS_FIND_GUILD_NAME; break;
                         case 10503: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_APPLY_GUILD; break;
                         case 11001: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_GUILD_LEVEL_ERROR; break;
@@ -345,7 +345,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // blocks. Order does not matter in a switch on constants, but each number
                         // must appear only once, or the file will not compile.
                         case 99900: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_DETAIL_ERROR; break;
-                        case 99901: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SERVER_ERROR; break;
+                        case 99901: genValue = global::the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorCantRead; break;
                         case 99902: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_HTTP_ERROR; break;
                         // The codes from 1000001 up are still well within int32 range, so
                         // ReadInt32 returns them intact.
@@ -364,7 +364,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         case 1000511: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_CHAPTER_NOT_EXIST; break;
                         case 1000512: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_TEAM_LEVEL; break;
                         case 1000521: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_WRONG_CONFIG; break;
-                        case 1000531: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_OPEN; break;
+                        case 1000531: genValue = global::the_nine_messages_result.E_PROTO_RESULT.MitemDataConfigNotFound; break;
                         case 1000532: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ToMonkey; break;
                         case 1000601: genValue = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_EMPTY_TURNTABLE; break;
                         // Any number not listed above throws through the reader's enum exception.

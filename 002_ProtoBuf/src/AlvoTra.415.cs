@@ -15,7 +15,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
         if (a.resultSpecified)
         {
             the_nine_messages_result.E_PROTO_RESULT eprotoResult = a.result;
-            ProtoWriter.WriteFieldHeader((int) 16, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader((int) 16, WireType.Variant, b);
             switch (eprotoResult)
             {
                 case the_nine_messages_result.E_PROTO_RESULT.Ok:
@@ -51,7 +51,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.FileNotFound:
                     ProtoWriter.WriteInt32(10, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.Busy:
+                case the_nine_messages_result.E_PROTO_RESULT.MtransactionIdConflict:
                     ProtoWriter.WriteInt32(11, b);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.FailPresentCode:
@@ -804,7 +804,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.ExceptionTransaction:
                     ProtoWriter.WriteInt32(99901, b);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.Exception:
+                case the_nine_messages_result.E_PROTO_RESULT.MfpDatabaseOperationErrorDataLoaderRollback:
                     ProtoWriter.WriteInt32(99902, b);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.AlreadyWorldInstantDungeonEntrance:

@@ -33,14 +33,14 @@ public sealed partial class AlvoTra : TypeModel
 					// content is consumed. This keeps reference tracking consistent if the stream
 					// refers back to this object. The same create-and-register step is repeated in
 					// every branch so that whichever field comes first creates the instance.
-					object obj3 = ProtoReader.NoteObject(instance = new the_nine_messages_operation.ST_ResSearchUserFriends(), source);
+					ProtoReader.NoteObject(instance = new the_nine_messages_operation.ST_ResSearchUserFriends(), source);
 				}
 				source.AppendExtensionData(instance);
 				continue;
 			case 16:
 				if (instance == null)
 				{
-					object obj = ProtoReader.NoteObject(instance = new the_nine_messages_operation.ST_ResSearchUserFriends(), source);
+					ProtoReader.NoteObject(instance = new the_nine_messages_operation.ST_ResSearchUserFriends(), source);
 				}
 				// The result code arrives as a plain varint. Only the exact values listed below
 				// are accepted, and the list has gaps. For example, 15 through 100 and 2035
@@ -913,7 +913,7 @@ public sealed partial class AlvoTra : TypeModel
 				{
 					if (instance == null)
 					{
-						object obj2 = ProtoReader.NoteObject(instance = new the_nine_messages_operation.ST_ResSearchUserFriends(), source);
+						ProtoReader.NoteObject(instance = new the_nine_messages_operation.ST_ResSearchUserFriends(), source);
 					}
 					// The current list is handed to the nested reader, so a second occurrence of
 					// field 17 merges into the same list instead of replacing it. This follows the
@@ -945,7 +945,7 @@ public sealed partial class AlvoTra : TypeModel
 		// its default.
 		if (instance == null)
 		{
-			object obj = ProtoReader.NoteObject(instance = new the_nine_messages_operation.ST_ResSearchUserFriends(), source);
+			ProtoReader.NoteObject(instance = new the_nine_messages_operation.ST_ResSearchUserFriends(), source);
 		}
 		return instance;
 	}

@@ -112,7 +112,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             tmp = the_nine_messages_result.E_PROTO_RESULT.NEW_PLAYER_FORBID;
                             break;
                         case 101:
-                            tmp = the_nine_messages_result.E_PROTO_RESULT.SERVER_BUSY;
+                            tmp = the_nine_messages_result.E_PROTO_RESULT.McmdDontNeedResponse;
                             break;
                         case 102:
                             tmp = the_nine_messages_result.E_PROTO_RESULT.PROTO_EXCEPTION;
@@ -352,7 +352,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             tmp = the_nine_messages_result.E_PROTO_RESULT.INVALID_TYPE;
                             break;
                         case 4002:
-                            tmp = the_nine_messages_result.E_PROTO_RESULT.NO_TARGET;
+                            tmp = the_nine_messages_result.E_PROTO_RESULT.MnotMove90Percenthit;
                             break;
                         case 4003:
                             tmp = the_nine_messages_result.E_PROTO_RESULT.NOT_STOP;
@@ -454,7 +454,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             tmp = the_nine_messages_result.E_PROTO_RESULT.NOT_GROUP;
                             break;
                         case 7004:
-                            tmp = the_nine_messages_result.E_PROTO_RESULT.BATTLE_END;
+                            tmp = the_nine_messages_result.E_PROTO_RESULT.MshopBuyOutOfTimes;
                             break;
                         case 7005:
                             tmp = the_nine_messages_result.E_PROTO_RESULT.BATTLE_IS_RUN;
@@ -514,7 +514,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             tmp = the_nine_messages_result.E_PROTO_RESULT.GUILD_NOT_VIP;
                             break;
                         case 10502:
-                            tmp = the_nine_messages_result.E_PROTO_RESULT.GUILD_NOT_EXIST;
+                            tmp = the_nine_messages_result.E_PROTO_RESULT.MhunterFetchRewardFailConfigNotFound;
                             break;
                         case 10503:
                             tmp = the_nine_messages_result.E_PROTO_RESULT.GUILD_FULL;
@@ -583,10 +583,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             tmp = the_nine_messages_result.E_PROTO_RESULT.CLOSE_ARENA;
                             break;
                         case 12002:
-                            tmp = the_nine_messages_result.E_PROTO_RESULT.PLAYER_NOT_EXIST;
+                            tmp = the_nine_messages_result.E_PROTO_RESULT.MsoulqueenAlreadyJoin;
                             break;
                         case 12003:
-                            tmp = the_nine_messages_result.E_PROTO_RESULT.LEVEL_NOT_ENOUGH;
+                            tmp = the_nine_messages_result.E_PROTO_RESULT.MsoulqueenJoinUpperLimit;
                             break;
                         case 12004:
                             tmp = the_nine_messages_result.E_PROTO_RESULT.RANK_CHANGED;
@@ -868,7 +868,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                             tmp = the_nine_messages_result.E_PROTO_RESULT.ERROR_EQUIP_ATTRIBUTE_NOT_EXISTS;
                             break;
                         case 1000203:
-                            tmp = the_nine_messages_result.E_PROTO_RESULT.ERROR_EQUIP_NOT_ENOUGH;
+                            tmp = the_nine_messages_result.E_PROTO_RESULT.MikoCtNotFound;
                             break;
                         case 1000204:
                             tmp = the_nine_messages_result.E_PROTO_RESULT.ERROR_ELEMENTOR_ATTRIBUTE;

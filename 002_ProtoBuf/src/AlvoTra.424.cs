@@ -493,7 +493,7 @@ public sealed partial class AlvoTra : TypeModel
 				key = the_nine_messages_result.E_PROTO_RESULT.RESULT_COMMIT_TOO_MANY;
 				break;
 			case 9004:
-				key = the_nine_messages_result.E_PROTO_RESULT.RESULT_FAILED;
+				key = the_nine_messages_result.E_PROTO_RESULT.MarcanaUpleError;
 				break;
 			case 9005:
 				key = the_nine_messages_result.E_PROTO_RESULT.RESULT_SKILL_NOT_ENOUGH_ITEM;
@@ -511,7 +511,7 @@ public sealed partial class AlvoTra : TypeModel
 				key = the_nine_messages_result.E_PROTO_RESULT.RESULT_APPLY_LIMIT;
 				break;
 			case 10503:
-				key = the_nine_messages_result.E_PROTO_RESULT.RESULT_LESS_LEVEL;
+				key = the_nine_messages_result.E_PROTO_RESULT.MhunterBattleConfigNotFound;
 				break;
 			case 11001:
 				key = the_nine_messages_result.E_PROTO_RESULT.RESULT_HAS_NOT_APPLICATION;

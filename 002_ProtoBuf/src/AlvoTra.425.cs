@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel {
+public sealed partial class AlvoTra : TypeModel {
   private static void Write(the_nine_messages_operation.ST_ResServerInfo a, ProtoBuf.ProtoWriter b) {
     // Only the exact type is accepted. A derived instance would carry members that this
     // hand-written writer never emits, so it stops here rather than silently dropping them.
@@ -70,7 +70,7 @@ public sealed class AlvoTra : TypeModel {
         case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_PRIZE):
           ProtoBuf.ProtoWriter.WriteInt32((7), (ProtoBuf.ProtoWriter)(b));
           break;
-        case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.DB_ERROR):
+        case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.FpdataCollisionKey2003):
           ProtoBuf.ProtoWriter.WriteInt32((8), (ProtoBuf.ProtoWriter)(b));
           break;
         case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.NEW_PLAYER_REWARD):
@@ -125,7 +125,7 @@ public sealed class AlvoTra : TypeModel {
         case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.BAG_FULL):
           ProtoBuf.ProtoWriter.WriteInt32((1004), (ProtoBuf.ProtoWriter)(b));
           break;
-        case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.CONFIG_ERROR):
+        case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.MgameTownHallUpgradeTier):
           ProtoBuf.ProtoWriter.WriteInt32((1005), (ProtoBuf.ProtoWriter)(b));
           break;
         case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.WRONG_STEP):
@@ -402,7 +402,7 @@ public sealed class AlvoTra : TypeModel {
         case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.ADDFORM_DISABLED):
           ProtoBuf.ProtoWriter.WriteInt32((4501), (ProtoBuf.ProtoWriter)(b));
           break;
-        case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.NOT_LOGIN):
+        case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.MbattleSpeechBossNotFoundBossNpc):
           ProtoBuf.ProtoWriter.WriteInt32((4502), (ProtoBuf.ProtoWriter)(b));
           break;
         case (the_nine_messages_result.E_PROTO_RESULT)(the_nine_messages_result.E_PROTO_RESULT.GIFTCODE_SERVER_DISABLED):

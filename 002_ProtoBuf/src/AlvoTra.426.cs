@@ -136,7 +136,7 @@
                                 // 1015, then 2001 onward.
                                 case 1001: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_LOGIN_FAILED; break;
                                 case 1002: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_WRONGPASSWD; break;
-                                case 1003: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_DB_ERROR; break;
+                                case 1003: _result = global::the_nine_messages_result.E_PROTO_RESULT.MgameTownLevelUp; break;
                                 case 1004: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_SESSIONKEY_ERROR; break;
                                 case 1005: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_BANED_LOGIN; break;
                                 case 1006: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_INVALID_SPID; break;
@@ -252,7 +252,7 @@
                                 case 7011: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GROUP_NO_RIGHT; break;
                                 case 7012: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GROUP_LIMIT_MAX_MEMBER; break;
                                 case 7013: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GROUP_USER_NOT_JOIN; break;
-                                case 8001: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GUILD_NOT_EXIST; break;
+                                case 8001: _result = global::the_nine_messages_result.E_PROTO_RESULT.MproductAlreadyBought; break;
                                 case 8002: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GUILD_DISMISSED; break;
                                 case 9001: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_POST_DB_FAIL; break;
                                 case 9002: _result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_POST_NO_GIFT; break;

@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // 0 = 128, which is written as the varint bytes 0x80 0x01. Varint wire type is what
             // protobuf uses for enums, so a reader expecting this field as an enum decodes it
             // directly.
-            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 
             // The wire number is chosen by the branches below, not by casting the enum to int.
             // Changing a member's underlying value in the enum therefore never changes what goes

@@ -2,11 +2,8 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using the_nine_messages;
-using the_nine_messages_chat;
-using the_nine_messages_common;
 using the_nine_messages_game;
 using the_nine_messages_result;
-using the_nine_messages_user;
 
 public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {

@@ -67,7 +67,7 @@ public sealed partial class AlvoTra:TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // HasSubValue stays true only while bytes remain inside the packed block. An
                     // empty block (length 0) therefore adds nothing, and it is not an error.
-                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
                         // Each packed entry is a varint read as a 32-bit int. Negative ids take
                         // the full ten-byte varint form but still decode here.
@@ -111,7 +111,7 @@ public sealed partial class AlvoTra:TypeModel
                     // The token ties this packed block to its matching EndSubItem call below.
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
                     // Reading stops at the end of the packed block's declared length.
-                    while (ProtoReader.HasSubValue(WireType.Varint, source))
+                    while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
                         list.Add(source.ReadInt32());
                     }

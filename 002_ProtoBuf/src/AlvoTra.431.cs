@@ -1,19 +1,8 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-using the_nine_messages_common;
-using the_nine_messages_comp;
-using the_nine_messages_cout;
-using the_nine_messages_equipment;
-using the_nine_messages_item;
 using the_nine_messages_operation;
 using the_nine_messages_result;
-using the_nine_messages_scene;
-using the_nine_messages_shop;
-using the_nine_messages_user;
-using the_nine_messages_vehicle;
-using the_nine_messages_systems;
-using the_nine_messages_imew;
 
 public sealed partial class AlvoTra : TypeModel
 {

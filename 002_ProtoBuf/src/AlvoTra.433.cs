@@ -9,7 +9,6 @@ using INT64 = System.Int64;
 using UINT32 = System.UInt32;
 using UINT64 = System.UInt64;
 using the_nine_messages_result;
-using the_nine_messages_common;
 using the_nine_messages_operation;
 	public sealed partial class AlvoTra : TypeModel
 	{
@@ -48,7 +47,7 @@ using the_nine_messages_operation;
 					// type Varint is (1 << 3) | 0 = 8, which is one byte. A list of {5, 300}
 					// therefore becomes 08 05 08 AC 02. Order is preserved, and duplicates are
 					// written as many times as they occur.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 					// Int32 is written as a plain varint, not zigzag-encoded. Small non-negative
 					// ids are compact (0–127 take one byte, 128–16383 take two), but a negative id
 					// is sign-extended to 64 bits and always takes ten bytes.
@@ -72,7 +71,7 @@ using the_nine_messages_operation;
 					// The field header is repeated per element for the same reason as field 1. The
 					// reader collects every occurrence of field 2 into the list in the order
 					// written.
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 					ProtoWriter.WriteInt32(current2, b);
 				}
 			}
@@ -87,7 +86,7 @@ using the_nine_messages_operation;
 				// The field header goes out before the value is chosen, so if the default branch
 				// throws, the three header bytes (two for the tag, see below) are already in the
 				// writer. The exception then propagates with the message only partly written.
-				ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
 				// The wire number is spelled out for every member instead of casting the enum to
 				// int. The literals in this switch are what goes on the wire, not the enum's own
 				// underlying values. Renumbering a case changes what the peer reads, while
@@ -181,7 +180,7 @@ using the_nine_messages_operation;
 				case the_nine_messages_result.E_PROTO_RESULT.EQUIP_IS_NO_LEVELUP:
 					ProtoWriter.WriteInt32(1005, b);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_ITEM:
+				case the_nine_messages_result.E_PROTO_RESULT.MsuccessUpdateAgcloud1001:
 					ProtoWriter.WriteInt32(1006, b);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.EQUIP_IS_ON_TOP:
@@ -298,7 +297,7 @@ using the_nine_messages_operation;
 				case the_nine_messages_result.E_PROTO_RESULT.FASHION_HAS_SEASON_EXPIRED:
 					ProtoWriter.WriteInt32(2029, b);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.SKILL_POINT_NOT_ENOUGH:
+				case the_nine_messages_result.E_PROTO_RESULT.MtreasureOpenLimitCave:
 					ProtoWriter.WriteInt32(2030, b);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.SKILL_LINKED_COFING_NOT_EXIST:

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ST_ResUserEditCharacter from the stream and returns it. When value is passed in,

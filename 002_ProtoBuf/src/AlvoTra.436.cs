@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 /// the stream, not by reflection. Any change to field numbers or enum values here must be mirrored
 /// in the matching writer and in the server's schema.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Reads fields until the end of the current message and returns the populated object. A caller
@@ -63,7 +63,7 @@ public sealed class AlvoTra : TypeModel
                         var packed_success_list = ProtoReader.StartSubItem(source);
                         // HasSubValue returns false once the packed block is used up. An empty
                         // packed block adds nothing.
-                        while (ProtoReader.HasSubValue(WireType.Varint, source)) { list_success_list.Add(source.ReadInt32()); }
+                        while (ProtoReader.HasSubValue(WireType.Variant, source)) { list_success_list.Add(source.ReadInt32()); }
                         ProtoReader.EndSubItem(packed_success_list, source);
                     }
                     // continue rather than break, because the outer while loop reads the next
@@ -90,7 +90,7 @@ public sealed class AlvoTra : TypeModel
                         // Packed form of field 2. Start and End must be paired exactly as in field
                         // 1.
                         var packed_fail_list = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source)) { list_fail_list.Add(source.ReadInt32()); }
+                        while (ProtoReader.HasSubValue(WireType.Variant, source)) { list_fail_list.Add(source.ReadInt32()); }
                         ProtoReader.EndSubItem(packed_fail_list, source);
                     }
                     continue;
@@ -160,7 +160,7 @@ public sealed class AlvoTra : TypeModel
                         case 2009: item_result = the_nine_messages_result.E_PROTO_RESULT.HC_LEVEL_NOT_ENOUGH_TO_THE_BOX; break;
                         case 2010: item_result = the_nine_messages_result.E_PROTO_RESULT.VIP_LEVEL_NOT_ENOUGH_TO_THE_BOX; break;
                         case 2011: item_result = the_nine_messages_result.E_PROTO_RESULT.THE_ACTIVITY_BOX_OPENED; break;
-                        case 2012: item_result = the_nine_messages_result.E_PROTO_RESULT.USER_NOT_FOUND; break;
+                        case 2012: item_result = the_nine_messages_result.E_PROTO_RESULT.MitemInstanceHasBreak; break;
                         case 2013: item_result = the_nine_messages_result.E_PROTO_RESULT.FA_ZHEN_NOT_ENOUGH; break;
                         case 2014: item_result = the_nine_messages_result.E_PROTO_RESULT.ACTIVITY_BUT_SELL_WALUSIGI_NOT_ENOUGH; break;
                         case 2015: item_result = the_nine_messages_result.E_PROTO_RESULT.ACTIVITY_SELL_ITIGOU_NOT_ENOUGH; break;

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     private static the_nine_messages_operation.ST_ResUserEditSoulStone Read(global::the_nine_messages_operation.ST_ResUserEditSoulStone instance, ProtoBuf.ProtoReader source)
     {
         var result = default (global::the_nine_messages_result.E_PROTO_RESULT);

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
     private static void Write(global::the_nine_messages_operation.ST_ResUserMailDelete a, global::ProtoBuf.ProtoWriter b) {
         // Only the exact type is accepted; a subclass would carry members this writer never emits,
         // so it is rejected before any bytes are written.

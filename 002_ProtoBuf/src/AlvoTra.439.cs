@@ -61,7 +61,7 @@ public sealed partial class AlvoTra : TypeModel
         						value = the_nine_messages_result.E_PROTO_RESULT.OK;
         						break;
         					case 1:
-        						value = the_nine_messages_result.E_PROTO_RESULT.SYSTEM_ERROR;
+        						value = the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10;
         						break;
         					case 2:
         						value = the_nine_messages_result.E_PROTO_RESULT.CLIENT_ERROR;
@@ -85,7 +85,7 @@ public sealed partial class AlvoTra : TypeModel
         						value = the_nine_messages_result.E_PROTO_RESULT.ALREADY_LOGIN;
         						break;
         					case 9:
-        						value = the_nine_messages_result.E_PROTO_RESULT.UNAUTHORIZED;
+        						value = the_nine_messages_result.E_PROTO_RESULT.FperrorUnknownProtocol666;
         						break;
         					case 10:
         						value = the_nine_messages_result.E_PROTO_RESULT.OPERATION_ALREADY_RUNNING;
@@ -157,7 +157,7 @@ public sealed partial class AlvoTra : TypeModel
         						value = the_nine_messages_result.E_PROTO_RESULT.INVALID_ADDITIONAL_INFORMATION;
         						break;
         					case 1013:
-        						value = the_nine_messages_result.E_PROTO_RESULT.INVALID_MESSAGE;
+        						value = the_nine_messages_result.E_PROTO_RESULT.MmidasOrderNotFound;
         						break;
         					case 1014:
         						value = the_nine_messages_result.E_PROTO_RESULT.INVALID_APP_STORE_CATEGORY;
@@ -166,10 +166,10 @@ public sealed partial class AlvoTra : TypeModel
         						value = the_nine_messages_result.E_PROTO_RESULT.NOT_EQUIP_DRESS_ITEM;
         						break;
         					case 2001:
-        						value = the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_ACCOUNT;
+        						value = the_nine_messages_result.E_PROTO_RESULT.MuniqueChannelKeyNotMatch;
         						break;
         					case 2002:
-        						value = the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_USER;
+        						value = the_nine_messages_result.E_PROTO_RESULT.MerrorStoreItemAlreadyMerged;
         						break;
         					case 2003:
         						value = the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_TARGET_USER;
@@ -705,7 +705,7 @@ public sealed partial class AlvoTra : TypeModel
         						value = the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_MEMBER;
         						break;
         					case 15001:
-        						value = the_nine_messages_result.E_PROTO_RESULT.DUNGEON_NOT_EXIST;
+        						value = the_nine_messages_result.E_PROTO_RESULT.MminiRaidNetError;
         						break;
         					case 15002:
         						value = the_nine_messages_result.E_PROTO_RESULT.DUNGEON_STAGE_NOT_EXIST;
@@ -732,7 +732,7 @@ public sealed partial class AlvoTra : TypeModel
         						value = the_nine_messages_result.E_PROTO_RESULT.DUNGEON_KIND_NOT_EXIST;
         						break;
         					case 15010:
-        						value = the_nine_messages_result.E_PROTO_RESULT.CHARACTER_NOT_EXIST;
+        						value = the_nine_messages_result.E_PROTO_RESULT.MminiRaidWrongFloor;
         						break;
         					case 15011:
         						value = the_nine_messages_result.E_PROTO_RESULT.CHARACTER_INFORMATION_NOT_EXIST;
@@ -786,7 +786,7 @@ public sealed partial class AlvoTra : TypeModel
         						value = the_nine_messages_result.E_PROTO_RESULT.INSTANCE_SET_NOT_EXIST;
         						break;
         					case 15028:
-        						value = the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_EXIST;
+        						value = the_nine_messages_result.E_PROTO_RESULT.MminiRaidTicketsHaveBeenFetched;
         						break;
         					case 15501:
         						value = the_nine_messages_result.E_PROTO_RESULT.DUNGEON_STAGE_USER_LOCKED;

@@ -41,8 +41,8 @@ public sealed partial class AlvoTra : TypeModel
 					switch (value)
 					{
 					case 0: result = ProtoResult.RESULT_NONE; break;
-					case 1: result = ProtoResult.RESULT_SUCCESS; break;
-					case 2: result = ProtoResult.RESULT_FAIL; break;
+					case 1: result = ProtoResult.Fpsuccess10; break;
+					case 2: result = ProtoResult.Fpsuccess20; break;
 					case 3: result = ProtoResult.RESULT_NOT_IMPLEMENTED; break;
 					case 4: result = ProtoResult.RESULT_ACCESS_DENIED; break;
 					case 5: result = ProtoResult.RESULT_DATA_NOT_FOUND; break;
@@ -55,7 +55,7 @@ public sealed partial class AlvoTra : TypeModel
 					case 12: result = ProtoResult.RESULT_INALID_SIZE; break;
 					case 13: result = ProtoResult.RESULT_INALID_TID; break;
 					case 14: result = ProtoResult.RESULT_SOCIAL_NAME_EXIST; break;
-					case 101: result = ProtoResult.RESULT_NOT_ENOUGH_GOLD; break;
+					case 101: result = ProtoResult.McmdDontNeedResponse; break;
 					case 102: result = ProtoResult.RESULT_NOT_ENOUGH_RUBY; break;
 					case 103: result = ProtoResult.RESULT_NOT_ENOUGH_HEART; break;
 					case 104: result = ProtoResult.RESULT_NOT_ENOUGH_FRIEND_POINT; break;
@@ -121,7 +121,7 @@ public sealed partial class AlvoTra : TypeModel
 					case 2053: result = ProtoResult.RESULT_RETICULAR_EVOLUTION_NOT_MATCH; break;
 					case 3001: result = ProtoResult.RESULT_NOT_ENOUGH_DEVEJEWEL; break;
 					case 3002: result = ProtoResult.RESULT_DEVEJEWEL_SLOT_COUNT_MAX; break;
-					case 3003: result = ProtoResult.RESULT_NOT_ENOUGH_ITEM; break;
+					case 3003: result = ProtoResult.MheroDieInBattle; break;
 					case 3004: result = ProtoResult.RESULT_ITEM_ALREADY_EQUIPPED; break;
 					case 3005: result = ProtoResult.RESULT_ITEM_CANT_USE; break;
 					case 3006: result = ProtoResult.RESULT_ITEM_INVEN_MAX; break;
@@ -141,7 +141,7 @@ public sealed partial class AlvoTra : TypeModel
 					case 4005: result = ProtoResult.RESULT_FRIEND_ALREADY_FRIEND; break;
 					case 4006: result = ProtoResult.RESULT_FRIEND_ALREADY_REQUESTED; break;
 					case 4007: result = ProtoResult.RESULT_FRIEND_BLOCK_CANT_DO; break;
-					case 4008: result = ProtoResult.RESULT_FRIEND_NOT_FRIEND; break;
+					case 4008: result = ProtoResult.MinFightingInvincible; break;
 					case 4009: result = ProtoResult.RESULT_FRIEND_NOT_BLOCKED; break;
 					case 4010: result = ProtoResult.RESULT_FRIEND_FOLLOW_FULL; break;
 					case 4011: result = ProtoResult.RESULT_FRIEND_ALREADY_FOLLOWED; break;
@@ -180,7 +180,7 @@ public sealed partial class AlvoTra : TypeModel
 					case 7012: result = ProtoResult.RESULT_STAGE_PLAY_EXCEED; break;
 					case 7013: result = ProtoResult.RESULT_STAGE_CLEAR_EFFECT_FAIL; break;
 					case 8001: result = ProtoResult.RESULT_GUILD_NOT_FOUND; break;
-					case 8002: result = ProtoResult.RESULT_GUILD_ALREADY_JOINED; break;
+					case 8002: result = ProtoResult.MplatformOrderVerifyFail; break;
 					case 9001: result = ProtoResult.RESULT_DICE_NOT_CHALLENGED; break;
 					case 9002: result = ProtoResult.RESULT_DICE_NOT_FOUND; break;
 					case 9003: result = ProtoResult.RESULT_DICE_CHANGE_DICE_COUNT_FULL; break;

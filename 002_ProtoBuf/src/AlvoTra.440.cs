@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : TypeModel
             // writer already holds this header with no value after it. The output of a failed call
             // is therefore not a complete message and cannot be used as one. With enum0 the whole
             // field takes three bytes: 0x80 0x01 0x00.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, b); switch ((int)(x))
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b); switch ((int)(x))
             {
                 // Each case compares the incoming value with the int value of one named member,
                 // then writes the literal in that case. The literal, not the member's underlying

@@ -67,16 +67,16 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FALSE;
                         break;
                     case 2:
-                        protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ERROR;
+                        protoResult = the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20;
                         break;
                     case 3:
-                        protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_FAIL;
+                        protoResult = the_nine_messages_result.E_PROTO_RESULT.FpstateBad100;
                         break;
                     case 4:
-                        protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_RETRY;
+                        protoResult = the_nine_messages_result.E_PROTO_RESULT.FppermissionDenied1000;
                         break;
                     case 5:
-                        protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_EXCEPTION;
+                        protoResult = the_nine_messages_result.E_PROTO_RESULT.FperrorParameter2000;
                         break;
                     case 6:
                         protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_MATCH;
@@ -97,7 +97,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NO_AUTHENTICATION;
                         break;
                     case 12:
-                        protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NO_DATA;
+                        protoResult = the_nine_messages_result.E_PROTO_RESULT.McmdDoNothing;
                         break;
                     case 13:
                         protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NO_ENOUGH;
@@ -571,17 +571,14 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     case 11507:
                         protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_DB_BEANCC_REDIS;
                         break;
-                    // Several wire numbers in this region map to the same enum member as earlier
-                    // cases. Decoding is therefore many-to-one, and writing the value back may
-                    // produce a different number from the one read.
                     case 11508:
-                        protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_DB_BEANCC_LIVEL2_M_ENTRUST;
+                        protoResult = the_nine_messages_result.E_PROTO_RESULT.MpvpOfflineDefenceFormationNotSet;
                         break;
                     case 11509:
-                        protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_DB_BEANCC_LIVEL2_M_TRANSACTION;
+                        protoResult = the_nine_messages_result.E_PROTO_RESULT.MpvpOfflineDefenceSkillNotSet;
                         break;
                     case 11510:
-                        protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_DB_BEANCC_MERGEDATA;
+                        protoResult = the_nine_messages_result.E_PROTO_RESULT.MheroPvpFailDefenceFormationContainsIllegalHero;
                         break;
                     case 12001:
                         protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_DB_REDIS_CONFIG;
@@ -652,7 +649,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // The 12501 and 12502 cases reuse or extend the redis group after the
                     // 12001–12022 run. Numbers 12023 to 12500 have no case.
                     case 12501:
-                        protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_DB_REDIS_MERGEDATA;
+                        protoResult = the_nine_messages_result.E_PROTO_RESULT.MhunterCostConfigNotFound;
                         break;
                     case 12502:
                         protoResult = the_nine_messages_result.E_PROTO_RESULT.PROTO_DB_REDIS_REDIS;

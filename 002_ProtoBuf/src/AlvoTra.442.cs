@@ -36,7 +36,7 @@ public sealed partial class AlvoTra : TypeModel
 				// number. Tag 16 with wire type Varint (0) makes the key (16 << 3) | 0 = 128.
 				// Since that is above 127 it takes two bytes on the wire, not one as fields 1 to
 				// 15 would.
-				ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 				// Each case pins an enum member to a fixed wire number, because the switch matches
 				// members by name and writes a literal. Renumbering or reordering E_PROTO_RESULT
 				// in C# therefore leaves the bytes unchanged. Changing a literal here does change

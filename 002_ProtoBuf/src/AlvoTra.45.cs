@@ -1,95 +1,10 @@
 #pragma warning disable 1591
 
 using System;
-using the_nine_messages_battle;
-using the_nine_messages_battle_quest;
-using the_nine_messages_boss_stage;
-using the_nine_messages_boss_stage_turn;
-using the_nine_messages_boss_stage_turn_damage;
-using the_nine_messages_boss_stage_turn_reason;
-using the_nine_messages_chat;
-using the_nine_messages_elemental;
-using the_nine_messages_execution_ability;
-using the_nine_messages_execution_ability_card;
-using the_nine_messages_friend;
-using the_nine_messages_fun;
-using the_nine_messages_fun_mission;
-using the_nine_messages_fun_mission_query;
-using the_nine_messages_gacha;
 using the_nine_messages_game;
-using the_nine_messages_game_action_order;
-using the_nine_messages_game_battle_detail;
-using the_nine_messages_game_card;
-using the_nine_messages_game_card_affect_rel;
-using the_nine_messages_game_card_param;
-using the_nine_messages_game_deck;
-using the_nine_messages_game_deck_limit_card;
-using the_nine_messages_game_field_card;
-using the_nine_messages_game_leader_skill;
-using the_nine_messages_game_pvp_deck;
-using the_nine_messages_game_pvp_event;
 using the_nine_messages_game_quest;
-using the_nine_messages_game_search_window_param;
 using the_nine_messages_game_skill;
-using the_nine_messages_game_ticket;
-using the_nine_messages_game_turn_reason;
-using the_nine_messages_game_unit;
-using the_nine_messages_game_value;
-using the_nine_messages_gashapon;
-using the_nine_messages_gashapon_character;
-using the_nine_messages_gashapon_guaranteed;
-using the_nine_messages_guild;
-using the_nine_messages_item;
-using the_nine_messages_item_param;
-using the_nine_messages_main;
-using the_nine_messages_model_gashapon_character;
-using the_nine_messages_notification;
-using the_nine_messages_page_background;
-using the_nine_messages_player;
-using the_nine_messages_player_dialog_context;
-using the_nine_messages_present;
-using the_nine_messages_propose_stage_unit_conditional_sameage;
-using the_nine_messages_propose_stage_unit_conditional_samesex;
 using the_nine_messages_result;
-using the_nine_messages_stage_restriction;
-using the_nine_messages_stage_restriction_unit;
-using the_nine_messages_tower_digest;
-using the_nine_messages_tower_quest;
-using the_nine_messages_tower_result;
-using the_nine_messages_tutorial;
-using the_nine_messages_tutorial_step;
-using the_nine_messages_unit;
-using the_nine_messages_unit_chara;
-using the_nine_view;
-using the_nine_view_battle_detail;
-using the_nine_view_card;
-using the_nine_view_deck;
-using the_nine_view_friend;
-using the_nine_view_gashapon;
-using the_nine_view_gashapon_character;
-using the_nine_view_gashapon_reward;
-using the_nine_view_home;
-using the_nine_view_item;
-using the_nine_view_item_param;
-using the_nine_view_leader_skill;
-using the_nine_view_mission;
-using the_nine_view_model_player_unit;
-using the_nine_view_notification;
-using the_nine_view_party;
-using the_nine_view_party_propose_stage_unit_conditional_sameage;
-using the_nine_view_party_propose_stage_unit_conditional_samesex;
-using the_nine_view_pvp;
-using the_nine_view_quest;
-using the_nine_view_quest_summary;
-using the_nine_view_ranking;
-using the_nine_view_ranking_detail;
-using the_nine_view_tower_detail;
-using the_nine_view_tower_quest;
-using the_nine_view_tower_ranking_contribution;
-using the_nine_view_tower_ranking_killaward;
-using the_nine_view_tower_reward;
-using the_nine_view_tower_star;
-using the_nine_view_unit;
 
 public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
@@ -116,7 +31,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // at least 128, the header takes two bytes, 0x80 0x01. The header goes out before the
             // switch below, so a value that reaches the default case leaves this header in the
             // stream with no value after it.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 // Each enum member is mapped to its wire number explicitly instead of being cast. This keeps the
 // wire numbers fixed even if the C# enum's underlying values differ or change. The numbers are
 // grouped by area (101–106, 1001–1015, 2001–2053, and so on) and have gaps. A new member must be
@@ -128,7 +43,7 @@ case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_UNDEFINED:
     // resultSpecified and not by the value.
     ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
     break;
-case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SUCCESS:
+case global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10:
     ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
     break;
 case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_REQUEST:
@@ -1006,7 +921,7 @@ default:
             global::System.Int32 val1 = obj.clear_exp;
             // The header for tag 18 with wire type Varint is (18 << 3) | 0 = 144, written as 0x90
             // 0x01.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
             // WriteInt32 writes a negative value sign-extended to 64 bits, so it always costs ten
             // bytes. Non-negative values cost one to five bytes, for example 300 is written as
             // 0xAC 0x02.
@@ -1019,7 +934,7 @@ default:
             global::System.Int32 val2 = obj.clear_stage_id;
             // The header for tag 19 with wire type Varint is (19 << 3) | 0 = 152, written as 0x98
             // 0x01.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         }
         // Fields the object holds as extension data are appended after all known fields, so they

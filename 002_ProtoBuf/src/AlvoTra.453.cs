@@ -10,7 +10,7 @@ public sealed partial class AlvoTra : TypeModel
   /// value of another class fails at that cast instead of writing the wrong message. Nothing here
   /// flushes, closes or disposes dest, so finishing the writer stays with the caller.
   /// </summary>
-  protected internal override void Serialize(int key, object value, ProtoWriter dest)
+  protected override void Serialize(int key, object value, ProtoWriter dest)
   {
     // Keys are dense from 0 to 652, one type per key, and each case returns straight after its
     // write so no case falls through. The key a type has here must match the key the model's

@@ -35,7 +35,7 @@ public sealed partial class AlvoTra : TypeModel {
   /// so callers must cast it back to the type the key stands for. A key outside 0..652, including
   /// any negative key, falls through to the default branch and yields null rather than throwing.
   /// </summary>
-  protected internal object Deserialize(int key, object value, ProtoReader source) {
+  protected override object Deserialize(int key, object value, ProtoReader source) {
     // The key alone decides which type is read: nothing here checks the runtime type of value or
     // inspects the stream first. Renumbering, inserting or removing a case therefore changes which
     // type every later key maps to. Any code that produces these keys has to agree with this table

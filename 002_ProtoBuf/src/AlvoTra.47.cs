@@ -34,7 +34,7 @@ public sealed partial class AlvoTra : TypeModel
             // The field header is written before the value is checked, so field 16 always carries
             // a varint even for an unknown code; the throw below is the only way that pair gets
             // left incomplete.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             E_PROTO_RESULT code = result;
 
             // Each known result code is matched one by one and written as exactly the number it
@@ -1199,7 +1199,7 @@ public sealed partial class AlvoTra : TypeModel
         {
             bool levelup = message.soulstone_levelup;
             // A boolean goes out as a varint, 0 or 1, under field 18.
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(levelup, writer);
         }
 

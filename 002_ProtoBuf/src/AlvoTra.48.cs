@@ -44,12 +44,12 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // wire therefore parses and sets resultSpecified, which is distinct from the
                     // field never arriving.
                     case 0: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_UNKNOWN; break;
-                    case 1: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_OK; break;
-                    case 2: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ERROR; break;
+                    case 1: result = global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10; break;
+                    case 2: result = global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20; break;
                     case 3: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NO_EXIST; break;
                     case 4: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_EXIST; break;
                     case 5: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_PERMISSION_DENIED; break;
-                    case 6: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_PARAM_ERROR; break;
+                    case 6: result = global::the_nine_messages_result.E_PROTO_RESULT.FperrorDataType2001; break;
                     case 7: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MONEY_NOT_ENOUGH; break;
                     case 8: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GOODS_NOT_ENOUGH; break;
                     case 9: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_BUSY; break;
@@ -58,7 +58,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     case 12: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_CD; break;
                     case 13: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_FUNC_NOT_OPEN; break;
                     case 14: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_IN_USE; break;
-                    case 101: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ACCOUNT_PWD_ERROR; break;
+                    case 101: result = global::the_nine_messages_result.E_PROTO_RESULT.McmdDontNeedResponse; break;
                     case 102: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ACCOUNT_REGISTER_FAIL; break;
                     case 103: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ACCOUNT_SERVICE_PAUSE; break;
                     case 104: result = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ACCOUNT_FROZEN; break;

@@ -9,7 +9,7 @@ using the_nine_messages_result;
 /// ResClientLogWrite into protobuf wire format using fixed, hand-listed field and enum numbers
 /// rather than reflection, so the bytes depend only on this code.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
 	/// <summary>
 	/// Writes the fields of one ResClientLogWrite to b: the optional result as field 16, then any
@@ -39,7 +39,7 @@ public sealed class AlvoTra : TypeModel
 			// Field 16 with wire type Varint gives the key (16 << 3) | 0 = 128. That key is
 			// encoded as the two bytes 0x80 0x01, one byte more than any field numbered 1 to 15
 			// would need.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
 			// Each member is mapped to an explicit number instead of being cast to int. These
 			// numbers are what goes on the wire, so renumbering a member in the enum does not
 			// change the bytes unless its case here changes too. Any value that is not one of the
@@ -76,7 +76,7 @@ public sealed class AlvoTra : TypeModel
 			case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_INVAILD_POSITION:
 				ProtoBuf.ProtoWriter.WriteInt32(8, b);
 				break;
-			case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_ITEM_NOT_ENOUGH:
+			case the_nine_messages_result.E_PROTO_RESULT.FperrorUnknownProtocol666:
 				ProtoBuf.ProtoWriter.WriteInt32(9, b);
 				break;
 			case the_nine_messages_result.E_PROTO_RESULT.E_PROTO_VERIFICATION_SERVER_DOWN:

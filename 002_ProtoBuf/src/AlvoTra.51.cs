@@ -1,10 +1,8 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using the_nine_messages_father;
 using the_nine_messages_game;
 using the_nine_messages_result;
-using the_nine_messages_type;
 public sealed partial class @AlvoTra : TypeModel
 {
   /// <summary>

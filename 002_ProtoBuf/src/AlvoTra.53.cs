@@ -5,10 +5,7 @@ using global::System.Linq;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 
-using global::the_nine_messages_parsing;
-using global::the_nine_messages_core;
 using global::the_nine_messages_game;
-using global::the_nine_messages_model;
 using global::the_nine_messages_result;
 
 public sealed partial class AlvoTra : TypeModel
@@ -39,13 +36,13 @@ public sealed partial class AlvoTra : TypeModel
         {
             // result is read once into a local, so every comparison below tests the same value.
             var field16 = obj.result;
-            // The field header must come before the value and must use WireType.Varint, because
+            // The field header must come before the value and must use WireType.Variant, because
             // WriteInt32 writes its value according to the wire type just set. The tag is 16
             // shifted left by three bits with wire type 0, which gives 128. As a varint that is
             // the two bytes 0x80 0x01, so field 16 costs one byte more than fields 1 to 15 would.
             // Readers must expect field number 16 with varint encoding for the result. Changing
             // either part makes them skip or reject the field.
-            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             // The value is kept as the enum type so that ThrowEnumException can report the enum
             // value itself when no branch matches. The casts to int are used only for the
             // comparisons and the writes.

@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             // The tag for field 16 is written as a varint before the value. Every case below must
             // therefore write exactly one Int32 varint, or the stream goes out of step with the
             // header.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
             // Each enum member is mapped to an explicit wire number rather than to its underlying
             // CLR value. Reordering or renumbering the C# enum therefore does not change what goes
             // on the wire. However, a new enum member needs its own case here, or it lands in the

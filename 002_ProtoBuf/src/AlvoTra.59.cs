@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : TypeModel {
             // The header is written once, before the switch, so every case below must write
             // exactly one varint value. The key is (16 << 3) | 0 = 128, which encodes as the two
             // bytes 0x80 0x01.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             // Each enum member maps to a fixed wire number. The mapping is explicit, so the C#
             // numeric value of the member does not matter on the wire. Changing a number here
             // breaks agreement with every peer that reads this field.
@@ -59,7 +59,7 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.NET_TIMEOUT:
                     ProtoWriter.WriteInt32((int)9, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.DB_ERROR:
+                case the_nine_messages_result.E_PROTO_RESULT.FpgeneralOperationFail10000:
                     ProtoWriter.WriteInt32((int)10, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.CONFIG_ERROR:
@@ -79,10 +79,10 @@ public sealed partial class AlvoTra : TypeModel {
                     // can be assumed to sit at a neighbour's value plus one.
                     ProtoWriter.WriteInt32((int)101, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_PARAM:
+                case the_nine_messages_result.E_PROTO_RESULT.McmdWrongUsage:
                     ProtoWriter.WriteInt32((int)102, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_STATUS:
+                case the_nine_messages_result.E_PROTO_RESULT.McheatDetector:
                     ProtoWriter.WriteInt32((int)103, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_ENUMBER:
@@ -124,7 +124,7 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.USERID_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)1010, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.USERNAME_NOT_EXIST:
+                case the_nine_messages_result.E_PROTO_RESULT.MmidasOrderExpired:
                     ProtoWriter.WriteInt32((int)1011, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.GUEST_PASSWORD_ERROR:
@@ -405,10 +405,10 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_BUY:
                     ProtoWriter.WriteInt32((int)5003, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.LEVEL_NOT_ENOUGH:
+                case the_nine_messages_result.E_PROTO_RESULT.MtowerDaredWipeout:
                     ProtoWriter.WriteInt32((int)6001, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.GOLD_NOT_ENOUGH:
+                case the_nine_messages_result.E_PROTO_RESULT.MtowerIsAlive:
                     ProtoWriter.WriteInt32((int)6002, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.STAR_NOT_ENOUGH:
@@ -459,7 +459,7 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.CONTRIBUTION_NOT_ENOUGH:
                     ProtoWriter.WriteInt32((int)8002, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.VIP_LEVEL_NOT_ENOUGH:
+                case the_nine_messages_result.E_PROTO_RESULT.MfiveconsStartError:
                     ProtoWriter.WriteInt32((int)9001, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.VIP_LEVEL_NOT_ENOUGH_FOR_TOOL_ITEM:
@@ -474,7 +474,7 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.VIP_LEVEL_NOT_ENOUGH_FOR_BEND_AURA:
                     ProtoWriter.WriteInt32((int)9005, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST:
+                case the_nine_messages_result.E_PROTO_RESULT.MdungeonAccessDenied:
                     ProtoWriter.WriteInt32((int)10001, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.HAVE_EXIST:
@@ -495,10 +495,10 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.CLOTH_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)11002, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_EXIST:
+                case the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorTrophyHasBeenSet:
                     ProtoWriter.WriteInt32((int)11003, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.TOOL_NOT_EXIST:
+                case the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorBoxBackgroundCanNotSet:
                     ProtoWriter.WriteInt32((int)11004, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.FUSION_MATERIAL_NOT_EXIST:
@@ -519,19 +519,19 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.INGREDIENT_NOT_EXIST_FOR_EXCHANGE:
                     ProtoWriter.WriteInt32((int)11010, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.PLAYER_NOT_EXIST:
+                case the_nine_messages_result.E_PROTO_RESULT.MrankWeekGetRewardFail:
                     ProtoWriter.WriteInt32((int)11501, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.MONSTER_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)11502, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.CHARACTER_NOT_EXIST:
+                case the_nine_messages_result.E_PROTO_RESULT.MrankWeekGetRewardFailRepeated:
                     ProtoWriter.WriteInt32((int)11503, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.NOT_SELF_TEAM:
                     ProtoWriter.WriteInt32((int)11504, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.SKILL_NOT_EXIST:
+                case the_nine_messages_result.E_PROTO_RESULT.MpvpRankPublicRewardFailNoPlayerOfflineRank:
                     ProtoWriter.WriteInt32((int)11505, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.COLUMN_NOT_EXIST:
@@ -555,7 +555,7 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_SKILL:
                     ProtoWriter.WriteInt32((int)12002, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_ITEM:
+                case the_nine_messages_result.E_PROTO_RESULT.MsoulqueenJoinUpperLimit:
                     ProtoWriter.WriteInt32((int)12003, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_TOOL:
@@ -570,7 +570,7 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_STAR:
                     ProtoWriter.WriteInt32((int)12007, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_GOLD:
+                case the_nine_messages_result.E_PROTO_RESULT.MmultiPvpmanExitForbidden:
                     ProtoWriter.WriteInt32((int)12008, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_INGOT:
@@ -585,10 +585,10 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_REWARD:
                     ProtoWriter.WriteInt32((int)12012, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_ENERGY:
+                case the_nine_messages_result.E_PROTO_RESULT.MmultiPvpmanHireError:
                     ProtoWriter.WriteInt32((int)12013, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_HONOUR:
+                case the_nine_messages_result.E_PROTO_RESULT.MtriangleGameNotInited:
                     ProtoWriter.WriteInt32((int)12014, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_KILL_MEDAL:
@@ -789,7 +789,7 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_BUSH:
                     ProtoWriter.WriteInt32((int)15508, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.USER_LOCKED:
+                case the_nine_messages_result.E_PROTO_RESULT.MunderNestNetDataError:
                     ProtoWriter.WriteInt32((int)16001, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.USER_FROZEN:
@@ -827,7 +827,7 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.ERROR_UNKOWNTYPE_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)99902, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.FAILED:
+                case the_nine_messages_result.E_PROTO_RESULT.MheartBeatServerDidntFindActiveQuest:
                     // 1000001 still fits in three varint bytes, because it is below 2^21 =
                     // 2097152.
                     ProtoWriter.WriteInt32((int)1000001, dest);
@@ -844,13 +844,13 @@ public sealed partial class AlvoTra : TypeModel {
                 case the_nine_messages_result.E_PROTO_RESULT.BUY_BY_INGOT_NOT_ENOUGH:
                     ProtoWriter.WriteInt32((int)1000203, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.BAG_FULL:
+                case the_nine_messages_result.E_PROTO_RESULT.MikoCtOutOfRange:
                     ProtoWriter.WriteInt32((int)1000204, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.DEPOT_FULL:
                     ProtoWriter.WriteInt32((int)1000301, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.ITEM_NOT_ENOUGH:
+                case the_nine_messages_result.E_PROTO_RESULT.MeffSubTypeNotFound:
                     ProtoWriter.WriteInt32((int)1000302, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.UPGRADE_LEVEL_FULL:

@@ -1,6 +1,6 @@
 using System;
 
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one free draw reply as a protobuf message: repeated consume (1), equip (2) and jewel

@@ -136,7 +136,7 @@ public sealed partial class AlvoTra : TypeModel
                 {
                     0 => the_nine_messages_result.E_PROTO_RESULT.RES_SUCCESS,
                     1 => the_nine_messages_result.E_PROTO_RESULT.RES_SUCCESS_ATLIMIT,
-                    2 => the_nine_messages_result.E_PROTO_RESULT.RES_FAIL,
+                    2 => the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20,
                     3 => the_nine_messages_result.E_PROTO_RESULT.RES_FAIL_FATAL_ERROR,
                     4 => the_nine_messages_result.E_PROTO_RESULT.RES_FAIL_QUEST_NOT_EXIST,
                     5 => the_nine_messages_result.E_PROTO_RESULT.RES_FAIL_NEED_UPDATE,

@@ -6,7 +6,7 @@ using System;
 /// writes instead of reflection. The field numbers and wire types used here must match those the
 /// readers expect.
 /// </summary>
-public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one ResLogin as fields 16, 17 and 18, in ascending field order, followed by any
@@ -27,7 +27,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // The field header goes out before the switch checks the value. If the default case
             // throws, the header is already in dest with no value after it, so a caller that
             // catches the exception must throw away the whole output.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             // Every case writes its own value unchanged. The switch adds no mapping and serves
             // only as a whitelist of the result codes this message may carry.
             switch (val) {
@@ -351,7 +351,7 @@ public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
             long val = instance.server_time;
             // The header for field 18 with the varint wire type is (18 << 3) | 0 = 144, which
             // encodes as 0x90 0x01.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         // Extension data is appended after the known fields 16, 17 and 18. Any fields the instance

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// Hand-written protobuf-net serializer for ResLogout. It emits the single optional result field,
 /// then any extension data carried on the instance.
 /// </summary>
-public sealed class AlvoTra : TypeModel {
+public sealed partial class AlvoTra : TypeModel {
 	/// <summary>
 	/// Writes one ResLogout to the writer. The instance must be exactly ResLogout, not a subclass.
 	/// The result field is written only when flagged as specified.
@@ -68,7 +68,7 @@ public sealed class AlvoTra : TypeModel {
 			case the_nine_messages_result.E_PROTO_RESULT.PROTO_INSUFFICIENT_GOODS:
 				ProtoBuf.ProtoWriter.WriteInt32(10, b);
 				break;
-			case the_nine_messages_result.E_PROTO_RESULT.PROTO_SYSTEM_ERROR:
+			case the_nine_messages_result.E_PROTO_RESULT.MtransactionIdConflict:
 				ProtoBuf.ProtoWriter.WriteInt32(11, b);
 				break;
 			case the_nine_messages_result.E_PROTO_RESULT.PROTO_RULE_ERROR:

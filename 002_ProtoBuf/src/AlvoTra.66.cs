@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel 
+public sealed partial class AlvoTra : TypeModel 
 {
 
 /// <summary>

@@ -20,7 +20,7 @@ public sealed partial class AlvoTra : TypeModel
             // The header is written before the value is checked, so a failing code leaves field
             // 16's header already in the stream; callers must discard the output after an
             // exception.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             // The wire value is the enum's int value. Only codes listed here are written; any
             // other value, including one cast from an int the enum does not define, throws before
             // a payload is written, so the reader never receives an unknown result code.
@@ -83,7 +83,7 @@ public sealed partial class AlvoTra : TypeModel
         {
             // Written as a plain varint, so a negative time takes ten bytes on the wire.
             long val = typedObj.server_time;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         // Unknown fields kept from an earlier read are copied back last, so round-tripping a

@@ -46,7 +46,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
          var tmp0 = (the_nine_messages_result.E_PROTO_RESULT)obj.result;
          // The header goes out before the value is known to be mappable. If the value turns out to
          // be unmapped, this header is already in the output when the exception is thrown.
-         pb::ProtoWriter.WriteFieldHeader(16, pb::WireType.Varint, writer);
+         pb::ProtoWriter.WriteFieldHeader(16, pb::WireType.Variant, writer);
          // The do/while(false) block exists only so that each matched case can break past the
          // throw at the end. Exactly one WriteInt32 or the throw runs per call.
          do {
@@ -58,12 +58,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED) { pb::ProtoWriter.WriteInt32((int)1, writer); break; }
             if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED_EXP) { pb::ProtoWriter.WriteInt32((int)2, writer); break; }
             if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED_PARAM) { pb::ProtoWriter.WriteInt32((int)3, writer); break; }
-            if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED_UNKNOWN) { pb::ProtoWriter.WriteInt32((int)4, writer); break; }
+            if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.FppermissionDenied1000) { pb::ProtoWriter.WriteInt32((int)4, writer); break; }
             if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED_DATA) { pb::ProtoWriter.WriteInt32((int)5, writer); break; }
             if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED_OUTOFDATE) { pb::ProtoWriter.WriteInt32((int)6, writer); break; }
             if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED_NOT_EXISTED) { pb::ProtoWriter.WriteInt32((int)7, writer); break; }
             if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED_SYSTEM_ERROR) { pb::ProtoWriter.WriteInt32((int)8, writer); break; }
-            if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED_TIMEOUT) { pb::ProtoWriter.WriteInt32((int)9, writer); break; }
+            if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.FperrorUnknownProtocol666) { pb::ProtoWriter.WriteInt32((int)9, writer); break; }
             if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED_CHECKSUM) { pb::ProtoWriter.WriteInt32((int)10, writer); break; }
             if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_FAILED_DECOMPRESS) { pb::ProtoWriter.WriteInt32((int)11, writer); break; }
             if(tmp0 == the_nine_messages_result.E_PROTO_RESULT.RES_DATA_UPDATED) { pb::ProtoWriter.WriteInt32((int)12, writer); break; }
@@ -359,25 +359,25 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
          var tmp1 = (int)obj.rebirth_max_level;
          // Field 17 is the rebirth limit. The receiver identifies each value by its field number,
          // so these numbers must match the reader's.
-         pb::ProtoWriter.WriteFieldHeader(17, pb::WireType.Varint, writer);
+         pb::ProtoWriter.WriteFieldHeader(17, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32((int)tmp1, writer);
       }
       if (obj.rebirth_countSpecified) {
          var tmp2 = (int)obj.rebirth_count;
          // Field 18 is the current rebirth count, kept separate from the limit in field 17.
-         pb::ProtoWriter.WriteFieldHeader(18, pb::WireType.Varint, writer);
+         pb::ProtoWriter.WriteFieldHeader(18, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32((int)tmp2, writer);
       }
       if (obj.levelSpecified) {
          var tmp3 = (int)obj.level;
          // Field 19 is the level and field 20 is the total level. Swapping these numbers would
          // silently exchange the two values on the reader's side.
-         pb::ProtoWriter.WriteFieldHeader(19, pb::WireType.Varint, writer);
+         pb::ProtoWriter.WriteFieldHeader(19, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32((int)tmp3, writer);
       }
       if (obj.total_levelSpecified) {
          var tmp4 = (int)obj.total_level;
-         pb::ProtoWriter.WriteFieldHeader(20, pb::WireType.Varint, writer);
+         pb::ProtoWriter.WriteFieldHeader(20, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32((int)tmp4, writer);
       }
       // The experience is written only when expSpecified is set. It uses a 64-bit varint so values
@@ -386,7 +386,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
          // The value is cast to long and written with WriteInt64. A value up to 127 takes 1 byte,
          // and a negative value takes 10 bytes.
          var tmp5 = (long)obj.exp;
-         pb::ProtoWriter.WriteFieldHeader(21, pb::WireType.Varint, writer);
+         pb::ProtoWriter.WriteFieldHeader(21, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt64((long)tmp5, writer);
       }
       // Any extension or unknown-field data held by the object is written after all the known

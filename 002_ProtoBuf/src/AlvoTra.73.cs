@@ -22,8 +22,8 @@ public sealed partial class AlvoTra : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(ResRegisterRepresentCharacter), obj.GetType());
 		}
 		// When the flag is clear the field is left out entirely, and a reader falls back to its
-		// default. Gating on the flag rather than on the value means a deliberately set FAIL,
-		// which is wire value 0, is still sent. The reader can then tell a set FAIL apart from no
+		// default. Gating on the flag rather than on the value means a deliberately set Fpsuccess0,
+		// which is wire value 0, is still sent. The reader can then tell a set Fpsuccess0 apart from no
 		// result at all.
 		if (obj.resultSpecified)
 		{
@@ -31,7 +31,7 @@ public sealed partial class AlvoTra : TypeModel
 			// the same value.
 			E_PROTO_RESULT result = obj.result;
 			// Field 16 is varint-encoded, so the header is (16 << 3) | 0 = 128, which is written
-			// as the two bytes 0x80 0x01. Together with SUCCESS the whole field is 0x80 0x01 0x01,
+			// as the two bytes 0x80 0x01. Together with Fpsuccess10 the whole field is 0x80 0x01 0x01,
 			// which is three bytes.
 			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			// Each enum member is mapped to its wire number explicitly instead of being cast. The
@@ -39,13 +39,13 @@ public sealed partial class AlvoTra : TypeModel
 			// reused. A new enum member needs its own case here, or writing it will throw.
 			switch (result)
 			{
-			case E_PROTO_RESULT.FAIL:
+			case E_PROTO_RESULT.Fpsuccess0:
 				// Zero is written explicitly here, as the same single byte 0x00 as any small
 				// value. It is not skipped as a default.
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case E_PROTO_RESULT.SUCCESS:
-				// SUCCESS is written as the wire value 1, and FAIL as 0. Readers that test for
+			case E_PROTO_RESULT.Fpsuccess10:
+				// Fpsuccess10 is written as the wire value 1, and Fpsuccess0 as 0. Readers that test for
 				// success compare against these exact numbers, not against the enum's position.
 				ProtoWriter.WriteInt32(1, writer);
 				break;
@@ -79,7 +79,7 @@ public sealed partial class AlvoTra : TypeModel
 			case E_PROTO_RESULT.ERR_TUT_PARAM:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case E_PROTO_RESULT.ERR_INVALID_PARAM:
+			case E_PROTO_RESULT.McmdDoNothing:
 				ProtoWriter.WriteInt32(12, writer);
 				break;
 			case E_PROTO_RESULT.ERR_MUST_COMBINE:
@@ -330,7 +330,7 @@ public sealed partial class AlvoTra : TypeModel
 			case E_PROTO_RESULT.ERR_INVALID_SUPROOM_FLOOR:
 				ProtoWriter.WriteInt32(3015, writer);
 				break;
-			case E_PROTO_RESULT.NOT_EXIST_GUILD:
+			case E_PROTO_RESULT.MbuffStunMovemodelControlRandom:
 				ProtoWriter.WriteInt32(4001, writer);
 				break;
 			case E_PROTO_RESULT.ALREADY_EXIST_GUILD_NAME:
@@ -363,10 +363,10 @@ public sealed partial class AlvoTra : TypeModel
 			case E_PROTO_RESULT.FULL_MEMBER:
 				ProtoWriter.WriteInt32(4011, writer);
 				break;
-			case E_PROTO_RESULT.INVALID_LEVEL:
+			case E_PROTO_RESULT.McantBeAttackRemoteHero:
 				ProtoWriter.WriteInt32(4012, writer);
 				break;
-			case E_PROTO_RESULT.INVALID_NAME_LENGTH:
+			case E_PROTO_RESULT.MneedMoreTaunt:
 				ProtoWriter.WriteInt32(4013, writer);
 				break;
 			case E_PROTO_RESULT.ERR_ALREADY_JOIN_GUILD:
@@ -578,7 +578,7 @@ public sealed partial class AlvoTra : TypeModel
 			case E_PROTO_RESULT.ERR_NOT_FOUND_PETS:
 				ProtoWriter.WriteInt32(12005, writer);
 				break;
-			case E_PROTO_RESULT.ERR_NOT_FOUND_ITEM:
+			case E_PROTO_RESULT.MmultiPvpmanAlreadyInRoom:
 				ProtoWriter.WriteInt32(12006, writer);
 				break;
 			case E_PROTO_RESULT.ERR_SKILL_NOT_LEVELUPABLE:

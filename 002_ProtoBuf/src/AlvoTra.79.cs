@@ -25,7 +25,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 			// The tag for field 16 with the Varint wire type is (16 << 3) | 0 = 128, which takes
 			// two varint bytes (0x80 0x01). The header goes out before the switch has checked the
 			// value, so the default branch throws after those two bytes are already in the writer.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
 			// Each enum member is mapped to a fixed wire number by hand rather than cast, so the
 			// bytes sent depend only on this table and not on the C# numeric values of
 			// E_PROTO_RESULT. Reordering or renumbering the enum in C# leaves the wire format
@@ -547,7 +547,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				case the_nine_messages_result.E_PROTO_RESULT.PLAYER_LEVEL_NOT_ENOUGH:
 					ProtoBuf.ProtoWriter.WriteInt32((int)(11506), writer);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.ACCOUNT_BAN:
+				case the_nine_messages_result.E_PROTO_RESULT.MpvpBattleFail:
 					ProtoBuf.ProtoWriter.WriteInt32((int)(11507), writer);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.GM_COMMAND_CANNOT_USE_IN_BUSINESS_VER:
@@ -583,7 +583,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				case the_nine_messages_result.E_PROTO_RESULT.GUILD_WAIT_CHECK:
 					ProtoBuf.ProtoWriter.WriteInt32((int)(12008), writer);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.GUILD_FULL:
+				case the_nine_messages_result.E_PROTO_RESULT.MweekRankHotSearchNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int)(12009), writer);
 					break;
 				case the_nine_messages_result.E_PROTO_RESULT.GUILD_NOT_OPEN:
@@ -837,7 +837,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				case the_nine_messages_result.E_PROTO_RESULT.NOT_PANALTY_CYCLE:
 					ProtoBuf.ProtoWriter.WriteInt32((int)(99902), writer);
 					break;
-				case the_nine_messages_result.E_PROTO_RESULT.PLAYER_NOT_EXIST:
+				case the_nine_messages_result.E_PROTO_RESULT.MheartBeatServerDidntFindActiveQuest:
 					// The seven-digit block starts at 1000001. The largest value in this table is
 					// 1000601, which is below 2^21 (2097152), so it still fits in three varint
 					// bytes. Every value here is positive, so none takes the ten-byte form that

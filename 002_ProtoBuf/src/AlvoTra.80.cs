@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     /// <summary>
     /// Fills the given ResSetNickname from the reader, or a new one when message is null, and
@@ -334,7 +334,7 @@ public sealed class AlvoTra : TypeModel
                             result = the_nine_messages_result.E_PROTO_RESULT.EPR_EMAIL_ERROR;
                             break;
                         case 3015:
-                            result = the_nine_messages_result.E_PROTO_RESULT.EPR_EMAIL_NO_EXIST;
+                            result = the_nine_messages_result.E_PROTO_RESULT.MteamBattleLogNotExist;
                             break;
                         case 4001:
                             result = the_nine_messages_result.E_PROTO_RESULT.EPR_ACCOUNT_ALREADY_LOCKED;

@@ -53,7 +53,7 @@ public sealed partial class AlvoTra : pb::Meta.TypeModel
             // value therefore throws from the default branch after this header is already in the
             // stream, so a writer that threw here holds an incomplete message. The key is (16 <<
             // 3) | 0 = 128, which as a varint takes two bytes (0x80 0x01).
-            pb::ProtoWriter.WriteFieldHeader(16, pb::WireType.Varint, writer);
+            pb::ProtoWriter.WriteFieldHeader(16, pb::WireType.Variant, writer);
             // Each enum member is mapped to a literal wire number rather than cast to int, so the
             // numbers sent are fixed here regardless of the C# enum's underlying values. A member
             // added to the enum without a case here reaches the default and throws. An integer
@@ -69,7 +69,7 @@ public sealed partial class AlvoTra : pb::Meta.TypeModel
                     pb::ProtoWriter.WriteInt32(0, writer); 
                     break;
                 // OK maps to 1, which encodes as the single varint byte 0x01.
-                case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_OK: 
+                case global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10: 
                     pb::ProtoWriter.WriteInt32(1, writer); 
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_TIME_OUT: 
@@ -87,7 +87,7 @@ public sealed partial class AlvoTra : pb::Meta.TypeModel
                 case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NO_CONNECT: 
                     pb::ProtoWriter.WriteInt32(6, writer); 
                     break;
-                case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_PARAM: 
+                case global::the_nine_messages_result.E_PROTO_RESULT.FperrorStringSize2002: 
                     pb::ProtoWriter.WriteInt32(7, writer); 
                     break;
                 case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_VERSION_DIFF: 

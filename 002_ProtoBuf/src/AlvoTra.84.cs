@@ -5,7 +5,7 @@ using the_nine_messages_game_account;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     private static void Write(ResSoulStoneUnEquip message, ProtoWriter writer)
     {

@@ -335,13 +335,13 @@
                     case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_COND_NOTEQUIPSTRONGRATING:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 3015, writer);
                         break;
-                    case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_GOLD:
+                    case the_nine_messages_result.E_PROTO_RESULT.MbuffStunMovemodelControlRandom:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4001, writer);
                         break;
                     case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_SILVER:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4002, writer);
                         break;
-                    case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_CRYSTAL:
+                    case the_nine_messages_result.E_PROTO_RESULT.MshuffleRandomPos:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4003, writer);
                         break;
                     case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_VITALITY:
@@ -350,10 +350,10 @@
                     case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_SUPPLY:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4005, writer);
                         break;
-                    case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_STAMINA:
+                    case the_nine_messages_result.E_PROTO_RESULT.MselfBleedAttack:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4006, writer);
                         break;
-                    case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_EXP:
+                    case the_nine_messages_result.E_PROTO_RESULT.MnotContinueAttackTheSame:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4007, writer);
                         break;
                     case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_MERIT:
@@ -371,7 +371,7 @@
                     case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_HERO:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4012, writer);
                         break;
-                    case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_ITEM:
+                    case the_nine_messages_result.E_PROTO_RESULT.MneedMoreTaunt:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 4013, writer);
                         break;
                     case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_STAGE:
@@ -497,7 +497,7 @@
                     case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_EQUIP_WRONG_ENHANCE:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 9005, writer);
                         break;
-                    case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SHOP_WRONG_COUNT:
+                    case the_nine_messages_result.E_PROTO_RESULT.MdungeonAccessDenied:
                         // Wire numbers in the 10000 range are split into 10001–10002 and
                         // 10501–10503.
                         ProtoBuf.ProtoWriter.WriteInt32((int) 10001, writer);
@@ -704,7 +704,7 @@
                     case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_AVATAR_NOT_SELECT:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 14501, writer);
                         break;
-                    case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_LOGIN_ERROR:
+                    case the_nine_messages_result.E_PROTO_RESULT.MlabyrinthNetworkError:
                         ProtoBuf.ProtoWriter.WriteInt32((int) 14502, writer);
                         break;
                     case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_IN_DRAW:

@@ -52,11 +52,11 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                         case 9: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NOT_ENOUGH_STAFF; break;
                         case 10: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NOT_ENOUGH_ITEM; break;
                         case 11: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NOT_ENOUGH_GOLD; break;
-                        case 12: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NOT_ENOUGH_CASH; break;
+                        case 12: xresult = global::the_nine_messages_result.E_PROTO_RESULT.McmdDoNothing; break;
                         case 13: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_INVALID_ADMIN; break;
                         case 14: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ADMIN_CANNOT_CMD_TO_USER; break;
                         case 101: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ACCOUNT_BAN; break;
-                        case 102: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ALREADY_LOGIN; break;
+                        case 102: xresult = global::the_nine_messages_result.E_PROTO_RESULT.McmdWrongUsage; break;
                         case 103: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_ALREADY_LOGOUT; break;
                         case 104: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_INVALID_PASSWORD; break;
                         case 105: xresult = global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_INVALID_OLD_PASSWORD; break;

@@ -96,13 +96,13 @@ public sealed partial class AlvoTra : TypeModel
 					result = E_PROTO_RESULT.CHARACTER_NEW;
 					break;
 				case 104:
-					result = E_PROTO_RESULT.ALREADY_LOGIN;
+					result = E_PROTO_RESULT.McmdFail;
 					break;
 				case 105:
 					result = E_PROTO_RESULT.UID_EMPTY;
 					break;
 				case 106:
-					result = E_PROTO_RESULT.CHARACTER_NOT_EXIST;
+					result = E_PROTO_RESULT.MreqPowerLack;
 					break;
 				case 1001:
 					result = E_PROTO_RESULT.FORTUNE_MONEY_NOT_ENOUGH;
@@ -831,7 +831,7 @@ public sealed partial class AlvoTra : TypeModel
 					result = E_PROTO_RESULT.REQ_BASE_CHAT_CAN_NOT_FIND_PLAYER;
 					break;
 				case 1000001:
-					result = E_PROTO_RESULT.CLIENT_TIMEOUT;
+					result = E_PROTO_RESULT.MheartBeatServerDidntFindActiveQuest;
 					break;
 				case 1000101:
 					result = E_PROTO_RESULT.MSG_PARSE_ERROR;
@@ -840,7 +840,7 @@ public sealed partial class AlvoTra : TypeModel
 					result = E_PROTO_RESULT.CONFIG_NOT_FOUND;
 					break;
 				case 1000202:
-					result = E_PROTO_RESULT.ACTIVITY_NOT_OPEN;
+					result = E_PROTO_RESULT.MikoCtWrongRefIdType;
 					break;
 				case 1000203:
 					result = E_PROTO_RESULT.RVALUE_KEY_NONE;
@@ -861,25 +861,25 @@ public sealed partial class AlvoTra : TypeModel
 					result = E_PROTO_RESULT.NOT_ENOUGH_MONEY;
 					break;
 				case 1000502:
-					result = E_PROTO_RESULT.NOT_ENOUGH_GOLD;
+					result = E_PROTO_RESULT.MheroBiInfoNotFound;
 					break;
 				case 1000503:
-					result = E_PROTO_RESULT.NOT_ENOUGH_EXP;
+					result = E_PROTO_RESULT.MheroStatsInfoNotFound;
 					break;
 				case 1000511:
 					result = E_PROTO_RESULT.NOT_ENOUGH_VIGOUR;
 					break;
 				case 1000512:
-					result = E_PROTO_RESULT.NOT_ENOUGH_ENERGY;
+					result = E_PROTO_RESULT.MmonsterStatsInfoNotFound;
 					break;
 				case 1000521:
-					result = E_PROTO_RESULT.NOT_ENOUGH_ITEM;
+					result = E_PROTO_RESULT.McharterConfigInfoNotFound;
 					break;
 				case 1000531:
 					result = E_PROTO_RESULT.NOT_ENOUGH_VIP;
 					break;
 				case 1000532:
-					result = E_PROTO_RESULT.NOT_ENOUGH_LEVEL;
+					result = E_PROTO_RESULT.MdiscipleDataConfigNotFound;
 					break;
 				case 1000601:
 					result = E_PROTO_RESULT.INDULGE_CONFIG;

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes one ResTrainingStop as protobuf fields 16 and 17, then any extension data it holds.
     /// Fields are written in ascending field-number order, and extension data always comes last.

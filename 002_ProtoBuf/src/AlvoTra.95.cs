@@ -91,7 +91,7 @@ public sealed partial class AlvoTra : TypeModel
 				}
 				else if (resultValue == 10)
 				{
-					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_DB_ERROR;
+					result = the_nine_messages_result.E_PROTO_RESULT.FpgeneralOperationFail10000;
 				}
 				else if (resultValue == 11)
 				{
@@ -435,7 +435,7 @@ public sealed partial class AlvoTra : TypeModel
 				}
 				else if (resultValue == 4003)
 				{
-					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_INVALID_ITEM_CODE;
+					result = the_nine_messages_result.E_PROTO_RESULT.MshuffleRandomPos;
 				}
 				else if (resultValue == 4004)
 				{
@@ -776,7 +776,7 @@ public sealed partial class AlvoTra : TypeModel
 				}
 				else if (resultValue == 12009)
 				{
-					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_INVALID_PASSWORD;
+					result = the_nine_messages_result.E_PROTO_RESULT.MweekRankHotSearchNotFound;
 				}
 				else if (resultValue == 12010)
 				{
@@ -820,11 +820,11 @@ public sealed partial class AlvoTra : TypeModel
 				}
 				else if (resultValue == 12020)
 				{
-					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NOT_ENOUGH_CASH;
+					result = the_nine_messages_result.E_PROTO_RESULT.MtriangleGameMasterNotSelect;
 				}
 				else if (resultValue == 12021)
 				{
-					result = the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NOT_ENOUGH_MONEY;
+					result = the_nine_messages_result.E_PROTO_RESULT.MtriangleGameNotTime;
 				}
 				else if (resultValue == 12022)
 				{

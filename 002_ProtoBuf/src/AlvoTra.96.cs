@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 using the_nine_messages_game;
 using the_nine_messages_result;
 
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
 	/// <summary>
 	/// Writes one ResUseTrainingPoint in ascending field-number order: every change_point entry as
@@ -852,12 +852,12 @@ public sealed class AlvoTra : TypeModel
 			case (int)E_PROTO_RESULT.SYS_JSON_PARSING_ERROR:
 				ProtoWriter.WriteInt32(99902, writer);
 				break;
-			case (int)E_PROTO_RESULT.END:
-				// END is written as its own integer like every other member. It is a valid value
+			case (int)E_PROTO_RESULT.MheartBeatServerDidntFindActiveQuest:
+				// MheartBeatServerDidntFindActiveQuest is written as its own integer like every other member. It is a valid value
 				// for this field, not a stop marker.
 				ProtoWriter.WriteInt32(1000001, writer);
 				break;
-			// The codes above END are matched only by number, without enum names. They must still
+			// The codes above MheartBeatServerDidntFindActiveQuest are matched only by number, without enum names. They must still
 			// match the enum's integer values exactly, or the cast value falls through to the
 			// default branch.
 			case 1000101:

@@ -1,6 +1,6 @@
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel {
+public sealed partial class AlvoTra : TypeModel {
 	/// <summary>
 	/// Reads a ResUseTrainingPoint from the reader's current position. A caller may pass an
 	/// existing instance to merge into, or null to have one made. The loop stops when
@@ -98,7 +98,7 @@ public sealed class AlvoTra : TypeModel {
 							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_DOING;
 							break;
 						case 2:
-							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SERVER_ERROR;
+							val = global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20;
 							break;
 						case 3:
 							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_AUTHORIZED;
@@ -737,7 +737,7 @@ public sealed class AlvoTra : TypeModel {
 							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_CANNOT_DUNGEON_AUTO_BATTLE_FIRST;
 							break;
 						case 15001:
-							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_COIN;
+							val = global::the_nine_messages_result.E_PROTO_RESULT.MminiRaidNetError;
 							break;
 						case 15002:
 							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_POINT;
@@ -821,7 +821,7 @@ public sealed class AlvoTra : TypeModel {
 							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_SOCKET_SET_COUNT_ZERO;
 							break;
 						case 15501:
-							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_GOLD;
+							val = global::the_nine_messages_result.E_PROTO_RESULT.MdeepRoadNetDataError;
 							break;
 						case 15502:
 							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_PRESENT;
@@ -833,10 +833,10 @@ public sealed class AlvoTra : TypeModel {
 							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_CHARACTER_ABILITY;
 							break;
 						case 15505:
-							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_QUEST;
+							val = global::the_nine_messages_result.E_PROTO_RESULT.MdeepRoadNotCleared;
 							break;
 						case 15506:
-							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_STAMINA;
+							val = global::the_nine_messages_result.E_PROTO_RESULT.MdeepRoadRewardsNotFetchable;
 							break;
 						case 15507:
 							val = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_FOUND_USE_INVITE_CODE;

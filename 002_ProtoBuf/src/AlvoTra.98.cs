@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : TypeModel
             // partial message and must not be sent after that exception. Field 16 with varint wire
             // type makes the tag (16 << 3) | 0 = 128. That needs two varint bytes, 0x80 0x01,
             // because 128 is past the one-byte limit of 127.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             // Each enum member maps to a fixed wire number, so the bytes depend only on this table
             // and not on the numeric values behind the C# enum. A member added to E_PROTO_RESULT
             // without a case here reaches the default branch and throws, so the enum and this
@@ -45,7 +45,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.ERROR:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.UNKNOWN_ERROR:
+                case the_nine_messages_result.E_PROTO_RESULT.Fpsuccess20:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.VERSION_MISMATCH:
@@ -66,7 +66,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_RESPONSE:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_PARAMETER:
+                case the_nine_messages_result.E_PROTO_RESULT.FperrorUnknownProtocol666:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_SEQUENCE:
@@ -203,10 +203,10 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_ID:
                     ProtoWriter.WriteInt32(2018, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_NAME:
+                case the_nine_messages_result.E_PROTO_RESULT.MitemInstanceBigTypeNotEquipment:
                     ProtoWriter.WriteInt32(2019, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_MODE:
+                case the_nine_messages_result.E_PROTO_RESULT.MitemInstanceNotContainer:
                     ProtoWriter.WriteInt32(2020, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_STYLE:
@@ -420,7 +420,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_REVERT:
                     ProtoWriter.WriteInt32(6003, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_CALL:
+                case the_nine_messages_result.E_PROTO_RESULT.MshopOutOfRefreshLimit:
                     ProtoWriter.WriteInt32(7001, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_SEND:
@@ -462,7 +462,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_SCHEME:
                     ProtoWriter.WriteInt32(8001, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_TYPE:
+                case the_nine_messages_result.E_PROTO_RESULT.MplatformOrderVerifyFail:
                     ProtoWriter.WriteInt32(8002, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_TYPEID:
@@ -480,7 +480,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_SEQ:
                     ProtoWriter.WriteInt32(9005, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_REQ:
+                case the_nine_messages_result.E_PROTO_RESULT.MdungeonAccessDenied:
                     ProtoWriter.WriteInt32(10001, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_RES:
@@ -528,13 +528,13 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_MSG:
                     ProtoWriter.WriteInt32(11501, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_MESSAGE:
+                case the_nine_messages_result.E_PROTO_RESULT.MrankWeekGetRewardFailWorldRemained:
                     ProtoWriter.WriteInt32(11502, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_MSGPACK:
                     ProtoWriter.WriteInt32(11503, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_DATA:
+                case the_nine_messages_result.E_PROTO_RESULT.MpvpRankPublicRewardFailNotReachTime:
                     ProtoWriter.WriteInt32(11504, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_BYTES:
@@ -570,13 +570,13 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_ROW:
                     ProtoWriter.WriteInt32(12005, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_COLUMN:
+                case the_nine_messages_result.E_PROTO_RESULT.MmultiPvpmanAlreadyInRoom:
                     ProtoWriter.WriteInt32(12006, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_VALUE:
+                case the_nine_messages_result.E_PROTO_RESULT.MmultiPvpmanNotInThisRoom:
                     ProtoWriter.WriteInt32(12007, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_NUMBER:
+                case the_nine_messages_result.E_PROTO_RESULT.MmultiPvpmanExitForbidden:
                     ProtoWriter.WriteInt32(12008, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_INTEGER:
@@ -639,7 +639,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_SOCKET_ID:
                     ProtoWriter.WriteInt32(13004, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_USER_DATA:
+                case the_nine_messages_result.E_PROTO_RESULT.MescortRobErrMovingTargetInPuzzle:
                     ProtoWriter.WriteInt32(13501, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_ROOM_DATA:
@@ -666,7 +666,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_ERROR:
                     ProtoWriter.WriteInt32(14004, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_VERSION:
+                case the_nine_messages_result.E_PROTO_RESULT.MteamTryoutForOnceOnly:
                     ProtoWriter.WriteInt32(14005, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_OS:
@@ -675,16 +675,16 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_OP:
                     ProtoWriter.WriteInt32(14007, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_USERID:
+                case the_nine_messages_result.E_PROTO_RESULT.MlabyrinthCurrentLogNotFound:
                     ProtoWriter.WriteInt32(14501, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_USERNAME:
                     ProtoWriter.WriteInt32(14502, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_ACCOUNT:
+                case the_nine_messages_result.E_PROTO_RESULT.MlabyrinthFirstFloorUnlocked:
                     ProtoWriter.WriteInt32(14503, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_USER:
+                case the_nine_messages_result.E_PROTO_RESULT.MlabyrinthFloorUnlockForbidden:
                     ProtoWriter.WriteInt32(14504, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_CLIENT:
@@ -699,7 +699,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_CLIENT_ID:
                     ProtoWriter.WriteInt32(15004, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_SERVER_ID:
+                case the_nine_messages_result.E_PROTO_RESULT.MminiRaidBossFloorNotReached:
                     ProtoWriter.WriteInt32(15005, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_PEER_ID:
@@ -714,7 +714,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_SOURCE_ID:
                     ProtoWriter.WriteInt32(15009, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_TARGET_ID:
+                case the_nine_messages_result.E_PROTO_RESULT.MminiRaidWrongFloor:
                     ProtoWriter.WriteInt32(15010, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_FROM_ID:
@@ -774,7 +774,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_IDENTFIER:
                     ProtoWriter.WriteInt32(15501, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_USER_NAME:
+                case the_nine_messages_result.E_PROTO_RESULT.MdeepRoadNotAllDead:
                     ProtoWriter.WriteInt32(15502, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_NICKNAME:
@@ -783,7 +783,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_DISPLAY_NAME:
                     ProtoWriter.WriteInt32(15504, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_PASSWORD:
+                case the_nine_messages_result.E_PROTO_RESULT.MdeepRoadNotCleared:
                     ProtoWriter.WriteInt32(15505, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_PASSCODE:
@@ -801,7 +801,7 @@ public sealed partial class AlvoTra : TypeModel
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_HASH:
                     ProtoWriter.WriteInt32(16002, dest);
                     break;
-                case the_nine_messages_result.E_PROTO_RESULT.INVALID_MD5:
+                case the_nine_messages_result.E_PROTO_RESULT.MunderNestPutOutFirePestFinished:
                     ProtoWriter.WriteInt32(16003, dest);
                     break;
                 case the_nine_messages_result.E_PROTO_RESULT.INVALID_SHA1:

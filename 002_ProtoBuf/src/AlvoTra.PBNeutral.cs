@@ -1160,7 +1160,7 @@ public sealed partial class AlvoTra : TypeModel
                     ProtoWriter.WriteInt32((int)(15004), dest);
                     break;
                 }
-            case the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_EXIST:
+            case the_nine_messages_result.E_PROTO_RESULT.MminiRaidBossFloorNotReached:
                 {
                     ProtoWriter.WriteInt32((int)(15005), dest);
                     break;

@@ -1,4 +1,4 @@
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 {
 	private static the_nine_messages_operation.PbufMailSendResult Read(the_nine_messages_operation.PbufMailSendResult __instance, ProtoBuf.ProtoReader source)
 	{

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
     private static the_nine_messages_game.ResTrainingStart Read(the_nine_messages_game.ResTrainingStart instance, ProtoReader source)
     {
@@ -88,13 +88,13 @@ public sealed class AlvoTra : TypeModel
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_TABLE_NOT_EXIST;
                         break;
                     case 101:
-                        oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_MSG;
+                        oval = the_nine_messages_result.E_PROTO_RESULT.McmdDontNeedResponse;
                         break;
                     case 102:
-                        oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_TOKEN;
+                        oval = the_nine_messages_result.E_PROTO_RESULT.McmdWrongUsage;
                         break;
                     case 103:
-                        oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_ACCOUNT;
+                        oval = the_nine_messages_result.E_PROTO_RESULT.McheatDetector;
                         break;
                     case 104:
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_SEND_ERROR;
@@ -136,7 +136,7 @@ public sealed class AlvoTra : TypeModel
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_SEAT_HAS_PEOPLE;
                         break;
                     case 1011:
-                        oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_ALREADY_READY;
+                        oval = the_nine_messages_result.E_PROTO_RESULT.MmidasOrderExpired;
                         break;
                     case 1012:
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_SIT_DOWN;
@@ -181,7 +181,7 @@ public sealed class AlvoTra : TypeModel
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_LACK_PLAYER_LETTER;
                         break;
                     case 2011:
-                        oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_NOT_READY;
+                        oval = the_nine_messages_result.E_PROTO_RESULT.MitemInstanceNotEnough;
                         break;
                     case 2012:
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_WAIT_FOR_SHOW_RESULT;
@@ -484,7 +484,7 @@ public sealed class AlvoTra : TypeModel
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_NUM;
                         break;
                     case 10002:
-                        oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_USER;
+                        oval = the_nine_messages_result.E_PROTO_RESULT.MfriendCampUnlocked;
                         break;
                     case 10501:
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_NUM_NOT_EXIST;
@@ -499,7 +499,7 @@ public sealed class AlvoTra : TypeModel
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_TRAIN_TYPE;
                         break;
                     case 11002:
-                        oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_GOLD_NOT_ENOUGH;
+                        oval = the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorBackgroundMismatch;
                         break;
                     case 11003:
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_INVALID_TOKEN_2;
@@ -796,7 +796,7 @@ public sealed class AlvoTra : TypeModel
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_REVERSION_CARD;
                         break;
                     case 16001:
-                        oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_CANT_USE;
+                        oval = the_nine_messages_result.E_PROTO_RESULT.MunderNestNetDataError;
                         break;
                     case 16002:
                         oval = the_nine_messages_result.E_PROTO_RESULT.RESULT_ITEM_NUM;

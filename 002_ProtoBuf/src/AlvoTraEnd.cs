@@ -52,7 +52,7 @@ public sealed partial class AlvoTra : TypeModel
                         case 0: result = E_PROTO_RESULT.RESULT_OK; break;
                         case 1: result = E_PROTO_RESULT.RESULT_RECONNECTOK_LOGIN; break;
                         case 2: result = E_PROTO_RESULT.RESULT_RECONNECTFAIL; break;
-                        case 3: result = E_PROTO_RESULT.RESULT_FAIL; break;
+                        case 3: result = E_PROTO_RESULT.FpstateBad100; break;
                         case 4: result = E_PROTO_RESULT.RESULT_VERIFYFAIL; break;
                         case 5: result = E_PROTO_RESULT.RESULT_CLOSE; break;
                         case 6: result = E_PROTO_RESULT.RESULT_TIMEOUT; break;
@@ -202,7 +202,7 @@ public sealed partial class AlvoTra : TypeModel
                         case 10503: result = E_PROTO_RESULT.RESULT_DAILY_QUESTION_NOT_CURRENT; break;
                         case 11001: result = E_PROTO_RESULT.RESULT_GUILD_ALREADY_SENT_APPLY; break;
                         case 11002: result = E_PROTO_RESULT.RESULT_GUILD_APPLY_FULL; break;
-                        case 11003: result = E_PROTO_RESULT.RESULT_GUILD_NOT_EXIST; break;
+                        case 11003: result = E_PROTO_RESULT.MheroProfileErrorTrophyHasBeenSet; break;
                         case 11004: result = E_PROTO_RESULT.RESULT_GUILD_NOT_EXIST_APPLY; break;
                         case 11005: result = E_PROTO_RESULT.RESULT_GUILD_CREATE_NEED_LEVEL; break;
                         case 11006: result = E_PROTO_RESULT.RESULT_GUILD_JION_NEED_LEVEL; break;
@@ -215,12 +215,12 @@ public sealed partial class AlvoTra : TypeModel
                         case 11503: result = E_PROTO_RESULT.RESULT_GUILD_ALREADY_IN_SELF; break;
                         case 11504: result = E_PROTO_RESULT.RESULT_GUILD_NOT_IN_OTHER; break;
                         case 11505: result = E_PROTO_RESULT.RESULT_GUILD_POST_NO_PERMISSION; break;
-                        case 11506: result = E_PROTO_RESULT.RESULT_GUILD_NO_PERMISSION; break;
+                        case 11506: result = E_PROTO_RESULT.MnoOfflinePvpmanUseDefault; break;
                         case 11507: result = E_PROTO_RESULT.RESULT_GUILD_NOT_MYSELF; break;
                         case 11508: result = E_PROTO_RESULT.RESULT_GUILD_MEMBER_CORRECT; break;
                         case 11509: result = E_PROTO_RESULT.RESULT_GUILD_NOT_SIGN_INTERVAL; break;
                         case 11510: result = E_PROTO_RESULT.RESULT_GUILD_ACTIVITY_APPLYED; break;
-                        case 12001: result = E_PROTO_RESULT.RESULT_FRIEND_SEND_MAX; break;
+                        case 12001: result = E_PROTO_RESULT.MsoulqueenNotFound; break;
                         case 12002: result = E_PROTO_RESULT.RESULT_FRIEND_SEND_INTERVAL; break;
                         case 12003: result = E_PROTO_RESULT.RESULT_FRIEND_MAX; break;
                         case 12004: result = E_PROTO_RESULT.RESULT_FRIEND_REQUEST_MAX; break;
@@ -292,7 +292,7 @@ public sealed partial class AlvoTra : TypeModel
                         case 15026: result = E_PROTO_RESULT.RESULT_NOT_OWN_DEFENDER; break;
                         case 15027: result = E_PROTO_RESULT.RESULT_ACTIVITY_SIGNUP_OWN_OCCUPIED; break;
                         case 15028: result = E_PROTO_RESULT.RESULT_ACTIVITY_SIGNUP_NOT_OCCUPIED; break;
-                        case 15501: result = E_PROTO_RESULT.RESULT_TEAM_FULL; break;
+                        case 15501: result = E_PROTO_RESULT.MdeepRoadNetDataError; break;
                         case 15502: result = E_PROTO_RESULT.RESULT_TEAM_NOT_CAPTAIN; break;
                         case 15503: result = E_PROTO_RESULT.RESULT_TEAM_NOT_OFFLINE_SIZE; break;
                         case 15504: result = E_PROTO_RESULT.RESULT_TEAM_NOT_OFFLINE; break;

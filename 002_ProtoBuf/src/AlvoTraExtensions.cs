@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // exactly one varint. A case that writes nothing or writes twice would leave field 16
             // malformed. Tag 16 with wire type Varint is the key (16 << 3) | 0 = 128, which as a
             // varint takes two bytes: 0x80 0x01.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
             // Each result name maps to a fixed number written on the wire. That number comes from
             // this table, not from the enum's own numeric value. Renumbering the enum does not
             // change the wire output, but changing a number here does, and every reader of this
@@ -914,7 +914,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             // Tag 17 with wire type Varint is (17 << 3) | 0 = 136, which encodes as the two bytes
             // 0x88 0x01. Fields go out in ascending number order, 16 and then 17, followed by the
             // extension data.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, b);
             // The value is written as a plain, not zigzag, 64-bit varint. A non-negative time of
             // up to 127 takes one byte. A negative value always takes ten bytes, because the
             // varint carries the full two's-complement form.

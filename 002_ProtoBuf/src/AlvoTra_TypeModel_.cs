@@ -17,7 +17,7 @@ public sealed partial class AlvoTra : TypeModel
             int tmp = val.buy_tid;
             // Field 16 costs a two-byte header: (16 << 3) | 0 = 128, which needs two varint bytes,
             // while fields 1 to 15 fit in one.
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             // This is a plain int32 varint, so a negative value is sign-extended and takes 10
             // bytes. For example, -1 is ten bytes where 1 is one.
             ProtoWriter.WriteInt32(tmp, writer);
@@ -104,14 +104,14 @@ public sealed partial class AlvoTra : TypeModel
         if (val.tidSpecified)
         {
             int tmp = val.tid;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
         if (val.evolution_countSpecified)
         {
             int tmp = val.evolution_count;
             // Field 17 header: (17 << 3) | 0 = 136, two bytes.
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
         ProtoWriter.AppendExtensionData(val, writer);
@@ -187,7 +187,7 @@ public sealed partial class AlvoTra : TypeModel
         if (val.tidSpecified)
         {
             int tmp = val.tid;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
         ProtoWriter.AppendExtensionData(val, writer);
@@ -269,7 +269,7 @@ public sealed partial class AlvoTra : TypeModel
         if (val.equip_item_slotSpecified)
         {
             int tmp = val.equip_item_slot;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
         if (val.jewel_item_uidSpecified)

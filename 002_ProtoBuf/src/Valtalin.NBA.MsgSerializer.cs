@@ -2,7 +2,7 @@
 /// Hand-written protobuf-net deserializer. The Read overloads decode one message type each from a
 /// ProtoReader positioned inside that message.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Decodes one ResReinforceEquipItem. A non-null instance is merged into, and a null one is
     /// created on demand, so the caller always gets a non-null result. Field numbers here must
@@ -85,7 +85,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                     value = the_nine_messages_result.E_PROTO_RESULT.SYSTEM_ERROR;
                     break;
                 case 1:
-                    value = the_nine_messages_result.E_PROTO_RESULT.OK;
+                    value = the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10;
                     break;
                 case 2:
                     value = the_nine_messages_result.E_PROTO_RESULT.REQUEST_COMPLETE;
@@ -100,7 +100,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                     value = the_nine_messages_result.E_PROTO_RESULT.UNSUPPORTED_OPERATION;
                     break;
                 case 6:
-                    value = the_nine_messages_result.E_PROTO_RESULT.INVALID_PARAMETER;
+                    value = the_nine_messages_result.E_PROTO_RESULT.FperrorDataType2001;
                     break;
                 case 7:
                     value = the_nine_messages_result.E_PROTO_RESULT.INVALID_SESSION_KEY;
@@ -193,7 +193,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                     value = the_nine_messages_result.E_PROTO_RESULT.INVALID_AP_TYPE;
                     break;
                 case 2002:
-                    value = the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_AP;
+                    value = the_nine_messages_result.E_PROTO_RESULT.MerrorStoreItemAlreadyMerged;
                     break;
                 case 2003:
                     value = the_nine_messages_result.E_PROTO_RESULT.EXCEEDED_MAX_AP;
@@ -340,10 +340,10 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                     value = the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_ZENY;
                     break;
                 case 3008:
-                    value = the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_CASH;
+                    value = the_nine_messages_result.E_PROTO_RESULT.MreqCharterStarScoreNotMeet;
                     break;
                 case 3009:
-                    value = the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_FRIEND_POINT;
+                    value = the_nine_messages_result.E_PROTO_RESULT.MbattleNotFound;
                     break;
                 case 3010:
                     value = the_nine_messages_result.E_PROTO_RESULT.NOT_ENOUGH_PVP_MEDAL;
@@ -535,7 +535,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                     value = the_nine_messages_result.E_PROTO_RESULT.NO_REMAIN_CLAN_BOSS_COUNT;
                     break;
                 case 11001:
-                    value = the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_RAID;
+                    value = the_nine_messages_result.E_PROTO_RESULT.MheroProfileErrorTitleCanNotSet;
                     break;
                 case 11002:
                     value = the_nine_messages_result.E_PROTO_RESULT.ALREADY_EXIST_RAID;

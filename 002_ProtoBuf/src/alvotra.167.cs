@@ -75,12 +75,12 @@ public sealed partial class AlvoTra : TypeModel {
                 case 6: result = the_nine_messages_result.E_PROTO_RESULT.BAD_PARAM; break;
                 case 7: result = the_nine_messages_result.E_PROTO_RESULT.PARAMS_ERROR; break;
                 case 8: result = the_nine_messages_result.E_PROTO_RESULT.SYSTEM_EXECPTION; break;
-                case 9: result = the_nine_messages_result.E_PROTO_RESULT.SYSTEM_BUSY; break;
+                case 9: result = the_nine_messages_result.E_PROTO_RESULT.FperrorUnknownProtocol666; break;
                 case 10: result = the_nine_messages_result.E_PROTO_RESULT.REQ_RULE_ERROR; break;
                 case 11: result = the_nine_messages_result.E_PROTO_RESULT.REQUEST_ERROR; break;
-                case 12: result = the_nine_messages_result.E_PROTO_RESULT.SYSTEM_ERROR; break;
+                case 12: result = the_nine_messages_result.E_PROTO_RESULT.McmdDoNothing; break;
                 case 13: result = the_nine_messages_result.E_PROTO_RESULT.BAD_SIGN; break;
-                case 14: result = the_nine_messages_result.E_PROTO_RESULT.UNKNOWN; break;
+                case 14: result = the_nine_messages_result.E_PROTO_RESULT.MaccountKickedOut; break;
                 case 101: result = the_nine_messages_result.E_PROTO_RESULT.CLIENT_SYS_REQUEST_ERROR; break;
                 case 102: result = the_nine_messages_result.E_PROTO_RESULT.CLIENT_COM_PARAMS_ERROR; break;
                 case 103: result = the_nine_messages_result.E_PROTO_RESULT.CLIENT_SYS_SYSTEM_ERROR; break;

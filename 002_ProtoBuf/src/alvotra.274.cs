@@ -2,7 +2,7 @@
 /// Serializer model with one write method per message type. Methods are chosen by overload on the
 /// message type.
 /// </summary>
-public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
+public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes the reply fields in ascending field order: the result as 16, the experience as 17 and
     /// the money as 18, followed by any carried extension data. Each optional field is skipped when
@@ -23,7 +23,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
             // The field header goes out before the value. Field 16 with varint wire type gives the
             // tag (16 << 3) | 0 = 128, which encodes as two bytes (0x80 0x01). Numbers from 16
             // upward always cost two tag bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
             // The wire number for each result comes from this table, not from the enum's own
             // numeric value. Reordering or renumbering the C# enum does not change the output, but
             // every new member needs its own case here or it will throw. The numbers are not
@@ -369,7 +369,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
                 case (int) the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_COUPON_BUY_ITEM:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 4019, b);
                     break;
-                case (int) the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_COUPON_NOT_ENOUGH:
+                case (int) the_nine_messages_result.E_PROTO_RESULT.MtriggerAoeDeadOnBuff:
                     ProtoBuf.ProtoWriter.WriteInt32((int) 4020, b);
                     break;
                 case (int) the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_COUPON_CAN_NOT_BUY_FORSEND:
@@ -888,7 +888,7 @@ public sealed class AlvoTra : ProtoBuf.Meta.TypeModel {
             long a0 = a.exp;
             // Field 17 is a varint. With WriteInt64, a negative amount is sign-extended and takes
             // ten bytes on the wire, while small positive amounts take one or two.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt64(a0, b);
         }
         // Money has no specified flag. A null reference is the only thing that leaves field 18

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Serializer model that decodes ST_ResGameDataKeyUpdate from the protobuf wire format without
 /// reflection.
 /// </summary>
-public sealed class AlvoTra : TypeModel
+public sealed partial class AlvoTra : TypeModel
 {
 	private static the_nine_messages_operation.ST_ResGameDataKeyUpdate Read(the_nine_messages_operation.ST_ResGameDataKeyUpdate _object, ProtoReader reader)
 	{

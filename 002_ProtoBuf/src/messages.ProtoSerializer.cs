@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : TypeModel
       // header takes two bytes on the wire (0x80 0x01). It is written once, before the switch, and
       // every case below writes only the value. A new case must not write its own header, or the
       // field would appear twice.
-      ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
       // Each member is mapped to its wire number by an explicit case, not by casting the enum to
       // int. The numbers sent therefore come only from this table. Reordering or renumbering the
       // C# enum does not change them, but editing a case here does. The numbers fall into blocks
@@ -50,7 +50,7 @@ public sealed partial class AlvoTra : TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.TEST_MESSAGE:
           ProtoWriter.WriteInt32(5, b);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.SYSTEM_ERROR:
+        case the_nine_messages_result.E_PROTO_RESULT.FperrorDataType2001:
           ProtoWriter.WriteInt32(6, b);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.SYNC_ERROR:
@@ -327,7 +327,7 @@ public sealed partial class AlvoTra : TypeModel
         case the_nine_messages_result.E_PROTO_RESULT.GGC_RESERVE_1:
           ProtoWriter.WriteInt32(3015, b);
           break;
-        case the_nine_messages_result.E_PROTO_RESULT.EQUIP_NOT_EXIST:
+        case the_nine_messages_result.E_PROTO_RESULT.MbuffStunMovemodelControlRandom:
           ProtoWriter.WriteInt32(4001, b);
           break;
         case the_nine_messages_result.E_PROTO_RESULT.EQUIP_NOT_OWNER:

@@ -9,7 +9,7 @@ using the_nine_messages_game_item;
 /// fields in ascending field-number order and then any kept unknown fields, and a Read that accepts
 /// fields in any order.
 /// </summary>
-public sealed class AlvoTra : TypeModel {
+public sealed partial class AlvoTra : TypeModel {
     /// <summary>
     /// Field numbers 16 and up need a two-byte tag. For example, field 16 as varint gives (16
     /// &lt;&lt; 3) | 0 = 128, which encodes as 0x80 0x01. Renumbering these fields changes the wire
@@ -25,7 +25,7 @@ public sealed class AlvoTra : TypeModel {
         // wire rather than sent as 0. Negative int32 values still encode as ten-byte varints.
         if (instance.keySpecified) {
             int nValue = instance.key;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.valueSpecified) {
@@ -104,7 +104,7 @@ public sealed class AlvoTra : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(MapEquipJewelEntry), instance.GetType());
         if (instance.keySpecified) {
             int nValue = instance.key;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.valueSpecified) {
@@ -170,17 +170,17 @@ public sealed class AlvoTra : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PbufConsumeItem), instance.GetType());
         if (instance.tidSpecified) {
             int nValue = instance.tid;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.numSpecified) {
             int nValue = instance.num;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.expSpecified) {
             int nValue = instance.exp;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -271,22 +271,22 @@ public sealed class AlvoTra : TypeModel {
         }
         if (instance.tidSpecified) {
             int nValue = instance.tid;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.levelSpecified) {
             int nValue = instance.level;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.expSpecified) {
             int nValue = instance.exp;
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.equippedSpecified) {
             int nValue = instance.equipped;
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -402,17 +402,17 @@ public sealed class AlvoTra : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PbufItemOpt), instance.GetType());
         if (instance.option_active_typeSpecified) {
             int nValue = instance.option_active_type;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.option_typeSpecified) {
             int nValue = instance.option_type;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.option_type_valueSpecified) {
             int nValue = instance.option_type_value;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.option_ablility_valueSpecified) {
@@ -513,7 +513,7 @@ public sealed class AlvoTra : TypeModel {
         }
         if (instance.tidSpecified) {
             int nValue = instance.tid;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         // A non-null main option is always written, even if it has no set fields. In that case it
@@ -645,12 +645,12 @@ public sealed class AlvoTra : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(PbufMaterial), instance.GetType());
         if (instance.tidSpecified) {
             int nValue = instance.tid;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         if (instance.countSpecified) {
             int nValue = instance.count;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -707,7 +707,7 @@ public sealed class AlvoTra : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(ReqBuyComposeItem), instance.GetType());
         if (instance.buy_tidSpecified) {
             int nValue = instance.buy_tid;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
@@ -754,7 +754,7 @@ public sealed class AlvoTra : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(ReqBuyEvolutionItem), instance.GetType());
         if (instance.buy_tidSpecified) {
             int nValue = instance.buy_tid;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nValue, writer);
         }
         ProtoWriter.AppendExtensionData((IExtensible)instance, writer);

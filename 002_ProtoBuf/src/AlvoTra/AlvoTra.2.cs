@@ -1,6 +1,4 @@
 #pragma warning disable CS0612, CS0618, CS1591, CS3021
-namespace AlvoTra
-{
   using global::System;
   using global::System.Text;
   using global::System.Collections.Generic;
@@ -40,6 +38,5 @@ namespace AlvoTra
           return obj;
         }
     }
-}
 
 #pragma warning restore CS0612, CS0618, CS1591, CS3021

@@ -3,7 +3,6 @@
 #pragma warning disable CS3021
 #pragma warning disable IDE1006
 
-namespace AlvoTra {
 
     public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     {
@@ -353,7 +352,7 @@ namespace AlvoTra {
                         // reader would stay confined to the sub-message and the remaining fields
                         // of this reply would be lost or misread.
                         var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var detail = AlvoTra.AlvoTra.Read(tmp, source);
+                        var detail = Read(tmp, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // A null result from the nested read leaves any existing detail_info as it
                         // was, rather than clearing it.
@@ -386,7 +385,6 @@ namespace AlvoTra {
             return instance;
         }
     }
-}
 
 #pragma warning restore CS1591
 #pragma warning restore CS0612

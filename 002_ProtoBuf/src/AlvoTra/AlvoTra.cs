@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace AlvoTra
-{
 
     public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     {
@@ -438,6 +436,5 @@ namespace AlvoTra
     }
 }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,5 +1,3 @@
-namespace AlvoTraNamespce
-{
 	public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -31,7 +29,7 @@ namespace AlvoTraNamespce
 				// checked. Every case below must write exactly one Int32 so that this header is
 				// followed by its value. Changing the field number or wire type here changes the
 				// wire format that peers expect.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
 				// Each case maps an enum member to a fixed wire number. These numbers are part of
 				// the protocol and must not change when members are renamed or reordered. A new
 				// enum member needs its own case here, or serializing it reaches the default and
@@ -40,7 +38,7 @@ namespace AlvoTraNamespce
 				{
 					// OK goes out as 0, the only zero value in the mapping.
 					case the_nine_messages_result.E_PROTO_RESULT.OK:
-						// With WireType.Varint, 0 encodes as the single byte 0x00 after the
+						// With WireType.Variant, 0 encodes as the single byte 0x00 after the
 						// header.
 						global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 						break;
@@ -920,4 +918,3 @@ namespace AlvoTraNamespce
 			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
 		}
 	}
-}

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace the_nine_messages
-{
     public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -966,6 +964,5 @@ namespace the_nine_messages
             return instance;
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -4,8 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using the_nine_messages_game_account;
 
-namespace the_nine_messages_game
-{
     public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
     {
             /// <summary>
@@ -499,7 +497,7 @@ namespace the_nine_messages_game
                     ProtoWriter.WriteInt32((Int32)14503, dest); break;
                             case the_nine_messages_result.E_PROTO_RESULT.PROTO_GUILD_NOT_IN_HOME_SPACE:
                     ProtoWriter.WriteInt32((Int32)14504, dest); break;
-                            case the_nine_messages_result.E_PROTO_RESULT.PROTO_MAIL_BOX_FULL:
+                            case the_nine_messages_result.E_PROTO_RESULT.MminiRaidNetError:
                     ProtoWriter.WriteInt32((Int32)15001, dest); break;
                             case the_nine_messages_result.E_PROTO_RESULT.PROTO_MAIL_NOT_EXIST:
                     ProtoWriter.WriteInt32((Int32)15002, dest); break;
@@ -651,4 +649,3 @@ namespace the_nine_messages_game
 ProtoWriter.AppendExtensionData(obj, dest);
                 }
     }
-}

@@ -1,5 +1,3 @@
-namespace the_nine_messages_game_guild
-{
 
 	using global::System;
 
@@ -35,7 +33,7 @@ namespace the_nine_messages_game_guild
 				// header with no value has already reached dest, so the partly written stream must
 				// not be used. Field 16 with wire type Varint gives the tag (16 << 3) | 0 = 128,
 				// which as a varint takes two bytes (0x80 0x01).
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 				// Each enum member maps to an explicit wire number, so the wire value does not
 				// depend on the C# numeric value of the member. The numbers are grouped in ranges
 				// (0–14, 101–106, 1001–1015, 2001–2053, 3001–3015, 4001–4022, 4501–4504 and so on)
@@ -50,7 +48,7 @@ namespace the_nine_messages_game_guild
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 
-				case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_UNKNOWN:
+				case the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 
@@ -109,11 +107,11 @@ namespace the_nine_messages_game_guild
 				// The range starting at 101 contains NOT_ENOUGH_* members that are separate from
 				// the NO_* members at 2–6. The two groups are distinct wire values and must not be
 				// merged.
-				case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_INVALID_PARAM:
+				case the_nine_messages_result.E_PROTO_RESULT.McmdDontNeedResponse:
 					global::ProtoBuf.ProtoWriter.WriteInt32(101, dest);
 					break;
 
-				case the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NOT_ENOUGH_COIN:
+				case the_nine_messages_result.E_PROTO_RESULT.McmdWrongUsage:
 					global::ProtoBuf.ProtoWriter.WriteInt32(102, dest);
 					break;
 
@@ -1239,4 +1237,3 @@ namespace the_nine_messages_game_guild
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 	}
-}

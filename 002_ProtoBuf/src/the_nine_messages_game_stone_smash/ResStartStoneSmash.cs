@@ -35,8 +35,8 @@ namespace the_nine_messages_game_stone_smash
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    public bool resultSpecified { get {return this.ShouldSerializeresult();} }
-    public bool damageSpecified { get {return this.ShouldSerializedamage();} }
+    public bool resultSpecified { get; set; }
+    public bool damageSpecified { get; set; }
   }
 
 }

@@ -1,6 +1,4 @@
 #pragma warning disable 1591
-namespace Pbuf.FunSimpleUdp2
-{
 	/// <summary>
 	/// A protobuf-net TypeModel that writes PbufMailSendResult field by field with explicit writer
 	/// calls rather than through runtime reflection, so the field numbers, wire types and enum
@@ -8,7 +6,7 @@ namespace Pbuf.FunSimpleUdp2
 	/// field number or an enum mapping has to be made on both ends at once, or older peers will
 	/// misread or skip the data.
 	/// </summary>
-	public sealed class AlvoTra : global::ProtoBuf.Meta.TypeModel
+	public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
 		/// Writes one PbufMailSendResult instance to the writer. Each optional field goes out only
@@ -214,7 +212,7 @@ namespace Pbuf.FunSimpleUdp2
 					global::ProtoBuf.ProtoWriter.WriteInt32(3002, b);
 				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_CREATE_GUILD_LACK_OF_DIAMOND)
 					global::ProtoBuf.ProtoWriter.WriteInt32(3003, b);
-				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GUILD_IS_FULL)
+				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.McharterInfoNotFound)
 					global::ProtoBuf.ProtoWriter.WriteInt32(3004, b);
 				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_SEARCH_GUILD_NOT_FOUND)
 					global::ProtoBuf.ProtoWriter.WriteInt32(3005, b);
@@ -234,7 +232,7 @@ namespace Pbuf.FunSimpleUdp2
 					global::ProtoBuf.ProtoWriter.WriteInt32(3012, b);
 				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_GUILD_NOT_GUILDMASTER)
 					global::ProtoBuf.ProtoWriter.WriteInt32(3013, b);
-				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NICKNAME_ALREADY_EXIST)
+				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.MteamBattleNotInBattle)
 					global::ProtoBuf.ProtoWriter.WriteInt32(3014, b);
 				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_NICKNAME_LACK_OF_DIAMOND)
 					global::ProtoBuf.ProtoWriter.WriteInt32(3015, b);
@@ -292,7 +290,7 @@ namespace Pbuf.FunSimpleUdp2
 					global::ProtoBuf.ProtoWriter.WriteInt32(4504, b);
 				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MAIL_BAD_ITEM_FOUND)
 					global::ProtoBuf.ProtoWriter.WriteInt32(5001, b);
-				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MAIL_NOT_FOUND)
+				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.MendlessInfoNotFound)
 					global::ProtoBuf.ProtoWriter.WriteInt32(5002, b);
 				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MAIL_RECEIVEMAIL_NO_ITEM)
 					global::ProtoBuf.ProtoWriter.WriteInt32(5003, b);
@@ -318,7 +316,7 @@ namespace Pbuf.FunSimpleUdp2
 					global::ProtoBuf.ProtoWriter.WriteInt32(7007, b);
 				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MAIL_IS_STRANGER)
 					global::ProtoBuf.ProtoWriter.WriteInt32(7008, b);
-				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MAIL_IS_NOT_FRIEND)
+				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.MshopProductAlreadyWaitlist)
 					global::ProtoBuf.ProtoWriter.WriteInt32(7009, b);
 				else if (result == global::the_nine_messages_result.E_PROTO_RESULT.E_PROTO_RESULT_MAIL_IS_NOT_INTWINK)
 					global::ProtoBuf.ProtoWriter.WriteInt32(7010, b);
@@ -647,4 +645,3 @@ namespace Pbuf.FunSimpleUdp2
 			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
 		}
 	}
-}

@@ -1,6 +1,6 @@
 using System;
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     
     public sealed partial class AlvoTra : TypeModel
     {
@@ -13,7 +13,7 @@ namespace ProtoBuf.Meta
 			if (obj.GetType() != typeof(the_nine_messages_game_guild.ResGuildDisband)) ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.ResGuildDisband), obj.GetType());
 			// The header for field 16 is written before the value is checked, so an unknown code
 			// throws after the header is already in the output and the message cannot be used.
-			if(obj.resultSpecified) { the_nine_messages_result.E_PROTO_RESULT value = obj.result; ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest); switch ((int) value) {
+			if(obj.resultSpecified) { the_nine_messages_result.E_PROTO_RESULT value = obj.result; ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest); switch ((int) value) {
 				case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9: case 10: case 11: case 12: case 13: case 14:
 				case 101: case 102: case 103: case 104: case 105: case 106:
 				case 1001: case 1002: case 1003: case 1004: case 1005: case 1006: case 1007: case 1008: case 1009: case 1010: case 1011: case 1012: case 1013: case 1014: case 1015:
@@ -63,4 +63,3 @@ namespace ProtoBuf.Meta
 			if(!((extensible = obj) is null)) { ProtoWriter.AppendExtensionData(extensible, dest); }
 		}
 	}
-}

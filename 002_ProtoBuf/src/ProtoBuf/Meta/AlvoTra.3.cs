@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Reads one ResBuyRebirthItem from the protobuf stream, either filling the instance passed
@@ -976,5 +974,4 @@ namespace ProtoBuf.Meta
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

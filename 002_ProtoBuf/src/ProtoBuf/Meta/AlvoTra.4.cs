@@ -1,5 +1,3 @@
-namespace ProtoBuf.Meta
-{
 	/// <summary>Provides protobuf serialization support for a number of types that can be defined at runtime</summary>
 	public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	{
@@ -49,4 +47,3 @@ namespace ProtoBuf.Meta
 		}
 		#endregion
 	}
-}

@@ -1,6 +1,6 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
     /// <summary>
     /// Represents a type that can be used to read/write the wire protocol
     /// </summary>
@@ -136,7 +136,7 @@ namespace ProtoBuf.Meta
                             case 3012: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ROLE_GET_OTHER_ACNT; break;
                             case 3013: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ROLE_GET_WRONG_KEY; break;
                             case 3014: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ROLE_UPDATE_INCONSISTENT; break;
-                            case 3015: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_CRITICAL_ERROR; break;
+                            case 3015: result = the_nine_messages_result.E_PROTO_RESULT.MteamBattleLogNotExist; break;
                             case 4001: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_REQ_CHIP_NOT_ENOUGH; break;
                             case 4002: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_REQ_SKILL_NOT_ENOUGH; break;
                             case 4003: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_REQ_STAR_NOT_ENOUGH; break;
@@ -154,7 +154,7 @@ namespace ProtoBuf.Meta
                             case 4015: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_DELAY_COUPON_SENT; break;
                             case 4016: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_DELAY_COUPON_PART_ERROR; break;
                             case 4017: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_NO_PERMISSION; break;
-                            case 4018: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_USER_NOT_EXIST; break;
+                            case 4018: result = the_nine_messages_result.E_PROTO_RESULT.MmonsterShuffleWhenBelow30percent; break;
                             case 4019: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_BUY_VIP_VER_INVALID; break;
                             case 4020: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_BUY_VIP_PLATFORM_INVALID; break;
                             case 4021: result = the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_BUY_VIP_PKGNAME_INVALID; break;
@@ -401,4 +401,3 @@ namespace ProtoBuf.Meta
             return instance;
         }
     }
-}

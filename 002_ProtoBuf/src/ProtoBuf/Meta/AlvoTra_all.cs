@@ -1,5 +1,5 @@
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
+using ProtoBuf.Meta;
   #pragma warning disable CS1591, CS0612, CS3021, IDE1006
   public sealed partial class AlvoTra : TypeModel
   {
@@ -37,4 +37,3 @@ namespace ProtoBuf.Meta
     }
   }
   #pragma warning restore CS1591, CS0612, CS3021, IDE1006
-}

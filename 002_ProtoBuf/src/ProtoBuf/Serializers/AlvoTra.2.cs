@@ -1,9 +1,8 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 using System;
+using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace ProtoBuf.Serializers
-{
     public sealed partial class AlvoTra : TypeModel
     {
         /// <summary>
@@ -321,7 +320,7 @@ namespace ProtoBuf.Serializers
                     case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_JOIN_OWN_GUILD: ProtoWriter.WriteInt32((Int32)99901, dest); break;
                     case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_ERROR_CITY_FULL: ProtoWriter.WriteInt32((Int32)99902, dest); break;
                     case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_QUEST_UPDATE: ProtoWriter.WriteInt32((Int32)1000001, dest); break;
-                    case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_REWARD: ProtoWriter.WriteInt32((Int32)1000101, dest); break;
+                    case global::the_nine_messages_result.E_PROTO_RESULT.MitemInstanceAlreadyExistUpdateError: ProtoWriter.WriteInt32((Int32)1000101, dest); break;
                     case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PK_FAME_NOT_ENOUGH: ProtoWriter.WriteInt32((Int32)1000201, dest); break;
                     case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PK_ATTRIBUTE_POINT_NOT_ENOUGH: ProtoWriter.WriteInt32((Int32)1000202, dest); break;
                     case global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_PK_ACTIVE_POINT_NOT_ENOUGH: ProtoWriter.WriteInt32((Int32)1000203, dest); break;
@@ -371,5 +370,4 @@ namespace ProtoBuf.Serializers
             ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

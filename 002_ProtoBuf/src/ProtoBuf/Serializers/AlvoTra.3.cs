@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable 1591, 0612, 3021
-namespace ProtoBuf.Serializers
-{
     public sealed partial class AlvoTra : TypeModel
     {
         /// <summary>
@@ -73,5 +71,4 @@ namespace ProtoBuf.Serializers
             return value;
         }
     }
-}
 #pragma warning restore 1591, 0612, 3021

@@ -1,10 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using proto.cs;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Serializers
-{
     public sealed partial class AlvoTra : TypeModel
     {
         /// <summary>
@@ -214,7 +211,7 @@ namespace ProtoBuf.Serializers
                             case (int)11007: result = the_nine_messages_result.E_PROTO_RESULT.ERROR_QUERY_NEED_RETRY; break;
                             case (int)11008: result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_FULL; break;
                             case (int)11009: result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_ITEM; break;
-                            case (int)11010: result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_GEM; break;
+                            case (int)11010: result = the_nine_messages_result.E_PROTO_RESULT.MerrorGetWeekRankRewardSwitchClosed; break;
                             case (int)11501: result = the_nine_messages_result.E_PROTO_RESULT.SHOP_INVALID_CODE; break;
                             case (int)11502: result = the_nine_messages_result.E_PROTO_RESULT.SHOP_ALREADY_COMPLETE; break;
                             case (int)11503: result = the_nine_messages_result.E_PROTO_RESULT.SHOP_NOT_FIND_ORDER_ID; break;
@@ -408,5 +405,4 @@ namespace ProtoBuf.Serializers
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

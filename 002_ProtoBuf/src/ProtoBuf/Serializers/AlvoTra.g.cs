@@ -1,5 +1,3 @@
-namespace ProtoBuf.Serializers
-{
     using System;
     using ProtoBuf;
     using ProtoBuf.Meta;
@@ -12,13 +10,13 @@ namespace ProtoBuf.Serializers
     			ThrowUnexpectedSubtype(typeof(global::the_nine_messages_game_event.ResGetEventList), a.GetType());
     		if (a.resultSpecified)
     		{
-    			ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, b);
+    			ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, b);
     			switch (a.result)
     			{		
     				case global::the_nine_messages_result.E_PROTO_RESULT.AT_RESULT_NONE:
     					ProtoWriter.WriteInt32(0, b);
     					break;
-    				case global::the_nine_messages_result.E_PROTO_RESULT.RES_SUCCESS:
+    				case global::the_nine_messages_result.E_PROTO_RESULT.Fpsuccess10:
     					ProtoWriter.WriteInt32(1, b);
     					break;
     				case global::the_nine_messages_result.E_PROTO_RESULT.WRONG_VERSION:
@@ -93,13 +91,13 @@ namespace ProtoBuf.Serializers
     				case global::the_nine_messages_result.E_PROTO_RESULT.BLOCK_AUTH:
     					ProtoWriter.WriteInt32(1005, b);
     					break;
-    				case global::the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_USER:
+    				case global::the_nine_messages_result.E_PROTO_RESULT.MsuccessUpdateAgcloud1001:
     					ProtoWriter.WriteInt32(1006, b);
     					break;
-    				case global::the_nine_messages_result.E_PROTO_RESULT.USER_ALREADY_EXIST:
+    				case global::the_nine_messages_result.E_PROTO_RESULT.MerrorRefreshAgcloudQuest:
     					ProtoWriter.WriteInt32(1007, b);
     					break;
-    				case global::the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_DEVICE:
+    				case global::the_nine_messages_result.E_PROTO_RESULT.MchapterShopNotFound:
     					ProtoWriter.WriteInt32(1008, b);
     					break;
     				case global::the_nine_messages_result.E_PROTO_RESULT.NOT_EXIST_TRANSACTION_ID:
@@ -438,7 +436,7 @@ namespace ProtoBuf.Serializers
     				case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_FRIENDLINK_USER:
     					ProtoWriter.WriteInt32(8002, b);
     					break;
-    				case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_RECEIVED_REWARD:
+    				case global::the_nine_messages_result.E_PROTO_RESULT.MfiveconsStartError:
     					ProtoWriter.WriteInt32(9001, b);
     					break;
     				case global::the_nine_messages_result.E_PROTO_RESULT.ALREADY_CHECK_ATTENDANCE:
@@ -868,4 +866,3 @@ namespace ProtoBuf.Serializers
     		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)a, b);
     	}
     }	
-}

@@ -17,17 +17,22 @@ namespace velnevex.service.multicast_message {
   public partial class FunMulticastMessage : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// Only channel is required. The other five fields use nullable backing fields so the message
-    /// can tell an unsent field from one sent as false, empty or a default code.
+    /// Every field is optional. The scalar fields use nullable backing fields so the message can
+    /// tell an unsent field from one sent as false, empty or a default code.
     /// </summary>
     public FunMulticastMessage() {}
     
     private string _channel;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public string channel
     {
       get { return _channel; }
       set { _channel = value; }
+    }
+    public bool channelSpecified
+    {
+      get { return _channel != null; }
+      set { if (value == (_channel==null)) _channel = value ? this.channel : (string)null; }
     }
     private bool? _join;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"join", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -115,9 +120,9 @@ namespace velnevex.service.multicast_message {
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"error_code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public FunMulticastMessage.ErrorCode error_code
     {
-      // An unset error_code reads as EC_ALREADY_JOINED. A message carrying no error looks like
+      // An unset error_code reads as INVALID_USER. A message carrying no error looks like
       // that error unless error_codeSpecified is checked first.
-      get { return _error_code ?? FunMulticastMessage.ErrorCode.EC_ALREADY_JOINED; }
+      get { return _error_code ?? FunMulticastMessage.ErrorCode.INVALID_USER; }
       set { _error_code = value; }
     }
     /// <summary>Gets or sets whether the "error_code" value is explicitly set</summary>
@@ -131,6 +136,26 @@ namespace velnevex.service.multicast_message {
     private bool ShouldSerializeerror_code() { return error_codeSpecified; }
     private void Reseterror_code() { error_codeSpecified = false; }
     
+    private readonly global::System.Collections.Generic.List<FunMulticastChannelListMessage> _channels = new global::System.Collections.Generic.List<FunMulticastChannelListMessage>();
+    [global::ProtoBuf.ProtoMember(7, Name=@"channels", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<FunMulticastChannelListMessage> channels
+    {
+      get { return _channels; }
+    }
+  
+    private string _token;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string token
+    {
+      get { return _token ?? ""; }
+      set { _token = value; }
+    }
+    public bool tokenSpecified
+    {
+      get { return _token != null; }
+      set { if (value == (_token==null)) _token = value ? this.token : (string)null; }
+    }
+    
     [global::ProtoBuf.ProtoContract(Name=@"ErrorCode")]
     public enum ErrorCode
     {
@@ -139,14 +164,23 @@ namespace velnevex.service.multicast_message {
       /// The values start at 1 and there is no 0 member. The numbers are what travel, so existing
       /// values must keep their numbers.
       /// </summary>
-      [global::ProtoBuf.ProtoEnum(Name=@"EC_ALREADY_JOINED", Value=1)]
-      EC_ALREADY_JOINED = 1,
+      [global::ProtoBuf.ProtoEnum(Name=@"INVALID_USER", Value=1)]
+      INVALID_USER = 1,
             
-      [global::ProtoBuf.ProtoEnum(Name=@"EC_ALREADY_LEFT", Value=2)]
-      EC_ALREADY_LEFT = 2,
+      [global::ProtoBuf.ProtoEnum(Name=@"INVALID_TOKEN", Value=2)]
+      INVALID_TOKEN = 2,
             
-      [global::ProtoBuf.ProtoEnum(Name=@"EC_FULL_MEMBER", Value=3)]
-      EC_FULL_MEMBER = 3
+      [global::ProtoBuf.ProtoEnum(Name=@"ALREADY_JOINED", Value=3)]
+      ALREADY_JOINED = 3,
+            
+      [global::ProtoBuf.ProtoEnum(Name=@"NO_MEMBERSHIP", Value=4)]
+      NO_MEMBERSHIP = 4,
+            
+      [global::ProtoBuf.ProtoEnum(Name=@"NO_SUCH_CHANNEL", Value=5)]
+      NO_SUCH_CHANNEL = 5,
+            
+      [global::ProtoBuf.ProtoEnum(Name=@"CREATE_CHANNEL_FAILED", Value=6)]
+      CREATE_CHANNEL_FAILED = 6
     }
   
     /// <summary>

@@ -80,14 +80,14 @@ namespace velnevex.service.redirect_message
       [global::ProtoBuf.ProtoEnum(Name=@"OK", Value=0)]
       OK = 0,
       
-      [global::ProtoBuf.ProtoEnum(Name=@"INVALID_TOKEN", Value=1)]
-      INVALID_TOKEN = 1,
+      [global::ProtoBuf.ProtoEnum(Name=@"BAD_CONNECTOR", Value=1)]
+      BAD_CONNECTOR = 1,
       
-      [global::ProtoBuf.ProtoEnum(Name=@"EXPIRED", Value=2)]
-      EXPIRED = 2,
+      [global::ProtoBuf.ProtoEnum(Name=@"UNKNOWN_SESSION_ID", Value=2)]
+      UNKNOWN_SESSION_ID = 2,
       
-      [global::ProtoBuf.ProtoEnum(Name=@"AUTH_FAILED", Value=3)]
-      AUTH_FAILED = 3
+      [global::ProtoBuf.ProtoEnum(Name=@"SERVER_ERROR", Value=3)]
+      SERVER_ERROR = 3
     }
   
   }
