@@ -3,6 +3,51 @@ using ProtoBuf.Meta;
 
 public sealed partial class AlvoTra : TypeModel
 {
+    private static void Write(the_nine_messages_game_cheat.ReqChallengeDummyData obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_cheat.ReqChallengeDummyData)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_cheat.ReqChallengeDummyData), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_cheat.ReqChallengeDummyData Read(the_nine_messages_game_cheat.ReqChallengeDummyData obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_cheat.ReqChallengeDummyData created = new the_nine_messages_game_cheat.ReqChallengeDummyData(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_cheat.ReqChallengeDummyData created = new the_nine_messages_game_cheat.ReqChallengeDummyData(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_cheat.ReqCreateTestUser obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_cheat.ReqCreateTestUser)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_cheat.ReqCreateTestUser), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_cheat.ReqCreateTestUser Read(the_nine_messages_game_cheat.ReqCreateTestUser obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_cheat.ReqCreateTestUser created = new the_nine_messages_game_cheat.ReqCreateTestUser(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_cheat.ReqCreateTestUser created = new the_nine_messages_game_cheat.ReqCreateTestUser(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_cheat.ReqGMCommand obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_cheat.ReqGMCommand)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_cheat.ReqGMCommand), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_cheat.ReqGMCommand Read(the_nine_messages_game_cheat.ReqGMCommand obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_cheat.ReqGMCommand created = new the_nine_messages_game_cheat.ReqGMCommand(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_cheat.ReqGMCommand created = new the_nine_messages_game_cheat.ReqGMCommand(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
     /// <summary>
     /// Serializes a result-only reply. The one optional field is written as protobuf field 16
     /// (varint), followed by any extension data the instance carries.

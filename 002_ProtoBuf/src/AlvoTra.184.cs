@@ -5,6 +5,175 @@ using System.Runtime.CompilerServices;
 
 public sealed partial class AlvoTra : TypeModel
 {
+    private static void Write(the_nine_messages_game_guild.PbufGuildMember obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_guild.PbufGuildMember)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.PbufGuildMember), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_guild.PbufGuildMember Read(the_nine_messages_game_guild.PbufGuildMember obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_guild.PbufGuildMember created = new the_nine_messages_game_guild.PbufGuildMember(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_guild.PbufGuildMember created = new the_nine_messages_game_guild.PbufGuildMember(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_guild.PbufWaitForJoinGuildIInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_guild.PbufWaitForJoinGuildIInfo)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.PbufWaitForJoinGuildIInfo), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_guild.PbufWaitForJoinGuildIInfo Read(the_nine_messages_game_guild.PbufWaitForJoinGuildIInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_guild.PbufWaitForJoinGuildIInfo created = new the_nine_messages_game_guild.PbufWaitForJoinGuildIInfo(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_guild.PbufWaitForJoinGuildIInfo created = new the_nine_messages_game_guild.PbufWaitForJoinGuildIInfo(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_guild.ReqApproveJoinGuild obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_guild.ReqApproveJoinGuild)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.ReqApproveJoinGuild), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_guild.ReqApproveJoinGuild Read(the_nine_messages_game_guild.ReqApproveJoinGuild obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_guild.ReqApproveJoinGuild created = new the_nine_messages_game_guild.ReqApproveJoinGuild(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_guild.ReqApproveJoinGuild created = new the_nine_messages_game_guild.ReqApproveJoinGuild(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_guild.ReqCancelJoinGuild obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_guild.ReqCancelJoinGuild)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.ReqCancelJoinGuild), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_guild.ReqCancelJoinGuild Read(the_nine_messages_game_guild.ReqCancelJoinGuild obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_guild.ReqCancelJoinGuild created = new the_nine_messages_game_guild.ReqCancelJoinGuild(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_guild.ReqCancelJoinGuild created = new the_nine_messages_game_guild.ReqCancelJoinGuild(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_guild.ReqChangeGuildEmblem obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_guild.ReqChangeGuildEmblem)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.ReqChangeGuildEmblem), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_guild.ReqChangeGuildEmblem Read(the_nine_messages_game_guild.ReqChangeGuildEmblem obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_guild.ReqChangeGuildEmblem created = new the_nine_messages_game_guild.ReqChangeGuildEmblem(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_guild.ReqChangeGuildEmblem created = new the_nine_messages_game_guild.ReqChangeGuildEmblem(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_guild.ReqChangeGuildJoinType obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_guild.ReqChangeGuildJoinType)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.ReqChangeGuildJoinType), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_guild.ReqChangeGuildJoinType Read(the_nine_messages_game_guild.ReqChangeGuildJoinType obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_guild.ReqChangeGuildJoinType created = new the_nine_messages_game_guild.ReqChangeGuildJoinType(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_guild.ReqChangeGuildJoinType created = new the_nine_messages_game_guild.ReqChangeGuildJoinType(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_guild.ReqChangeGuildName obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_guild.ReqChangeGuildName)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.ReqChangeGuildName), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_guild.ReqChangeGuildName Read(the_nine_messages_game_guild.ReqChangeGuildName obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_guild.ReqChangeGuildName created = new the_nine_messages_game_guild.ReqChangeGuildName(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_guild.ReqChangeGuildName created = new the_nine_messages_game_guild.ReqChangeGuildName(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_guild.ReqChangeGuildNotice obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_guild.ReqChangeGuildNotice)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.ReqChangeGuildNotice), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_guild.ReqChangeGuildNotice Read(the_nine_messages_game_guild.ReqChangeGuildNotice obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_guild.ReqChangeGuildNotice created = new the_nine_messages_game_guild.ReqChangeGuildNotice(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_guild.ReqChangeGuildNotice created = new the_nine_messages_game_guild.ReqChangeGuildNotice(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_guild.ReqChangeGuildOpen obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_guild.ReqChangeGuildOpen)) { ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.ReqChangeGuildOpen), obj.GetType()); return; }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static the_nine_messages_game_guild.ReqChangeGuildOpen Read(the_nine_messages_game_guild.ReqChangeGuildOpen obj, ProtoBuf.ProtoReader reader)
+    {
+        for (int num; (num = reader.ReadFieldHeader()) > 0;)
+        {
+            if (obj == null) { the_nine_messages_game_guild.ReqChangeGuildOpen created = new the_nine_messages_game_guild.ReqChangeGuildOpen(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) { the_nine_messages_game_guild.ReqChangeGuildOpen created = new the_nine_messages_game_guild.ReqChangeGuildOpen(); ProtoBuf.ProtoReader.NoteObject(created, reader); obj = created; }
+        return obj;
+    }
+    private static void Write(the_nine_messages_game_guild.ReqCreateGuild obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(the_nine_messages_game_guild.ReqCreateGuild)) ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.ReqCreateGuild), obj.GetType());
+        if (obj.nameSpecified && obj.name != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
+        }
+        if (obj.noticeSpecified && obj.notice != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.notice, writer);
+        }
+        if (obj.emblemSpecified)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.emblem, writer);
+        }
+        if (obj.join_typeSpecified)
+        {
+            the_nine_define.E_GUILD_JOIN_TYPE join_type = obj.join_type;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
+            switch ((int)join_type)
+            {
+                case 0: case 1: case 2:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)join_type, writer);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, join_type);
+                    break;
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
     /// <summary>
     /// Builds the instance lazily, so a caller may pass null and still get an object back, even
     /// from an empty payload. Fields may arrive in any order and may repeat; for a repeated field

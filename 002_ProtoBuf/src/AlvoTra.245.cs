@@ -367,4 +367,338 @@ if (pbufMoney != null)
 // Extension data is written last, after every known field. The cast to IExtensible requires
 // ResSellJewelItem to implement that interface. Otherwise the cast throws, after all the fields
 // above have already been written.
-ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer); }}
+ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer); }
+private static the_nine_messages_game_item.ResSellJewelItem Read(the_nine_messages_game_item.ResSellJewelItem instance, ProtoBuf.ProtoReader source)
+{
+	int num;
+	while ((num = source.ReadFieldHeader()) > 0)
+	{
+		if (instance == null)
+		{
+			instance = new the_nine_messages_game_item.ResSellJewelItem();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
+		}
+		switch (num)
+		{
+			case 1:
+			{
+				global::System.Collections.Generic.List<string> list = instance.sell_item_uid;
+				int field = source.FieldNumber;
+				do list.Add(source.ReadString()); while (source.TryReadFieldHeader(field));
+				break;
+			}
+			case 16:
+			{
+				the_nine_messages_result.E_PROTO_RESULT code = default(the_nine_messages_result.E_PROTO_RESULT);
+				int value = source.ReadInt32();
+				switch (value)
+				{
+					case 0: code = the_nine_messages_result.E_PROTO_RESULT.PR_OK; break;
+					case 1: code = the_nine_messages_result.E_PROTO_RESULT.PR_FAILED; break;
+					case 2: code = the_nine_messages_result.E_PROTO_RESULT.PR_PERFORMING; break;
+					case 3: code = the_nine_messages_result.E_PROTO_RESULT.PR_CANCEL; break;
+					case 4: code = the_nine_messages_result.E_PROTO_RESULT.PR_WARN_NOT_ALLOW_REPEAT; break;
+					case 5: code = the_nine_messages_result.E_PROTO_RESULT.PR_WARN_PLAYER_NOT_EXIST; break;
+					case 6: code = the_nine_messages_result.E_PROTO_RESULT.PR_WARN_NOT_ENOUGH_FRIEND; break;
+					case 7: code = the_nine_messages_result.E_PROTO_RESULT.PR_REQ_INPUT_TOO_SHORT; break;
+					case 8: code = the_nine_messages_result.E_PROTO_RESULT.PR_REQ_INPUT_TOO_LONG; break;
+					case 9: code = the_nine_messages_result.E_PROTO_RESULT.PR_REQ_INPUT_CONTAIN_SPECIAL; break;
+					case 10: code = the_nine_messages_result.E_PROTO_RESULT.PR_REQ_INPUT_EMPTY; break;
+					case 11: code = the_nine_messages_result.E_PROTO_RESULT.PR_REQ_NOT_INTERNET; break;
+					case 12: code = the_nine_messages_result.E_PROTO_RESULT.PR_NONCE_UNINIT; break;
+					case 13: code = the_nine_messages_result.E_PROTO_RESULT.PR_IGNORE_REQ_BY_LOCK; break;
+					case 14: code = the_nine_messages_result.E_PROTO_RESULT.PR_SCENE_INVALID_NAME; break;
+					case 101: code = the_nine_messages_result.E_PROTO_RESULT.PR_GATE_SERVER_LATER; break;
+					case 102: code = the_nine_messages_result.E_PROTO_RESULT.PR_GATE_SERVER_BUSY; break;
+					case 103: code = the_nine_messages_result.E_PROTO_RESULT.PR_GATE_CONN_DISCONNECT; break;
+					case 104: code = the_nine_messages_result.E_PROTO_RESULT.PR_GATE_CONN_RESET; break;
+					case 105: code = the_nine_messages_result.E_PROTO_RESULT.PR_GATE_CONN_FAILED; break;
+					case 106: code = the_nine_messages_result.E_PROTO_RESULT.PR_GATE_CONN_UNEXIST_PLAYER; break;
+					case 1001: code = the_nine_messages_result.E_PROTO_RESULT.PR_ACTIVE_OVERDUE; break;
+					case 1002: code = the_nine_messages_result.E_PROTO_RESULT.PR_ACTIVE_COMMIT; break;
+					case 1003: code = the_nine_messages_result.E_PROTO_RESULT.PR_ACTIVE_PACK_FULL; break;
+					case 1004: code = the_nine_messages_result.E_PROTO_RESULT.PR_ACTIVE_PARA_INVALID; break;
+					case 1005: code = the_nine_messages_result.E_PROTO_RESULT.PR_ACTIVE_EXCHANGE_LIMIT_GET_REWARD; break;
+					case 1006: code = the_nine_messages_result.E_PROTO_RESULT.PR_ACTIVE_ITEM_COUNT_NOT_ENOUGH; break;
+					case 1007: code = the_nine_messages_result.E_PROTO_RESULT.PR_SINGIN_ALREADY_GET_REWARD; break;
+					case 1008: code = the_nine_messages_result.E_PROTO_RESULT.PR_SINGIN_WRONG_PARA; break;
+					case 1009: code = the_nine_messages_result.E_PROTO_RESULT.PR_GETITEM_ALREADY_GET_REWARD; break;
+					case 1010: code = the_nine_messages_result.E_PROTO_RESULT.PR_GETITEM_WRONG_GET_STEP; break;
+					case 1011: code = the_nine_messages_result.E_PROTO_RESULT.PR_GETITEM_LOOT_GROUP_NULL; break;
+					case 1012: code = the_nine_messages_result.E_PROTO_RESULT.PR_ACTIVE_WRONG_START_TIME; break;
+					case 1013: code = the_nine_messages_result.E_PROTO_RESULT.PR_EXCHANGE_ALREADY_USE; break;
+					case 1014: code = the_nine_messages_result.E_PROTO_RESULT.PR_ACTIVE_WRONG_PARA; break;
+					case 1015: code = the_nine_messages_result.E_PROTO_RESULT.PR_ACTIVE_CONSUME_BEYOND; break;
+					case 2001: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_PARA_INVALID; break;
+					case 2002: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_ITM_CNT_OVERFLOW; break;
+					case 2003: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_HAS_REWARD; break;
+					case 2004: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_RECV_COUNT_TOO_MUCH; break;
+					case 2005: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_OVER_DEAD_TIME; break;
+					case 2006: code = the_nine_messages_result.E_PROTO_RESULT.PR_SEND_EMAIL_PACK_FULL; break;
+					case 2007: code = the_nine_messages_result.E_PROTO_RESULT.PR_NOT_HAS_REWARD; break;
+					case 2008: code = the_nine_messages_result.E_PROTO_RESULT.PR_HAS_GOT_REWARD; break;
+					case 2009: code = the_nine_messages_result.E_PROTO_RESULT.PR_ITEM_NUM_ERROR; break;
+					case 2010: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_EXCEED_MAX; break;
+					case 2011: code = the_nine_messages_result.E_PROTO_RESULT.PR_EAMIL_EXPIRE; break;
+					case 2012: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_CONTENT_EMPTY; break;
+					case 2013: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_CONTENT_EXCEED_MAX; break;
+					case 2014: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_TITLE_EMPTY; break;
+					case 2015: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_TITLE_EXCEED_MAX; break;
+					case 2016: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_SERIAL_FITER; break;
+					case 2017: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_NOT_ACCEPT_EMAIL; break;
+					case 2018: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_GOT_REWARD; break;
+					case 2019: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_SAME_REWARD_EXIST; break;
+					case 2020: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_REWARD_INVALID; break;
+					case 2021: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_REWARD_NOT_MATCH; break;
+					case 2022: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_SERIAL_NOT_EXIST; break;
+					case 2023: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_MONEY_LIMIT_WARN; break;
+					case 2024: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_ITEM_LIMIT_WARN; break;
+					case 2025: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_ACCPET_MONEY_LIMIT_WARN; break;
+					case 2026: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_ACCPET_ITEM_LIMIT_WARN; break;
+					case 2027: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_EXCHANGE_TIME_OVER; break;
+					case 2028: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_EXCHANGE_ITEM_NOT_ENOUGH; break;
+					case 2029: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_EXCHANGE_ITEM_CO; break;
+					case 2030: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_EXCHANGE_ITEM_PACK_FULL; break;
+					case 2031: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_VIP_LIMIT_WARN; break;
+					case 2032: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_GET_VIP_LMT_WARN; break;
+					case 2033: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_EXCHANGE_EXCEPTION; break;
+					case 2034: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_VIP2_LIMIT_WARN; break;
+					case 2045: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_GET_VIP2_LMT_WARN; break;
+					case 2046: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_EXCHANGE_EXCEPTION2; break;
+					case 2047: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_LEVEL_LIMIT_WARN; break;
+					case 2048: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_GET_LEVEL_LIMIT_WARN; break;
+					case 2049: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_EXCHANGE_EXCEPTION3; break;
+					case 2050: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_UID_LIMIT_WARN; break;
+					case 2051: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_GET_UID_LMT_WARN; break;
+					case 2052: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_EXCHANGE_EXCEPTION4; break;
+					case 2053: code = the_nine_messages_result.E_PROTO_RESULT.PR_EMAIL_UID_LIMIT_WARN2; break;
+					case 3001: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_BUY_ITM_CNT_INVALID; break;
+					case 3002: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_ADD_ITM_CNT_INVALID; break;
+					case 3003: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_LMT_ITM_CLSE; break;
+					case 3004: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_SEC_PASSWD_CLSE; break;
+					case 3005: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_LMT_ITM_CFG_ERROR; break;
+					case 3006: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_NEW_BUFF_INVALID; break;
+					case 3007: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_ITM_LIMIT; break;
+					case 3008: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_LMT_ITM_LIMIT; break;
+					case 3009: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_SHOP_ID_INVALID; break;
+					case 3010: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_INITIATIVE_ADD_MONEY_CLSE; break;
+					case 3011: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_ITM_UID_INVALID; break;
+					case 3012: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_BUY_MONEY_INVALID; break;
+					case 3013: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_ITEM_BUY_UNLIMIT; break;
+					case 3014: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_GET_VIPBOX_TIME_ERROR; break;
+					case 3015: code = the_nine_messages_result.E_PROTO_RESULT.PR_MALL_GET_PERBOX_COUNT_ERROR; break;
+					case 4001: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_ADD_FRI_HERSELF; break;
+					case 4002: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_ADD_FRI_ALREADE; break;
+					case 4003: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_BLACK_LIMIT_WARN; break;
+					case 4004: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_TARGET_BE_BLOCK; break;
+					case 4005: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_HASH_BE_BLOCK; break;
+					case 4006: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_RESEND_ADD_FRI; break;
+					case 4007: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_ADD_FRI_SEND_EMAIL; break;
+					case 4008: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_DELETE_FRIEND; break;
+					case 4009: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_OFFLINE; break;
+					case 4010: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_SEND_GIFT_OUT_TIME; break;
+					case 4011: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_SEND_GIFT_REPEAT; break;
+					case 4012: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_SEND_GIFT_LIMIT; break;
+					case 4013: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_SEND_GIFT_FRI_LIMIT; break;
+					case 4014: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_BE_BLOCK_PAYATTENTION_WARN; break;
+					case 4015: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_BE_BLOCK_ADDFRIEND_WARN; break;
+					case 4016: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_BE_BLOCK_APPLY_GUILD_WARN; break;
+					case 4017: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_BE_BLOCK_INVITE_GUILD_WARN; break;
+					case 4018: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_BE_BLOCK_CHAT_WARN; break;
+					case 4019: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_BE_BLOCK_WHISPER_WARN; break;
+					case 4020: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_BE_BLOCK_PARTY_WARN; break;
+					case 4021: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_BE_BLOCK_TURNTABLE_WARN; break;
+					case 4022: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOCIAL_BE_BLOCK_TEAM_WARN; break;
+					case 4501: code = the_nine_messages_result.E_PROTO_RESULT.PR_GUILD_CREATE_NAME_LEGAL; break;
+					case 4502: code = the_nine_messages_result.E_PROTO_RESULT.PR_GUILD_CREATE_NAME_ILLEGAl; break;
+					case 4503: code = the_nine_messages_result.E_PROTO_RESULT.PR_GUILD_INVITE_BUSY; break;
+					case 4504: code = the_nine_messages_result.E_PROTO_RESULT.PR_GUILD_FULL_ONLINE; break;
+					case 5001: code = the_nine_messages_result.E_PROTO_RESULT.PR_LADDER_COOLING; break;
+					case 5002: code = the_nine_messages_result.E_PROTO_RESULT.PR_LADDER_FIGHT_CLOSE; break;
+					case 5003: code = the_nine_messages_result.E_PROTO_RESULT.PR_LADDER_ON_RANKING; break;
+					case 6001: code = the_nine_messages_result.E_PROTO_RESULT.PR_PK_FIGHT_INVITE_CD; break;
+					case 6002: code = the_nine_messages_result.E_PROTO_RESULT.PR_PK_FIGHT_CLOSE_FIGHT; break;
+					case 6003: code = the_nine_messages_result.E_PROTO_RESULT.PR_PK_FIGHT_TIMEOUT; break;
+					case 7001: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_ACTIVE_TIMEOUT; break;
+					case 7002: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_PARAMETER_TIMEOUT; break;
+					case 7003: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_ACTIVE_EMPLOYMENT; break;
+					case 7004: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_ACTIVE_FINISH; break;
+					case 7005: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_PARAMETER_ERROR; break;
+					case 7006: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_ACTIVE_DUEBACK; break;
+					case 7007: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_REWARD_ISGET; break;
+					case 7008: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_WRONG_PARA; break;
+					case 7009: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_ANSWER_ISEMPTY; break;
+					case 7010: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_ACTIVE_GOTEMPTY; break;
+					case 7011: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_ACTIVE_ANSWRING; break;
+					case 7012: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_THE_SQUARE_OCCUPY; break;
+					case 7013: code = the_nine_messages_result.E_PROTO_RESULT.PR_QUESTION_OPERATION_TIMEOUT; break;
+					case 8001: code = the_nine_messages_result.E_PROTO_RESULT.PR_SPORT_CD; break;
+					case 8002: code = the_nine_messages_result.E_PROTO_RESULT.PR_SPORT_IS_PLAY; break;
+					case 9001: code = the_nine_messages_result.E_PROTO_RESULT.PR_PARPER_IS_ANSWER; break;
+					case 9002: code = the_nine_messages_result.E_PROTO_RESULT.PR_PARPER_NOT_PARTICIPATE; break;
+					case 9003: code = the_nine_messages_result.E_PROTO_RESULT.PR_PARPER_IS_PARTICIPATE; break;
+					case 9004: code = the_nine_messages_result.E_PROTO_RESULT.PR_PARPER_NOT_UPLOAD; break;
+					case 9005: code = the_nine_messages_result.E_PROTO_RESULT.PR_PARPER_QUESTION_INVALID; break;
+					case 10001: code = the_nine_messages_result.E_PROTO_RESULT.PR_ALLOCATION_REAL_NAME_EMPTY; break;
+					case 10002: code = the_nine_messages_result.E_PROTO_RESULT.PR_ALLOCATION_REAL_NAME_BAD; break;
+					case 10501: code = the_nine_messages_result.E_PROTO_RESULT.PR_INVITE_CANNOT_DRAW; break;
+					case 10502: code = the_nine_messages_result.E_PROTO_RESULT.PR_INVITE_NOT_PARTICIPATION; break;
+					case 10503: code = the_nine_messages_result.E_PROTO_RESULT.PR_INVITE_TOO_LESS_INVITEE; break;
+					case 11001: code = the_nine_messages_result.E_PROTO_RESULT.PR_LANTERN_NOT_BUY_LANTERN; break;
+					case 11002: code = the_nine_messages_result.E_PROTO_RESULT.PR_LANTERN_NOT_ACT_OPEN; break;
+					case 11003: code = the_nine_messages_result.E_PROTO_RESULT.PR_LANTERN_ACTIVE_OVERDUE; break;
+					case 11004: code = the_nine_messages_result.E_PROTO_RESULT.PR_LANTERN_ACTIVE_PARA_INVALID; break;
+					case 11005: code = the_nine_messages_result.E_PROTO_RESULT.PR_LANTERN_ACTIVE_CONSUME_BEYOND; break;
+					case 11006: code = the_nine_messages_result.E_PROTO_RESULT.PR_LANTERN_ACTIVE_WRONG_START_TIME; break;
+					case 11007: code = the_nine_messages_result.E_PROTO_RESULT.PR_LANTERN_ALREADY_BILLBOARD; break;
+					case 11008: code = the_nine_messages_result.E_PROTO_RESULT.PR_LANTERN_FIREWORK_CD_LIMIT; break;
+					case 11009: code = the_nine_messages_result.E_PROTO_RESULT.PR_LANTERN_WRONG_PARA; break;
+					case 11010: code = the_nine_messages_result.E_PROTO_RESULT.PR_LANTERN_TREASURE_SECOND_ALREDY_GET; break;
+					case 11501: code = the_nine_messages_result.E_PROTO_RESULT.PR_ROYAL_NOT_ACT_OPEN; break;
+					case 11502: code = the_nine_messages_result.E_PROTO_RESULT.PR_ROYAL_ACTIVE_OVERDUE; break;
+					case 11503: code = the_nine_messages_result.E_PROTO_RESULT.PR_ROYAL_ACTIVE_PARA_INVALID; break;
+					case 11504: code = the_nine_messages_result.E_PROTO_RESULT.PR_ROYAL_ACTIVE_CONSUME_BEYOND; break;
+					case 11505: code = the_nine_messages_result.E_PROTO_RESULT.PR_ROYAL_ACTIVE_WRONG_START_TIME; break;
+					case 11506: code = the_nine_messages_result.E_PROTO_RESULT.PR_ROYAL_WRONG_PARA; break;
+					case 11507: code = the_nine_messages_result.E_PROTO_RESULT.PR_ROYAL_FIREWORK_CD_LIMIT; break;
+					case 11508: code = the_nine_messages_result.E_PROTO_RESULT.PR_ROYAL_TREASURE_SECOND_ALREDY_GET; break;
+					case 11509: code = the_nine_messages_result.E_PROTO_RESULT.PR_ROYAL_ACTIVE_FACTION_INVALID; break;
+					case 11510: code = the_nine_messages_result.E_PROTO_RESULT.PR_ROYAL_ALREADY_BILLBOARD; break;
+					case 12001: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_NOT_FOUND; break;
+					case 12002: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_CV; break;
+					case 12003: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_CD; break;
+					case 12004: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_OPEN_LV; break;
+					case 12005: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_ROUND_FINISH; break;
+					case 12006: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_NOT_WATCHING; break;
+					case 12007: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_OTHER_PARTY_EXITED; break;
+					case 12008: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_DO_ACCEPT_AUTO_FIGHT; break;
+					case 12009: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_DO_ACCEPT_MANUAL_FIGHT; break;
+					case 12010: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_EXHUME_VERSION_ERROR; break;
+					case 12011: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WATCH_VERSION_ERROR; break;
+					case 12012: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_EXHUME_VERSION_ERROR; break;
+					case 12013: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_ENTER_SAME_ERROR; break;
+					case 12014: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_GIVE_STAR_SELF; break;
+					case 12015: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_ROOM_NOT_READY; break;
+					case 12016: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_ENTER_OTHER_ROOM; break;
+					case 12017: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_ARENA_CD; break;
+					case 12018: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_NOT_OPERATING; break;
+					case 12019: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_WAR_IS_END; break;
+					case 12020: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_MAX_PVP_ARENA_COUNT; break;
+					case 12021: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_SAME_ROOM; break;
+					case 12022: code = the_nine_messages_result.E_PROTO_RESULT.PR_PET_OPPONENT_NOT_ONLINE; break;
+					case 12501: code = the_nine_messages_result.E_PROTO_RESULT.PR_PVP_ITEM_DISABLE_IN_PVP; break;
+					case 12502: code = the_nine_messages_result.E_PROTO_RESULT.PR_EDIT_HEAD_CD; break;
+					case 13001: code = the_nine_messages_result.E_PROTO_RESULT.PR_STUDENT_NOT_UNLOCK; break;
+					case 13002: code = the_nine_messages_result.E_PROTO_RESULT.PR_STUDENT_NOT_LOGOFF; break;
+					case 13003: code = the_nine_messages_result.E_PROTO_RESULT.PR_STUDENT_MASTER_FULL; break;
+					case 13004: code = the_nine_messages_result.E_PROTO_RESULT.PR_STUDENT_FORBIDEN_INTIMACY; break;
+					case 13501: code = the_nine_messages_result.E_PROTO_RESULT.PR_STUDENT_NO_ACTIVE; break;
+					case 13502: code = the_nine_messages_result.E_PROTO_RESULT.PR_STUDENT_ACTIVE_FIGHTING; break;
+					case 13503: code = the_nine_messages_result.E_PROTO_RESULT.PR_STUDENT_FIGHT_NO_ENTER; break;
+					case 13504: code = the_nine_messages_result.E_PROTO_RESULT.PR_STUDENT_ACTIVE_NOT_OPEN; break;
+					case 13505: code = the_nine_messages_result.E_PROTO_RESULT.PR_STUDENT_OPEN_LV_DIFF_BIG; break;
+					case 14001: code = the_nine_messages_result.E_PROTO_RESULT.PR_CONSIGN_NOT_UPGRADE; break;
+					case 14002: code = the_nine_messages_result.E_PROTO_RESULT.PR_CONSIGN_TEMP_AWARDED; break;
+					case 14003: code = the_nine_messages_result.E_PROTO_RESULT.PR_CONSIGN_AWARDED; break;
+					case 14004: code = the_nine_messages_result.E_PROTO_RESULT.PR_CONSIGN_NO_LEVEL; break;
+					case 14005: code = the_nine_messages_result.E_PROTO_RESULT.PR_CONSIGN_NOT_COMPLETE; break;
+					case 14006: code = the_nine_messages_result.E_PROTO_RESULT.PR_CONSIGN_ADVANCE_AWARD_AFTER_CLICK; break;
+					case 14007: code = the_nine_messages_result.E_PROTO_RESULT.PR_CONSIGN_CLICK_MAXNUM; break;
+					case 14501: code = the_nine_messages_result.E_PROTO_RESULT.PR_TRAINING_NO_ACT; break;
+					case 14502: code = the_nine_messages_result.E_PROTO_RESULT.PR_TRAINING_ALREADY_ACT; break;
+					case 14503: code = the_nine_messages_result.E_PROTO_RESULT.PR_TRAINING_NO_ENOUGH_STAR; break;
+					case 14504: code = the_nine_messages_result.E_PROTO_RESULT.PR_TRAINING_NO_ENOUGH_INTIMACY; break;
+					case 15001: code = the_nine_messages_result.E_PROTO_RESULT.PR_COMMON_SIGN_HAD_REWARD; break;
+					case 15002: code = the_nine_messages_result.E_PROTO_RESULT.PR_COMMON_SIGN_COUNT_NOT_ENOUGH; break;
+					case 15003: code = the_nine_messages_result.E_PROTO_RESULT.PR_COMMON_SIGN_OPEN_LV_LIMIT; break;
+					case 15004: code = the_nine_messages_result.E_PROTO_RESULT.PR_CHARGE_NOT_OPEN; break;
+					case 15005: code = the_nine_messages_result.E_PROTO_RESULT.PR_CHARGE_NOT_HAVE; break;
+					case 15006: code = the_nine_messages_result.E_PROTO_RESULT.PR_CHARGE_HAD_REWARD; break;
+					case 15007: code = the_nine_messages_result.E_PROTO_RESULT.PR_HJ_MONEY_REWARD_NO_OPEN; break;
+					case 15008: code = the_nine_messages_result.E_PROTO_RESULT.PR_HJ_MONEY_REWARD_NO_ACTION; break;
+					case 15009: code = the_nine_messages_result.E_PROTO_RESULT.PR_FUNDS_NOT_OPEN; break;
+					case 15010: code = the_nine_messages_result.E_PROTO_RESULT.PR_FUNDS_NOT_HAVE; break;
+					case 15011: code = the_nine_messages_result.E_PROTO_RESULT.PR_FUNDS_HAD_REWARD; break;
+					case 15012: code = the_nine_messages_result.E_PROTO_RESULT.PR_FUND_NOT_PAID; break;
+					case 15013: code = the_nine_messages_result.E_PROTO_RESULT.PR_FUND_NOT_OPEN; break;
+					case 15014: code = the_nine_messages_result.E_PROTO_RESULT.PR_FUND_NOT_FOUND; break;
+					case 15015: code = the_nine_messages_result.E_PROTO_RESULT.PR_FUND_ALREADY_REWARD; break;
+					case 15016: code = the_nine_messages_result.E_PROTO_RESULT.PR_MONTH_CARD_NOT_OPEN; break;
+					case 15017: code = the_nine_messages_result.E_PROTO_RESULT.PR_MONTH_CARD_NOT_BUY; break;
+					case 15018: code = the_nine_messages_result.E_PROTO_RESULT.PR_MONTH_CARD_NOT_HAVE; break;
+					case 15019: code = the_nine_messages_result.E_PROTO_RESULT.PR_MONTH_CARD_EXPIRE_BUY_AGAIN; break;
+					case 15020: code = the_nine_messages_result.E_PROTO_RESULT.PR_MONTH_CARD_BUYED; break;
+					case 15021: code = the_nine_messages_result.E_PROTO_RESULT.PR_MONTH_CARD_NOT_EXIST; break;
+					case 15022: code = the_nine_messages_result.E_PROTO_RESULT.PR_RETURN_REWARD_OPEN_TIME_ERROR; break;
+					case 15023: code = the_nine_messages_result.E_PROTO_RESULT.PR_RETURN_REWARD_DAY_ERROR; break;
+					case 15024: code = the_nine_messages_result.E_PROTO_RESULT.PR_RETURN_REWARD_HAD_REWARD; break;
+					case 15025: code = the_nine_messages_result.E_PROTO_RESULT.PR_STUDENT_REACH_OPEN_LANTERN; break;
+					case 15026: code = the_nine_messages_result.E_PROTO_RESULT.PR_FUND_NO_OPEN; break;
+					case 15027: code = the_nine_messages_result.E_PROTO_RESULT.PR_FUND_NO_BUY; break;
+					case 15028: code = the_nine_messages_result.E_PROTO_RESULT.PR_FUND_IS_OPEN; break;
+					case 15501: code = the_nine_messages_result.E_PROTO_RESULT.PR_HIGH_GIFT_INIT; break;
+					case 15502: code = the_nine_messages_result.E_PROTO_RESULT.PR_HIGH_GIFT_NOT_BUY; break;
+					case 15503: code = the_nine_messages_result.E_PROTO_RESULT.PR_ALREADY_REWARD; break;
+					case 15504: code = the_nine_messages_result.E_PROTO_RESULT.PR_GIFT_CONSUME_NOT_REACH; break;
+					case 15505: code = the_nine_messages_result.E_PROTO_RESULT.PR_GIFT_PACK_NOT_EMPTY; break;
+					case 15506: code = the_nine_messages_result.E_PROTO_RESULT.PR_GIFT_OPEN_LIMIT; break;
+					case 15507: code = the_nine_messages_result.E_PROTO_RESULT.PR_GIFT_SPECIAL_PACK_NOT_EMPTY; break;
+					case 15508: code = the_nine_messages_result.E_PROTO_RESULT.PR_GIFT_SPECIAL_OPEN_LIMIT; break;
+					case 16001: code = the_nine_messages_result.E_PROTO_RESULT.PR_VAIP_BUY_LEVEL_WARN; break;
+					case 16002: code = the_nine_messages_result.E_PROTO_RESULT.PR_VAIP_BUY_TIMES_WARN; break;
+					case 16003: code = the_nine_messages_result.E_PROTO_RESULT.PR_VAIP_GET_LEVEL_WARN; break;
+					case 16004: code = the_nine_messages_result.E_PROTO_RESULT.PR_VAIP_GET_ONLY_BUY_WARN; break;
+					case 16005: code = the_nine_messages_result.E_PROTO_RESULT.PR_VAIP_PACK_FULL_WARN; break;
+					case 16101: code = the_nine_messages_result.E_PROTO_RESULT.PR_MATIRY_IS_INVITED; break;
+					case 16111: code = the_nine_messages_result.E_PROTO_RESULT.PR_BEYOND_LIMIT; break;
+					case 16112: code = the_nine_messages_result.E_PROTO_RESULT.PR_PER_BOX_ALREADY_GET; break;
+					case 16113: code = the_nine_messages_result.E_PROTO_RESULT.PR_PER_BOX_NOT_FINISH_TASK; break;
+					case 99900: code = the_nine_messages_result.E_PROTO_RESULT.PR_OTHER_ERROR_BASE; break;
+					case 99901: code = the_nine_messages_result.E_PROTO_RESULT.PR_OTHER_ERROR_END; break;
+					case 99902: code = the_nine_messages_result.E_PROTO_RESULT.PR_FB_BASE_ERR; break;
+					case 1000001: code = the_nine_messages_result.E_PROTO_RESULT.PR_WORLD_BOSS_ERR_BASE; break;
+					case 1000101: code = the_nine_messages_result.E_PROTO_RESULT.PR_VIP_ERR_BASE; break;
+					case 1000201: code = the_nine_messages_result.E_PROTO_RESULT.PR_PLAYER_DATA_NOTEXIST; break;
+					case 1000202: code = the_nine_messages_result.E_PROTO_RESULT.PR_PLAYER_DATA_REQING; break;
+					case 1000203: code = the_nine_messages_result.E_PROTO_RESULT.PR_PLAYER_DATA_CD; break;
+					case 1000204: code = the_nine_messages_result.E_PROTO_RESULT.PR_DATAREADY_DATA_NOTEXIST; break;
+					case 1000301: code = the_nine_messages_result.E_PROTO_RESULT.PR_UNIQUE_ERR_NOT_INTELLFAM; break;
+					case 1000302: code = the_nine_messages_result.E_PROTO_RESULT.PR_UNIQUE_ERR_NOT_INTELLFAM_PAY; break;
+					case 1000401: code = the_nine_messages_result.E_PROTO_RESULT.PR_AUTO_TOLL_ERR; break;
+					case 1000501: code = the_nine_messages_result.E_PROTO_RESULT.PR_EQU_NOT_RANGE; break;
+					case 1000502: code = the_nine_messages_result.E_PROTO_RESULT.PR_EQU_HAVE_CAN_WASH; break;
+					case 1000503: code = the_nine_messages_result.E_PROTO_RESULT.PR_EQU_NOT_CAN_WASH; break;
+					case 1000511: code = the_nine_messages_result.E_PROTO_RESULT.PR_EQU_NOT_FOUND; break;
+					case 1000512: code = the_nine_messages_result.E_PROTO_RESULT.PR_EQU_NOT_FOUND_REFINE_D; break;
+					case 1000521: code = the_nine_messages_result.E_PROTO_RESULT.PR_EQU_STR_LEVEL_OVER; break;
+					case 1000531: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOUL_LEVEL_UP_CONDITION_NOTCAN; break;
+					case 1000532: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOUL_LEVEL_UP_MATINVALID; break;
+					case 1000601: code = the_nine_messages_result.E_PROTO_RESULT.PR_SOUL_INVALID; break;
+					default: source.ThrowEnumException(typeof(the_nine_messages_result.E_PROTO_RESULT), value); break;
+				}
+				instance.result = code;
+				instance.resultSpecified = true;
+				break;
+			}
+			case 17:
+			{
+				the_nine_messages_game_account.PbufMoney item = instance.money;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				item = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				if (item != null) instance.money = item;
+				break;
+			}
+			default:
+				source.AppendExtensionData(instance);
+				break;
+		}
+	}
+	if (instance == null)
+	{
+		instance = new the_nine_messages_game_item.ResSellJewelItem();
+		ProtoBuf.ProtoReader.NoteObject(instance, source);
+	}
+	return instance;
+}
+}
