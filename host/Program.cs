@@ -4,6 +4,7 @@ public static class Program
     public static void Main()
     {
         MessagesExample.Run();
+        ModelExample.Run();
         WidgetScene.Run();
         MonsterScene.Run();
     }

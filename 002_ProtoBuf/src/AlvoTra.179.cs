@@ -25,9 +25,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                     // partway through the list.
                     try
                     {
-                        while (((global::System.Collections.Generic.List<the_nine_messages_game_friend.PbufFriend>.Enumerator)enumerator).MoveNext())
+                        while (enumerator.MoveNext())
                         {
-                            the_nine_messages_game_friend.PbufFriend friend = ((global::System.Collections.Generic.List<the_nine_messages_game_friend.PbufFriend>.Enumerator)enumerator).Current;
+                            the_nine_messages_game_friend.PbufFriend friend = enumerator.Current;
                             // Field 1 is a repeated, length-delimited field, written unpacked with
                             // one header per element. Its tag is (1 << 3) | 2 = 10, which takes
                             // one byte. Three friends produce three separate field-1 entries, and
