@@ -19,10 +19,8 @@ public class UIWidget : MonoBehaviour
     {
     }
 
-    // A destroyed widget leaves its draw call.
     public virtual void OnDestroy()
     {
-        drawCall = null;
     }
 
     // A plain widget adds no geometry of its own.
