@@ -12,7 +12,18 @@ namespace UnityEngine
 
         public static implicit operator bool(Object o)
         {
-            return o != null && !o.destroyed;
+            return !ReferenceEquals(o, null) && !o.destroyed;
+        }
+
+        // A destroyed object compares equal to null.
+        public static bool operator ==(Object a, Object b)
+        {
+            return (!a && !b) || ReferenceEquals(a, b);
+        }
+
+        public static bool operator !=(Object a, Object b)
+        {
+            return !(a == b);
         }
 
         public static void Destroy(Object o)
@@ -35,7 +46,6 @@ namespace UnityEngine
 
     public class Behaviour : Component
     {
-        public bool enabled = true;
     }
 
     public class MonoBehaviour : Behaviour

@@ -39,7 +39,7 @@ namespace UnityEngine
                 {
                     foreach (Component c in go.components.ToArray())
                     {
-                        if (c is Behaviour b && b.enabled && b)
+                        if (c is Behaviour && c)
                         {
                             Call(c, message);
                         }

@@ -77,27 +77,18 @@ public class UISpineWidgetTests : IDisposable
     [Fact]
     public void SkeletonsFollowTheDrawCallsLayerOrder()
     {
+        Renderer self = AddSpine(root);
         Renderer child = AddSpine(AddChild(root));
+        Renderer deep = AddSpine(AddChild(AddChild(AddChild(root))));
+        AddChild(root).AddComponent<SkeletonAnimation>();
         UISpineWidget widget = root.AddComponent<UISpineWidget>();
         widget.drawCall = DrawCall(3);
         PlayerLoop.RunFrame();
-        Assert.Equal(3, child.sortingOrder);
+        Assert.Equal(new[] { 3, 3, 3 }, new[] { self.sortingOrder, child.sortingOrder, deep.sortingOrder });
 
         widget.drawCall.layerOrder = 5;
         PlayerLoop.RunFrame();
-        Assert.Equal(5, child.sortingOrder);
-    }
-
-    [Fact]
-    public void SkeletonsOnTheWidgetAndDeepBelowAreGathered()
-    {
-        Renderer self = AddSpine(root);
-        Renderer deep = AddSpine(AddChild(AddChild(AddChild(root))));
-        root.AddComponent<UISpineWidget>().drawCall = DrawCall(4);
-        PlayerLoop.RunFrame();
-
-        Assert.Equal(4, self.sortingOrder);
-        Assert.Equal(4, deep.sortingOrder);
+        Assert.Equal(new[] { 5, 5, 5 }, new[] { self.sortingOrder, child.sortingOrder, deep.sortingOrder });
     }
 
     [Fact]
@@ -120,5 +111,11 @@ public class UISpineWidgetTests : IDisposable
         root.AddComponent<UISpineWidget>().OnFill(verts, uvs, cols);
 
         Assert.Equal(new[] { 4, 4, 4 }, new[] { verts.size, uvs.size, cols.size });
+        for (int i = 0; i < 4; i++)
+        {
+            Assert.Equal(Vector3.zero, verts[i]);
+            Assert.Equal(Vector2.zero, uvs[i]);
+            Assert.Equal(new Color32(), cols[i]);
+        }
     }
 }
