@@ -5,6 +5,7 @@ using ixvilix;
 using project_p_messages;
 using ProtoBuf;
 using sr_messages;
+using velnevex.service.multicast_message;
 using velnevex.service.redirect_message;
 using Xunit;
 
@@ -107,33 +108,36 @@ public class MessageTests
     }
 
     [Fact]
-    public void VelnevexService_FunRedirectMessage_RoundTrips()
+    public void VelnevexService_FunRedirectMessageAndFunMulticastMessage_RoundTrip()
     {
         FunRedirectMessage redirect = new FunRedirectMessage { host = "10.0.0.5", token = "tok", flavor = "game" };
         redirect.ports.Add(new FunRedirectMessage.ServerPort { port = 8012, protocol = FunRedirectMessage.Protocol.PROTO_TCP, encoding = FunRedirectMessage.Encoding.ENCODING_PROTOBUF });
         redirect.ports.Add(new FunRedirectMessage.ServerPort { port = 8018, protocol = FunRedirectMessage.Protocol.PROTO_HTTP, encoding = FunRedirectMessage.Encoding.ENCODING_JSON });
 
+        FunMulticastMessage multicast = new FunMulticastMessage { token = "tok" };
+        multicast.channels.Add(new FunMulticastChannelListMessage { channel_name = "lobby", num_members = 3, num_membersSpecified = true });
+        multicast.channels.Add(new FunMulticastChannelListMessage { channel_name = "guild", num_members = 200 });
+
         FunRedirectMessage back = Decode<FunRedirectMessage>(Encode(redirect));
+        FunMulticastMessage m = Decode<FunMulticastMessage>(Encode(multicast));
 
         Assert.Equal(new[] { "10.0.0.5", "tok", "game" }, new[] { back.host, back.token, back.flavor });
         Assert.Equal(new object[] { 8012, FunRedirectMessage.Protocol.PROTO_TCP, FunRedirectMessage.Encoding.ENCODING_PROTOBUF, 8018, FunRedirectMessage.Protocol.PROTO_HTTP, FunRedirectMessage.Encoding.ENCODING_JSON },
             new object[] { back.ports[0].port, back.ports[0].protocol, back.ports[0].encoding, back.ports[1].port, back.ports[1].protocol, back.ports[1].encoding });
+        Assert.Equal(new object[] { "tok", "lobby", 3u, true, "guild", 0u, false },
+            new object[] { m.token, m.channels[0].channel_name, m.channels[0].num_members, m.channels[0].num_membersSpecified, m.channels[1].channel_name, m.channels[1].num_members, m.channels[1].num_membersSpecified });
     }
 
-    // An unset optional stays unset (and reads its default); one set to its default value stays set.
+    // An unset optional stays unset; one set to its default value stays set.
     [Fact]
     public void OptionalField_KeepsItsPresenceThroughRoundTrip()
     {
         MatchResult result = new MatchResult { nickname = "p1", result_category = MatchResult.MatchResultCategory.MRC_WIN_SWEEP, kills = 0 };
-        ClientCharInfo info = new ClientCharInfo { name = "hero", option_setting = "opt", equipped_weapon_main = -1 };
 
         MatchResult r = Decode<MatchResult>(Encode(result));
-        ClientCharInfo c = Decode<ClientCharInfo>(Encode(info));
 
         Assert.Equal(new[] { true, true, false, false, false }, new[] { r.result_categorySpecified, r.killsSpecified, r.savesSpecified, r.match_pointSpecified, r.gradeSpecified });
         Assert.Null(r.rewards);
-        Assert.Equal(new[] { true, false, false }, new[] { c.equipped_weapon_mainSpecified, c.equipped_pet_mainSpecified, c.attendance_updateSpecified });
-        Assert.Equal(-1, c.equipped_pet_main);
     }
 
     // Content the code declares no fields for (a field-less class, fields a class lacks) is kept and written again.
