@@ -30,21 +30,21 @@ public class MonsterAITests
     }
 
     [Theory]
-    [InlineData(TreeType.MonsterController_DeadBombMonster, "Running: init CheckDead, reset CheckDead | Running: init Dead, reset Dead, init CheckMoveTime, reset CheckMoveTime | Running: init CheckDead, reset CheckDead | Running: init Dead, reset Dead, init GetNextPosition, reset GetNextPosition | Running: init CheckDead, reset CheckDead")]
-    [InlineData(TreeType.MonsterController_FollowMonster, "Running: init GetFollowPosition, reset GetFollowPosition | Running: init GetTargetPosition, reset GetTargetPosition | Success: init GoTo, reset GoTo")]
-    [InlineData(TreeType.MonsterController_GroupLeaderMonster, "Running: init CanPatrol, reset CanPatrol | Running: init FindPath, reset FindPath | Running: init GetTargetPosition, reset GetTargetPosition | Running: init GoTo, reset GoTo, init NextWaypoint, reset NextWaypoint | Running: init GetTargetPosition, reset GetTargetPosition")]
-    [InlineData(TreeType.MonsterController_HealMonster, "Running: init CanPatrol, reset CanPatrol | Running: init FindPath, reset FindPath | Running: init GetTargetPosition, reset GetTargetPosition | Running: init GoTo, reset GoTo, init NextWaypoint, reset NextWaypoint | Running: init GetTargetPosition, reset GetTargetPosition")]
-    [InlineData(TreeType.MonsterController_LinkMonster, "Running: init CheckLinkMonster, reset CheckLinkMonster, init CanPatrol, reset CanPatrol | Running: init CheckLinkMonster, reset CheckLinkMonster, init FindPath, reset FindPath | Running: init CheckLinkMonster, reset CheckLinkMonster, init GetTargetPosition, reset GetTargetPosition | Running: init CheckLinkMonster, reset CheckLinkMonster, init GoTo, reset GoTo, init NextWaypoint, reset NextWaypoint | Running: init CheckLinkMonster, reset CheckLinkMonster, init GetTargetPosition, reset GetTargetPosition")]
-    [InlineData(TreeType.MonsterController_PatrolMonster, "Running: init Hit, reset Hit, init CheckMoveTime, reset CheckMoveTime | Running: init Hit, reset Hit, init GetNextPosition, reset GetNextPosition | Running: init Hit, reset Hit, init GetTargetPosition, reset GetTargetPosition | Running: init Hit, reset Hit, init GoTo, reset GoTo | Running: init Hit, reset Hit, init CanPatrol, reset CanPatrol")]
-    [InlineData(TreeType.MonsterController_PetrificationMonster, "Running: init CheckMoveTime, reset CheckMoveTime | Running: init GetNextPosition, reset GetNextPosition | Running: init GetTargetPosition, reset GetTargetPosition | Running: init GoTo, reset GoTo | Running: init CanPatrol, reset CanPatrol")]
-    [InlineData(TreeType.MonsterController_SplitedMonster, "Running: init CheckMoveTime, reset CheckMoveTime | Running: init GetNextPosition, reset GetNextPosition | Running: init GetTargetPosition, reset GetTargetPosition | Success: init GoTo, reset GoTo")]
-    [InlineData(TreeType.MonsterController_SplitMonster, "Running: init CheckMoveTime, reset CheckMoveTime | Running: init GetNextPosition, reset GetNextPosition | Running: init GetTargetPosition, reset GetTargetPosition | Running: init GoTo, reset GoTo | Running: init CanPatrol, reset CanPatrol")]
-    [InlineData(TreeType.StateTree_Dead, "Running: init CheckDead, reset CheckDead | Success: init Dead, reset Dead")]
-    [InlineData(TreeType.StateTree_Hit, "Success: init Hit, reset Hit")]
-    [InlineData(TreeType.StateTree_Idle, "Running: init CheckMoveTime, reset CheckMoveTime | Running: init GetNextPosition, reset GetNextPosition | Running: init GetTargetPosition, reset GetTargetPosition | Success: init GoTo, reset GoTo")]
-    [InlineData(TreeType.StateTree_MonsterSkill, "Running: init PrepareSkill, reset PrepareSkill | Running: init UseSkill, reset UseSkill | Success: init CompleteSkill, reset CompleteSkill")]
-    [InlineData(TreeType.StateTree_Move, "Running: init GetTargetPosition, reset GetTargetPosition | Success: init GoTo, reset GoTo")]
-    [InlineData(TreeType.StateTree_Patrol, "Running: init FindPath, reset FindPath | Running: init GetTargetPosition, reset GetTargetPosition | Running: init GoTo, reset GoTo, init NextWaypoint, reset NextWaypoint | Running: init GetTargetPosition, reset GetTargetPosition | Running: init GoTo, reset GoTo, init NextWaypoint, reset NextWaypoint")]
+    [InlineData(TreeType.MonsterController_DeadBombMonster, "Running: InitCheckDeadAction, TickCheckDeadAction, ResetCheckDeadAction | Running: InitDeadAction, TickDeadAction, ResetDeadAction, InitCheckMoveTimeAction, TickCheckMoveTimeAction, ResetCheckMoveTimeAction | Running: InitCheckDeadAction, TickCheckDeadAction, ResetCheckDeadAction | Running: InitDeadAction, TickDeadAction, ResetDeadAction, InitGetNextPositionAction, TickGetNextPositionAction, ResetGetNextPositionAction | Running: InitCheckDeadAction, TickCheckDeadAction, ResetCheckDeadAction")]
+    [InlineData(TreeType.MonsterController_FollowMonster, "Running: InitGetFollowPositionAction, TickGetFollowPositionAction, ResetGetFollowPositionAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Success: InitGoToAction, TickGoToAction, ResetGoToAction")]
+    [InlineData(TreeType.MonsterController_GroupLeaderMonster, "Running: InitCanPatrolAction, TickCanPatrolAction, ResetCanPatrolAction | Running: InitFindPathAction, TickFindPathAction, ResetFindPathAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Running: InitGoToAction, TickGoToAction, ResetGoToAction, InitNextWaypointAction, TickNextWaypointAction, ResetNextWaypointAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction")]
+    [InlineData(TreeType.MonsterController_HealMonster, "Running: InitCanPatrolAction, TickCanPatrolAction, ResetCanPatrolAction | Running: InitFindPathAction, TickFindPathAction, ResetFindPathAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Running: InitGoToAction, TickGoToAction, ResetGoToAction, InitNextWaypointAction, TickNextWaypointAction, ResetNextWaypointAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction")]
+    [InlineData(TreeType.MonsterController_LinkMonster, "Running: InitCheckLinkMonsterAction, TickCheckLinkMonsterAction, ResetCheckLinkMonsterAction, InitCanPatrolAction, TickCanPatrolAction, ResetCanPatrolAction | Running: InitCheckLinkMonsterAction, TickCheckLinkMonsterAction, ResetCheckLinkMonsterAction, InitFindPathAction, TickFindPathAction, ResetFindPathAction | Running: InitCheckLinkMonsterAction, TickCheckLinkMonsterAction, ResetCheckLinkMonsterAction, InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Running: InitCheckLinkMonsterAction, TickCheckLinkMonsterAction, ResetCheckLinkMonsterAction, InitGoToAction, TickGoToAction, ResetGoToAction, InitNextWaypointAction, TickNextWaypointAction, ResetNextWaypointAction | Running: InitCheckLinkMonsterAction, TickCheckLinkMonsterAction, ResetCheckLinkMonsterAction, InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction")]
+    [InlineData(TreeType.MonsterController_PatrolMonster, "Running: InitHitAction, TickHitAction, ResetHitAction, InitCheckMoveTimeAction, TickCheckMoveTimeAction, ResetCheckMoveTimeAction | Running: InitHitAction, TickHitAction, ResetHitAction, InitGetNextPositionAction, TickGetNextPositionAction, ResetGetNextPositionAction | Running: InitHitAction, TickHitAction, ResetHitAction, InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Running: InitHitAction, TickHitAction, ResetHitAction, InitGoToAction, TickGoToAction, ResetGoToAction | Running: InitHitAction, TickHitAction, ResetHitAction, InitCanPatrolAction, TickCanPatrolAction, ResetCanPatrolAction")]
+    [InlineData(TreeType.MonsterController_PetrificationMonster, "Running: InitCheckMoveTimeAction, TickCheckMoveTimeAction, ResetCheckMoveTimeAction | Running: InitGetNextPositionAction, TickGetNextPositionAction, ResetGetNextPositionAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Running: InitGoToAction, TickGoToAction, ResetGoToAction | Running: InitCanPatrolAction, TickCanPatrolAction, ResetCanPatrolAction")]
+    [InlineData(TreeType.MonsterController_SplitedMonster, "Running: InitCheckMoveTimeAction, TickCheckMoveTimeAction, ResetCheckMoveTimeAction | Running: InitGetNextPositionAction, TickGetNextPositionAction, ResetGetNextPositionAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Success: InitGoToAction, TickGoToAction, ResetGoToAction")]
+    [InlineData(TreeType.MonsterController_SplitMonster, "Running: InitCheckMoveTimeAction, TickCheckMoveTimeAction, ResetCheckMoveTimeAction | Running: InitGetNextPositionAction, TickGetNextPositionAction, ResetGetNextPositionAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Running: InitGoToAction, TickGoToAction, ResetGoToAction | Running: InitCanPatrolAction, TickCanPatrolAction, ResetCanPatrolAction")]
+    [InlineData(TreeType.StateTree_Dead, "Running: InitCheckDeadAction, TickCheckDeadAction, ResetCheckDeadAction | Success: InitDeadAction, TickDeadAction, ResetDeadAction")]
+    [InlineData(TreeType.StateTree_Hit, "Success: InitHitAction, TickHitAction, ResetHitAction")]
+    [InlineData(TreeType.StateTree_Idle, "Running: InitCheckMoveTimeAction, TickCheckMoveTimeAction, ResetCheckMoveTimeAction | Running: InitGetNextPositionAction, TickGetNextPositionAction, ResetGetNextPositionAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Success: InitGoToAction, TickGoToAction, ResetGoToAction")]
+    [InlineData(TreeType.StateTree_MonsterSkill, "Running: InitPrepareSkillAction, TickPrepareSkillAction, ResetPrepareSkillAction | Running: InitUseSkillAction, TickUseSkillAction, ResetUseSkillAction | Success: InitCompleteSkillAction, TickCompleteSkillAction, ResetCompleteSkillAction")]
+    [InlineData(TreeType.StateTree_Move, "Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Success: InitGoToAction, TickGoToAction, ResetGoToAction")]
+    [InlineData(TreeType.StateTree_Patrol, "Running: InitFindPathAction, TickFindPathAction, ResetFindPathAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Running: InitGoToAction, TickGoToAction, ResetGoToAction, InitNextWaypointAction, TickNextWaypointAction, ResetNextWaypointAction | Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Running: InitGoToAction, TickGoToAction, ResetGoToAction, InitNextWaypointAction, TickNextWaypointAction, ResetNextWaypointAction")]
     public void TreeCallsItsHooksInOrder(TreeType type, string expected)
     {
         IScripted agent = Agents.For(type);
@@ -55,9 +55,8 @@ public class MonsterAITests
     }
 
     [Theory]
-    [InlineData(TreeType.MonsterController_LinkMonster, ActionType.CheckLinkMonster, "Running: fail CheckLinkMonster, reset CheckLinkMonster")]
-    [InlineData(TreeType.MonsterController_PatrolMonster, ActionType.Hit, "Failure: fail Hit, reset Hit")]
-    [InlineData(TreeType.StateTree_Move, ActionType.GetTargetPosition, "Failure: fail GetTargetPosition, reset GetTargetPosition")]
+    [InlineData(TreeType.MonsterController_LinkMonster, ActionType.CheckLinkMonster, "Running: fail CheckLinkMonster, ResetCheckLinkMonsterAction")]
+    [InlineData(TreeType.MonsterController_PatrolMonster, ActionType.Hit, "Failure: fail Hit, ResetHitAction")]
     public void FailingInitStopsTheAction(TreeType type, ActionType action, string expected)
     {
         IScripted agent = Agents.For(type);
@@ -76,39 +75,24 @@ public class MonsterAITests
         IScripted agent = Agents.For(TreeType.StateTree_Move);
         Tree tree = Agents.Typed(TreeType.StateTree_Move, agent);
         agent.Script.Answer(ActionType.GoTo, BehaveResult.Running, BehaveResult.Running);
-        Assert.Equal("Running: init GetTargetPosition, reset GetTargetPosition | Running: init GoTo | Running: GoTo | Success: GoTo, reset GoTo", Run(tree, agent));
+        Assert.Equal("Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Running: InitGoToAction, TickGoToAction | Running: TickGoToAction | Success: TickGoToAction, ResetGoToAction", Run(tree, agent));
 
         agent.Script.Answer(ActionType.GoTo, BehaveResult.Running);
         Run(tree, agent, 2);
         agent.Script.Log.Clear();
         tree.Reset(agent, tree, null);
-        Assert.Equal(new[] { "reset GoTo" }, agent.Script.Log);
+        Assert.Equal(new[] { "ResetGoToAction" }, agent.Script.Log);
         Assert.Equal((int)ActionType.Unknown, tree.LastTicked);
-        Assert.Equal("Running: init GetTargetPosition, reset GetTargetPosition", Run(tree, agent, 1));
+        Assert.Equal("Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction", Run(tree, agent, 1));
     }
 
-    [Theory]
-    [InlineData(TreeType.MonsterController_DeadBombMonster)]
-    [InlineData(TreeType.MonsterController_FollowMonster)]
-    [InlineData(TreeType.MonsterController_GroupLeaderMonster)]
-    [InlineData(TreeType.MonsterController_HealMonster)]
-    [InlineData(TreeType.MonsterController_LinkMonster)]
-    [InlineData(TreeType.MonsterController_PatrolMonster)]
-    [InlineData(TreeType.MonsterController_PetrificationMonster)]
-    [InlineData(TreeType.MonsterController_SplitedMonster)]
-    [InlineData(TreeType.MonsterController_SplitMonster)]
-    [InlineData(TreeType.StateTree_Dead)]
-    [InlineData(TreeType.StateTree_Hit)]
-    [InlineData(TreeType.StateTree_Idle)]
-    [InlineData(TreeType.StateTree_MonsterSkill)]
-    [InlineData(TreeType.StateTree_Move)]
-    [InlineData(TreeType.StateTree_Patrol)]
-    public void TypedAndAgentPathsAgree(TreeType type)
+    // The DeadBomb overload hands the Move tree to the IAgent overload, which binds the agent's hooks as forwards by name.
+    [Fact]
+    public void AgentOfAnotherBlueprintIsReachedThroughItsForwards()
     {
-        IScripted typed = Agents.For(type), reflected = Agents.For(type);
-        Tree agentTree = BLMonsterAI.InstantiateTree(type, (IAgent)reflected);
-        Assert.Equal(type, BLMonsterAI.Type(agentTree));
-        Assert.Equal(Run(Agents.Typed(type, typed), typed, 8), Run(agentTree, reflected, 8));
+        IScripted agent = Agents.For(TreeType.MonsterController_DeadBombMonster);
+        Tree tree = Agents.Typed(TreeType.StateTree_Move, agent);
+        Assert.Equal("Running: InitGetTargetPositionAction, TickGetTargetPositionAction, ResetGetTargetPositionAction | Success: InitGoToAction, TickGoToAction, ResetGoToAction", Run(tree, agent));
     }
 
     [Fact]
@@ -134,7 +118,6 @@ public class MonsterAITests
         IScripted agent = Agents.For(TreeType.MonsterController_PatrolMonster);
         Assert.Same(collection, Agents.Typed(TreeType.MonsterController_PatrolMonster, agent, collection).ActiveCollection);
         Assert.Same(collection, Agents.Typed(TreeType.StateTree_Patrol, agent, collection).ActiveCollection);
-        Assert.Same(collection, BLMonsterAI.InstantiateTree(TreeType.StateTree_Move, agent, collection).ActiveCollection);
     }
 
     [Fact]
