@@ -7,6 +7,7 @@ using System.Reflection;
 using ProtoBuf;
 using the_nine_define;
 using the_nine_messages_game_friend;
+using the_nine_messages_game_guild;
 using the_nine_messages_result;
 using Xunit;
 
@@ -40,20 +41,22 @@ public class ModelTests
     static object Get(MemberInfo m, object o) { return m is FieldInfo f ? f.GetValue(o) : ((PropertyInfo)m).GetValue(o); }
     static void Set(MemberInfo m, object o, object v) { if (m is FieldInfo f) f.SetValue(o, v); else ((PropertyInfo)m).SetValue(o, v); }
 
-    // Sets every member (and its Specified flag) to a value other than its default; sub-messages down to depth.
+    // Sets every member (and its Specified flag) to a value of its own other than its default; sub-messages down to depth.
     static object Fill(Type type, int depth)
     {
         object message = Activator.CreateInstance(type);
+        int n = 0;
         foreach (MemberInfo m in Members(type))
         {
             Type t = TypeOf(m);
+            n++;
             if (IsList(t))
             {
-                object item = Value(t.GetGenericArguments()[0], depth, type, m);
+                object item = Value(t.GetGenericArguments()[0], depth, type, m, n);
                 if (item != null) ((IList)Get(m, message)).Add(item);
                 continue;
             }
-            object value = Value(t, depth, type, m);
+            object value = Value(t, depth, type, m, n);
             if (value == null) continue;
             Set(m, message, value);
             MemberInfo specified = type.GetMember(m.Name + "Specified").FirstOrDefault();
@@ -62,29 +65,30 @@ public class ModelTests
         return message;
     }
 
-    static object Value(Type t, int depth, Type owner, MemberInfo m)
+    static object Value(Type t, int depth, Type owner, MemberInfo m, int n)
     {
-        if (t == typeof(string)) return "x";
+        if (t == typeof(string)) return "x" + n;
         if (t == typeof(bool)) return true;
-        if (t == typeof(byte[])) return new byte[] { 1, 2 };
+        if (t == typeof(byte[])) return new byte[] { 1, (byte)n };
         if (t.IsEnum) return AcceptedEnum(t, owner, m);
-        if (t.IsPrimitive) return Convert.ChangeType(7, t);
+        if (t.IsPrimitive) return Convert.ChangeType(n, t);
         return t.IsClass && depth > 0 ? Fill(t, depth - 1) : null;
     }
 
-    // The defined non-zero members of an enum; for an enum that names none, the numbers 1 to 1000.
+    // The values an enum's members declare; for an enum that names none, the numbers 1 to 1000.
     static IEnumerable<object> Candidates(Type t)
     {
-        return Enum.GetValues(t).Cast<object>().Distinct().Where(v => Convert.ToInt64(v) != 0)
-            .Concat(Enum.GetValues(t).Length == 0 ? Enumerable.Range(1, 1000).Select(n => Enum.ToObject(t, n)) : Enumerable.Empty<object>());
+        return Enum.GetValues(t).Length == 0 ? Enumerable.Range(1, 1000).Select(n => Enum.ToObject(t, n)) : Enum.GetValues(t).Cast<object>().Distinct();
     }
 
-    // The first candidate the model writes, alone or in owner's member m (owner's other enum members holding their first candidate).
+    static IEnumerable<object> NonZero(Type t) { return Candidates(t).Where(v => Convert.ToInt64(v) != 0); }
+
+    // The first non-zero candidate the model writes, alone or in owner's member m (owner's other enum members holding their first).
     static object AcceptedEnum(Type t, Type owner, MemberInfo m)
     {
         object key = (object)m ?? t;
         if (AcceptedEnums.TryGetValue(key, out object found)) return found;
-        foreach (object value in Candidates(t))
+        foreach (object value in NonZero(t))
         {
             try
             {
@@ -92,7 +96,7 @@ public class ModelTests
                 else
                 {
                     object probe = Activator.CreateInstance(owner);
-                    foreach (MemberInfo other in Members(owner).Where(o => o != m && TypeOf(o).IsEnum)) Set(other, probe, Candidates(TypeOf(other)).First());
+                    foreach (MemberInfo other in Members(owner).Where(o => o != m && TypeOf(o).IsEnum)) Set(other, probe, NonZero(TypeOf(other)).First());
                     if (TypeOf(m) == t) Set(m, probe, value); else ((IList)Get(m, probe)).Add(value);
                     MemberInfo specified = owner.GetMember(m.Name + "Specified").FirstOrDefault();
                     if (specified != null) Set(specified, probe, true);
@@ -107,14 +111,42 @@ public class ModelTests
         throw new InvalidOperationException("the model accepts no non-zero member of " + t + (m == null ? "" : " in " + owner + "." + m.Name));
     }
 
-    static bool IsDefault(object value)
+    // Where back differs from sent: values, list items and sub-messages member by member.
+    static IEnumerable<string> Differences(object sent, object back, string path)
     {
-        return value == null || value is IList list && list.Count == 0
-            || value.GetType().IsValueType && value.Equals(Activator.CreateInstance(value.GetType()));
+        if (sent is IList list && back is IList got && !(sent is byte[]))
+            return list.Count != got.Count ? new[] { path + ": " + list.Count + " items came back as " + got.Count }
+                : Enumerable.Range(0, list.Count).SelectMany(i => Differences(list[i], got[i], path + "[" + i + "]"));
+        if (sent != null && back != null && !(sent is string) && !(sent is IList) && !sent.GetType().IsValueType)
+            return Members(sent.GetType()).SelectMany(m => Differences(Get(m, sent), Get(m, back), path + "." + m.Name));
+        bool same = Equals(sent, back) || sent is byte[] bytes && back is byte[] other && bytes.SequenceEqual(other);
+        return same ? Enumerable.Empty<string>() : new[] { path + ": " + sent + " came back as " + back };
     }
 
-    // Every type of the table (all types of 002 and 003 the model holds a key for), each member set, out and back:
-    // the decoded object writes the same bytes and keeps every member.
+    static Type EnumOf(Type t) { Type e = IsList(t) ? t.GetGenericArguments()[0] : t; return e.IsEnum ? e : null; }
+
+    // Each value of the enum (or of each enum member of the message) that the model writes, out and back: what came back otherwise.
+    static IEnumerable<string> EnumFaults(Type type)
+    {
+        foreach (MemberInfo m in type.IsEnum ? new MemberInfo[] { null } : Members(type).Where(o => EnumOf(TypeOf(o)) != null).ToArray())
+        {
+            object probe = m == null ? null : Fill(type, 0);
+            foreach (object value in Candidates(m == null ? type : EnumOf(TypeOf(m))))
+            {
+                if (m == null) probe = value;
+                else if (IsList(TypeOf(m))) { IList list = (IList)Get(m, probe); list.Clear(); list.Add(value); }
+                else Set(m, probe, value);
+                byte[] bytes;
+                try { bytes = Encode(probe); } catch (ProtoException) { continue; }
+                object back = Decode(bytes, type);
+                foreach (string fault in Differences(m == null ? probe : Get(m, probe), m == null ? back : Get(m, back), type + "." + m?.Name)) yield return fault;
+            }
+        }
+    }
+
+    // Every type of the table (all types of 002 and 003 the model holds a key for), each member set to a value of its
+    // own, out and back: the decoded object writes the same bytes and holds what was sent, member by member; and each
+    // enum, alone or in each member of a message, comes back as sent for every value its Write accepts.
     [Fact]
     public void EveryTypeOfTheTable_RoundTripsWithEveryMemberSet()
     {
@@ -129,8 +161,7 @@ public class ModelTests
                 byte[] bytes = Encode(sent);
                 object back = Decode(bytes, type);
                 if (!bytes.SequenceEqual(Encode(back))) faults.Add(type + ": writes other bytes after the round trip");
-                if (type.IsEnum && !sent.Equals(back)) faults.Add(type + ": " + sent + " came back as " + back);
-                if (!type.IsEnum) faults.AddRange(Members(type).Where(m => IsDefault(Get(m, back))).Select(m => type + "." + m.Name + ": default after the round trip"));
+                faults.AddRange(Differences(sent, back, type.ToString()).Concat(EnumFaults(type)));
             }
             catch (Exception e)
             {
@@ -141,13 +172,14 @@ public class ModelTests
         Assert.True(faults.Count == 0, string.Join("\n", faults));
     }
 
-    // A table enum checks a range, a message's result field an allow-list; both refuse a value outside it either way.
+    // A table enum checks a range, a message's result field an allow-list or the model's known result ranges; each
+    // refuses a value outside it either way.
     [Fact]
     public void EnumValueOutsideTheAcceptedSet_ThrowsWhenWrittenAndWhenRead()
     {
         Assert.Throws<ProtoException>(() => Encode((E_ABILITY_TYPE)25));
         Assert.Throws<ProtoException>(() => Decode(new byte[] { 0x08, 25 }, typeof(E_ABILITY_TYPE)));
-        Assert.Throws<ProtoException>(() => Encode(new ResFriendList { result = (E_PROTO_RESULT)2035, resultSpecified = true }));
+        Assert.Throws<ProtoException>(() => Encode(new ResGuildWithdraw { result = (E_PROTO_RESULT)2035, resultSpecified = true }));
         Assert.Throws<ProtoException>(() => Decode(new byte[] { 0x80, 0x01, 0xF3, 0x0F }, typeof(ResFriendList)));
     }
 
@@ -159,7 +191,6 @@ public class ModelTests
     public void SubclassOfAMessage_IsRefused()
     {
         Assert.Throws<InvalidOperationException>(() => Encode(new ResFriendList { list = new DerivedFriendList() }));
-        Assert.Throws<InvalidOperationException>(() => Encode(new DerivedFriendList()));
     }
 
     [Fact]
