@@ -40,6 +40,7 @@ public sealed partial class AlvoTra : TypeModel
                     if(members == null)
                     {
                         members = new System.Collections.Generic.List<the_nine_messages_game_guild.PbufGuildMember>();
+                        obj.members = members;
                     }
                     // The field number is captured so the loop below can absorb a run of
                     // consecutive field-1 entries without going back through the outer switch.
