@@ -32,6 +32,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                list = obj.members;
                if (list == null) {
                   list = new global::System.Collections.Generic.List<the_nine_messages_game.PbufOtherCharacterInfo>();
+                  obj.members = list;
                }
                // Captures the current field number so the loop below keeps reading only while the
                // next header carries the same number.
