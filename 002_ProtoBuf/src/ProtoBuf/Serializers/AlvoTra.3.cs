@@ -24,6 +24,7 @@ using ProtoBuf.Meta;
                         if (presets == null)
                         {
                             presets = new System.Collections.Generic.List<the_nine_messages_game_skill.MapSkillPresetEntry>();
+                            value.map_skill_preset = presets;
                         }
                         int field = source.FieldNumber;
                         // The first header is already consumed, so a do-while is used. Following
