@@ -16,8 +16,8 @@ namespace the_nine_messages_game
     [global::System.ComponentModel.DefaultValue(the_nine_messages_result.E_PROTO_RESULT.E_RESULT_SUCCESS)]
     public the_nine_messages_result.E_PROTO_RESULT result
     {
-      // Unset reads as the enum's zero value, not the declared default attribute.
-      get { return _result ?? default(the_nine_messages_result.E_PROTO_RESULT); }
+      // Unset reads as the declared default attribute value.
+      get { return _result ?? the_nine_messages_result.E_PROTO_RESULT.E_RESULT_SUCCESS; }
       set { _result = value; }
     }
     public bool resultSpecified
