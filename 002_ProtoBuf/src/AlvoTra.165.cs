@@ -15,8 +15,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(the_nine_messages_game_friend.ResFriendList), message.GetType());
     }
     // When resultSpecified is false, field 16 is left out entirely, even if the result holds a
-    // value. This lets the reader tell "not sent" apart from a result of 0. Setting result without
-    // setting resultSpecified means nothing is sent.
+    // value. This lets the reader tell "not sent" apart from a result of 0.
     if (message.resultSpecified) {
       the_nine_messages_result.E_PROTO_RESULT result = message.result;
       // The field header is written before the value is checked. An unknown value therefore fails

@@ -11,7 +11,7 @@ namespace the_nine_messages_game_friend {
     [global::System.ComponentModel.DefaultValue(default(the_nine_messages_result.E_PROTO_RESULT))]
     public the_nine_messages_result.E_PROTO_RESULT result {
       get { return _result; }
-      set { _result = value; }
+      set { _result = value; _resultSpecified = true; }
     }
 
     /// <summary>
