@@ -324,12 +324,10 @@ public sealed partial class AlvoTra : TypeModel
                 // A list already on the instance is kept and appended to, so reading into an
                 // existing object merges entries rather than replacing them.
                 List<the_nine_messages_game_async_pvp.PbufAsyncPVPMatchListUnit> list = a.match_list;
-                // When match_list is null, the new list is filled but never assigned back to
-                // a.match_list in this method, so the caller only sees entries if the property
-                // already held a list.
                 if (list == null)
                 {
                     list = new List<the_nine_messages_game_async_pvp.PbufAsyncPVPMatchListUnit>();
+                    a.match_list = list;
                 }
 
                 int fieldNumber = b.FieldNumber;
