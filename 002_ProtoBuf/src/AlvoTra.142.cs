@@ -211,7 +211,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case 1:
                 if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new the_nine_messages_game_event.PbufEvent(), reader);
                 var tmp = obj.event_condition;
-                if(tmp is null) tmp = new global::System.Collections.Generic.List<the_nine_messages_game_event.PbufCondition>();
+                if(tmp is null) tmp = obj.event_condition = new global::System.Collections.Generic.List<the_nine_messages_game_event.PbufCondition>();
                 // The field number is kept so the loop below keeps reading while the next header
                 // repeats it. A run of consecutive field-1 records is read in one pass.
                 int num = reader.FieldNumber; 
@@ -299,7 +299,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
             case 1:
                 if (obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new the_nine_messages_game_event.PbufEventList(), reader);
                 var tmp = obj.events;
-                if(tmp is null) tmp = new global::System.Collections.Generic.List<the_nine_messages_game_event.PbufEvent>();
+                if(tmp is null) tmp = obj.events = new global::System.Collections.Generic.List<the_nine_messages_game_event.PbufEvent>();
                 // Consecutive field-1 headers are read in one run. If field-1 records are split up
                 // by other fields, a later case-1 pass picks up from obj.events again.
                 int num = reader.FieldNumber; 
