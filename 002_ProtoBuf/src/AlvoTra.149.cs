@@ -357,7 +357,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // re-enter this case and append to the same list again.
             case 1: // message (friend_list) (the_nine_messages_game_friend.PbufFriend) (repeated)
                 if(instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new the_nine_messages_game_friend.PbufFriendList(), reader);
-                var list = instance.friend_list ?? new System.Collections.Generic.List<the_nine_messages_game_friend.PbufFriend>();
+                var list = instance.friend_list ?? (instance.friend_list = new System.Collections.Generic.List<the_nine_messages_game_friend.PbufFriend>());
                 // The field number is captured so TryReadFieldHeader consumes the next header only
                 // if it repeats this field, leaving any other header for the outer loop.
                 var _num = reader.FieldNumber;
