@@ -361,11 +361,10 @@ public sealed partial class AlvoTra : TypeModel
                         value = entry;
                     }
                     List<the_nine_messages_game.MapStageEntry> chapter = value.chapter;
-                    // A fresh list made here is not assigned back to value.chapter, so items read
-                    // into it are lost if the property was null.
                     if (chapter == null)
                     {
                         chapter = new List<the_nine_messages_game.MapStageEntry>();
+                        value.chapter = chapter;
                     }
                     // Consecutive headers with the same number are read in one loop; later ones
                     // found after other fields return to this case and append again.
@@ -707,8 +706,8 @@ public sealed partial class AlvoTra : TypeModel
     }
 
     /// <summary>
-    /// Same list rule as the chapter reader: entries are appended, and a list made here is not
-    /// stored back on the object.
+    /// Same list rule as the chapter reader: entries are appended, and a list made here is
+    /// stored on the object.
     /// </summary>
     private static the_nine_messages_game.MapStageEntry Read(the_nine_messages_game.MapStageEntry value, ProtoReader source)
     {
@@ -730,6 +729,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (stages == null)
                     {
                         stages = new List<the_nine_messages_game.PbufStage>();
+                        value.stages = stages;
                     }
                     int fieldNumber = source.FieldNumber;
                     do
