@@ -155,6 +155,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (list == null)
                     {
                         list = new List<string>();
+                        obj.friend_uid = list;
                     }
                     // Consecutive field-2 records are consumed in one pass. The do-while runs at
                     // least once because the header for the first entry has already been read.
