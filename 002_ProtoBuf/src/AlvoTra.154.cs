@@ -30,6 +30,7 @@ public sealed partial class AlvoTra : TypeModel
                 if (friendList == null)
                 {
                     friendList = new List<the_nine_messages_game_friend.PbufAcceptFriend>();
+                    object_.friend_list = friendList;
                 }
                 int fieldNumber = reader_.FieldNumber;
                 // Field 1 is a repeated embedded message, so each element carries its own header.
