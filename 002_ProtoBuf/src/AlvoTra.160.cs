@@ -30,9 +30,8 @@ public sealed partial class AlvoTra : TypeModel
                     List<the_nine_messages_game.PbufOtherCharacterInfo> friend = instance.friend;
                     if (friend == null)
                     {
-                        // The new list is never assigned back to instance.friend, so items read
-                        // into it are kept only when the message already holds a list.
                         friend = new System.Collections.Generic.List<the_nine_messages_game.PbufOtherCharacterInfo>();
+                        instance.friend = friend;
                     }
                     // Repeated field 2 arrives as consecutive entries; reading continues while the
                     // next header carries the same field number.
