@@ -22,6 +22,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel  {
 				{   List<global::the_nine_messages_game_friend.PbufFriendInfo> friendList = instance.friend_list;
 					if(friendList == null) {
 						friendList = new List<global::the_nine_messages_game_friend.PbufFriendInfo>();
+						instance.friend_list = friendList;
 					}
 					int fieldNumber = reader.FieldNumber;
 					// Consecutive field 1 headers are consumed here, so a run of friend entries is
