@@ -40,6 +40,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (friendList == null)
                     {
                         friendList = new List<PbufRequestFriend>();
+                        instance.friend_list = friendList;
                     }
                     // Remembers the field number so the loop below can take later elements of the
                     // same repeated field without going back through the outer switch.
