@@ -40,6 +40,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 if (list == null)
                 {
                     list = new System.Collections.Generic.List<the_nine_messages_game_friend.PbufFriend>();
+                    instance.friend_list = list;
                 }
                 // The field number is kept so that the do/while below can swallow consecutive
                 // repeats of field 1 in one pass. TryReadFieldHeader only advances when the next
