@@ -36,6 +36,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (list == null)
                     {
                         list = new global::System.Collections.Generic.List<the_nine_messages_game_guild.PbufGuildAwaiter>();
+                        obj.awaiters = list;
                     }
                     // Saves the field number so that the loop below keeps consuming items only
                     // while the next header is this same field. Consecutive entries are read in
