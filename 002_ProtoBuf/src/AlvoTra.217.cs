@@ -34,9 +34,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     List<global::the_nine_messages_game_guild.PbufGuildIInfo> guilds = instance.guilds;
                     if (guilds == null)
                     {
-                        // A list created here is filled but never stored back on instance, so it
-                        // is only kept when instance.guilds already held a list.
                         guilds = new List<global::the_nine_messages_game_guild.PbufGuildIInfo>();
+                        instance.guilds = guilds;
                     }
                     // Remember the field number so consecutive entries of the same repeated field
                     // are read in one loop; TryReadFieldHeader only consumes the next header when
