@@ -57,12 +57,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // in place of it. Reading into an existing object with three guilds, then
                         // reading two more, leaves five.
                         System.Collections.Generic.List<the_nine_messages_game_guild.PbufGuildIInfo> guilds = instance.guilds;
-                        // When the property is null, a fresh list is built here. The shown code
-                        // never assigns it back to instance.guilds, so the only guilds kept are
-                        // those added to a list the instance already held.
+                        // When the property is null, a fresh list is built here and stored on it.
                         if (guilds == null)
                         {
                             guilds = new System.Collections.Generic.List<the_nine_messages_game_guild.PbufGuildIInfo>();
+                            instance.guilds = guilds;
                         }
 
                         // The field number is saved so the loop below can keep taking elements
