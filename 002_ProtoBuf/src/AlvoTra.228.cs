@@ -44,6 +44,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         if (list == null)
                         {
                             list = new List<string>();
+                            instance.equip_item_uid = list;
                         }
                         // The current field number is remembered so the do-while can keep taking
                         // consecutive entries with the same number without going back to the outer
@@ -80,6 +81,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         if (range == null)
                         {
                             range = new List<the_nine_messages_game_item.PbufJewelItem>();
+                            instance.change_jewel_items = range;
                         }
                         // As with field 1, consecutive elements that share this field number are
                         // drained in one pass. An element that shows up later, after other fields,
