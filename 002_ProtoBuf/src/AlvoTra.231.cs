@@ -49,6 +49,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (__ConvertToString == null)
                     {
                         __ConvertToString = new global::System.Collections.Generic.List<string>();
+                        instance.material_item_uid = __ConvertToString;
                     }
 
                     // The current field number is captured so TryReadFieldHeader consumes the next
