@@ -27,6 +27,7 @@ public sealed partial class AlvoTra : TypeModel
 				if (list == null)
 				{
 					list = new List<the_nine_messages_game_item.PbufEquipItem>();
+					value.equip_item = list;
 				}
 				do
 				{
