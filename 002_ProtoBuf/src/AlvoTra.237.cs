@@ -38,6 +38,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (pbufJewelItemList == null)
                     {
                         pbufJewelItemList = new global::System.Collections.Generic.List<PbufJewelItem>();
+                        instance.jewel_item = pbufJewelItemList;
                     }
                     // The field number is kept so that the do/while below can take every directly
                     // following entry with the same number in one pass. An entry that appears
