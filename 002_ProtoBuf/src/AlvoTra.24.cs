@@ -130,7 +130,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 // is on.
                 if (a == null) { var obj = new PbufAccountInven(); ProtoBuf.ProtoReader.NoteObject(obj, b); a = obj; }
                 List<PbufConsumeItem> list = a.inven_consume;
-                if (list == null) { list = new List<PbufConsumeItem>(); }
+                if (list == null) { list = a.inven_consume = new List<PbufConsumeItem>(); }
                 // The field number is remembered so that consecutive elements of the same repeated
                 // field are consumed in the inner loop.
                 int num2 = b.FieldNumber;
@@ -153,7 +153,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             {
                 if (a == null) { var obj = new PbufAccountInven(); ProtoBuf.ProtoReader.NoteObject(obj, b); a = obj; }
                 List<PbufEquipItem> list = a.inven_equip;
-                if (list == null) { list = new List<PbufEquipItem>(); }
+                if (list == null) { list = a.inven_equip = new List<PbufEquipItem>(); }
                 int num2 = b.FieldNumber;
                 do
                 {
@@ -169,7 +169,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             {
                 if (a == null) { var obj = new PbufAccountInven(); ProtoBuf.ProtoReader.NoteObject(obj, b); a = obj; }
                 List<PbufJewelItem> list = a.inven_jewel;
-                if (list == null) { list = new List<PbufJewelItem>(); }
+                if (list == null) { list = a.inven_jewel = new List<PbufJewelItem>(); }
                 int num2 = b.FieldNumber;
                 do
                 {
@@ -185,7 +185,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             {
                 if (a == null) { var obj = new PbufAccountInven(); ProtoBuf.ProtoReader.NoteObject(obj, b); a = obj; }
                 List<PbufSkillbook> list = a.inven_skillbook;
-                if (list == null) { list = new List<PbufSkillbook>(); }
+                if (list == null) { list = a.inven_skillbook = new List<PbufSkillbook>(); }
                 int num2 = b.FieldNumber;
                 do
                 {
