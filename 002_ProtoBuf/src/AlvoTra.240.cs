@@ -72,7 +72,7 @@ public sealed partial class AlvoTra : TypeModel
 						global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 					}
 					var list = obj.reinforce_item;
-					if (list == null) list = new global::System.Collections.Generic.List<global::the_nine_messages_game_item.PbufConsumeItem>();
+					if (list == null) list = obj.reinforce_item = new global::System.Collections.Generic.List<global::the_nine_messages_game_item.PbufConsumeItem>();
 					// For a repeated field, consecutive entries with the same number are read in
 					// one loop. For example, three field-2 entries in a row give three Add calls.
 					int num2 = reader.FieldNumber;
@@ -94,7 +94,7 @@ public sealed partial class AlvoTra : TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
 				}
 				var list = obj.consume_item;
-				if (list == null) list = new global::System.Collections.Generic.List<global::the_nine_messages_game_item.PbufConsumeItem>();
+				if (list == null) list = obj.consume_item = new global::System.Collections.Generic.List<global::the_nine_messages_game_item.PbufConsumeItem>();
 				// Same loop for field 1. A field-1 entry appearing after other fields starts a new
 				// pass through this branch.
 				int num2 = reader.FieldNumber;
