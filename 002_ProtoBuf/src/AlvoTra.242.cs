@@ -37,6 +37,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					if (list == null)
 					{
 						list = new List<the_nine_messages_game_item.PbufConsumeItem>();
+						obj.sell_item = list;
 					}
 					// Records the field number of the first element so the loop below keeps
 					// reading while the next header repeats the same number. Elements of a
