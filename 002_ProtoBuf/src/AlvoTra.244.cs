@@ -50,7 +50,7 @@ public sealed partial class AlvoTra : TypeModel
                         // A null list here means no identifiers were held before this field was
                         // read.
                         System.Collections.Generic.List<string> list = instance.sell_item_uid;
-                        if (list == null) list = new System.Collections.Generic.List<string>();
+                        if (list == null) list = instance.sell_item_uid = new System.Collections.Generic.List<string>();
                         // The current field number is captured before the loop, because
                         // TryReadFieldHeader compares against it on every round.
                         int field = source.FieldNumber;
