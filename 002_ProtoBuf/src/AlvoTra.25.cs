@@ -25,6 +25,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<the_nine_messages_game_account.PbufSoulStone> _soulstones_c_listValue = value.soulstones;
                 if (_soulstones_c_listValue == null) {
                     _soulstones_c_listValue = new System.Collections.Generic.List<the_nine_messages_game_account.PbufSoulStone>();
+                    value.soulstones = _soulstones_c_listValue;
                 }
                 // The current field number is saved so the loop below can keep reading while the
                 // next header carries the same number.
@@ -56,6 +57,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<the_nine_messages_game_item.MapEquipEntry> _map_equip_item_c_listValue = value.map_equip_item;
                 if (_map_equip_item_c_listValue == null) {
                     _map_equip_item_c_listValue = new System.Collections.Generic.List<the_nine_messages_game_item.MapEquipEntry>();
+                    value.map_equip_item = _map_equip_item_c_listValue;
                 }
                 int fieldNumber = source.FieldNumber;
                 do {
@@ -80,6 +82,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<the_nine_messages_game_skill.PbufSkill> _skills_c_listValue = value.skills;
                 if (_skills_c_listValue == null) {
                     _skills_c_listValue = new System.Collections.Generic.List<the_nine_messages_game_skill.PbufSkill>();
+                    value.skills = _skills_c_listValue;
                 }
                 int fieldNumber = source.FieldNumber;
                 do {
@@ -102,6 +105,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<the_nine_messages_game_skill.PbufSkill> _passive_skills_c_listValue = value.passive_skills;
                 if (_passive_skills_c_listValue == null) {
                     _passive_skills_c_listValue = new System.Collections.Generic.List<the_nine_messages_game_skill.PbufSkill>();
+                    value.passive_skills = _passive_skills_c_listValue;
                 }
                 int fieldNumber = source.FieldNumber;
                 do {
@@ -125,6 +129,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<the_nine_messages_game_skill.MapSkillPresetEntry> _map_skill_preset_c_listValue = value.map_skill_preset;
                 if (_map_skill_preset_c_listValue == null) {
                     _map_skill_preset_c_listValue = new System.Collections.Generic.List<the_nine_messages_game_skill.MapSkillPresetEntry>();
+                    value.map_skill_preset = _map_skill_preset_c_listValue;
                 }
                 int fieldNumber = source.FieldNumber;
                 do {
@@ -148,6 +153,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<the_nine_messages_game_account.PbufSoulStoneSlot> _soulstone_slots_c_listValue = value.soulstone_slots;
                 if (_soulstone_slots_c_listValue == null) {
                     _soulstone_slots_c_listValue = new System.Collections.Generic.List<the_nine_messages_game_account.PbufSoulStoneSlot>();
+                    value.soulstone_slots = _soulstone_slots_c_listValue;
                 }
                 int fieldNumber = source.FieldNumber;
                 do {
@@ -171,6 +177,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<the_nine_messages_game.MapChapterEntry> _map_clear_stages_c_listValue = value.map_clear_stages;
                 if (_map_clear_stages_c_listValue == null) {
                     _map_clear_stages_c_listValue = new System.Collections.Generic.List<the_nine_messages_game.MapChapterEntry>();
+                    value.map_clear_stages = _map_clear_stages_c_listValue;
                 }
                 int fieldNumber = source.FieldNumber;
                 do {
@@ -194,6 +201,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<the_nine_messages_game_account.PbufMatchPoint> _points_c_listValue = value.points;
                 if (_points_c_listValue == null) {
                     _points_c_listValue = new System.Collections.Generic.List<the_nine_messages_game_account.PbufMatchPoint>();
+                    value.points = _points_c_listValue;
                 }
                 int fieldNumber = source.FieldNumber;
                 do {
@@ -217,6 +225,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 System.Collections.Generic.List<the_nine_messages_game.MapCharacterAbilityEntry> _map_character_stat_c_listValue = value.map_character_stat;
                 if (_map_character_stat_c_listValue == null) {
                     _map_character_stat_c_listValue = new System.Collections.Generic.List<the_nine_messages_game.MapCharacterAbilityEntry>();
+                    value.map_character_stat = _map_character_stat_c_listValue;
                 }
                 int fieldNumber = source.FieldNumber;
                 do {
