@@ -36,7 +36,7 @@ public sealed partial class AlvoTra : TypeModel
 
 		            // A list the caller already supplied is reused, so jewel items read here are
 		            // appended after any existing entries.
-		            var change_jewel_items = instance.change_jewel_items ?? new System.Collections.Generic.List<the_nine_messages_game_item.PbufJewelItem>();
+		            var change_jewel_items = instance.change_jewel_items ?? (instance.change_jewel_items = new System.Collections.Generic.List<the_nine_messages_game_item.PbufJewelItem>());
 		            // Keeps the current field number so the loop below can keep consuming
 		            // consecutive entries of this same repeated field.
 		            int fieldNumber2 = source.FieldNumber;
