@@ -12,7 +12,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             ProtoBuf.SubItemToken token;
             switch (fieldNumber) {
                 case 1: {
-                    System.Collections.Generic.List<the_nine_messages_game_account.PbufTicket> tickets = message.ticket ?? new System.Collections.Generic.List<the_nine_messages_game_account.PbufTicket>();
+                    System.Collections.Generic.List<the_nine_messages_game_account.PbufTicket> tickets = message.ticket ?? (message.ticket = new System.Collections.Generic.List<the_nine_messages_game_account.PbufTicket>());
                     // TryReadFieldHeader consumes the next header only when it repeats this field
                     // number, so consecutive entries are read in one pass.
                     do {
@@ -26,7 +26,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 2: {
-                    System.Collections.Generic.List<the_nine_messages_game_account.PbufMoney> moneys = message.money ?? new System.Collections.Generic.List<the_nine_messages_game_account.PbufMoney>();
+                    System.Collections.Generic.List<the_nine_messages_game_account.PbufMoney> moneys = message.money ?? (message.money = new System.Collections.Generic.List<the_nine_messages_game_account.PbufMoney>());
                     do {
                         token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         the_nine_messages_game_account.PbufMoney money = Read(default(the_nine_messages_game_account.PbufMoney), reader);
@@ -36,7 +36,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 case 3: {
-                    System.Collections.Generic.List<the_nine_messages_game_item.PbufConsumeItem> consumeItems = message.consume_item ?? new System.Collections.Generic.List<the_nine_messages_game_item.PbufConsumeItem>();
+                    System.Collections.Generic.List<the_nine_messages_game_item.PbufConsumeItem> consumeItems = message.consume_item ?? (message.consume_item = new System.Collections.Generic.List<the_nine_messages_game_item.PbufConsumeItem>());
                     do {
                         token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         the_nine_messages_game_item.PbufConsumeItem consumeItem = Read(default(the_nine_messages_game_item.PbufConsumeItem), reader);
