@@ -62,6 +62,7 @@ public sealed partial class AlvoTra : TypeModel {
 					List<the_nine_messages_game_mail.PbufMail> tmp12 = obj.mail_list;
 					if(tmp12 == null) {
 						tmp12 = new List<the_nine_messages_game_mail.PbufMail>();
+						obj.mail_list = tmp12;
 					}
 					int token13 = field;
 					do {
