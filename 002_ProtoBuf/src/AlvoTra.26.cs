@@ -513,13 +513,11 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 										ProtoReader.NoteObject(obj15, reader);
 										obj = obj15;
 									}
-									// A freshly created list is only held locally here and is
-									// never assigned back to obj.soulstone_slots; entries reach
-									// obj only when the list already existed.
 									global::System.Collections.Generic.List<the_nine_messages_game_account.PbufSoulStoneSlot> soulstone_slots = obj.soulstone_slots;
 									if (soulstone_slots == null)
 									{
 										soulstone_slots = new global::System.Collections.Generic.List<the_nine_messages_game_account.PbufSoulStoneSlot>();
+										obj.soulstone_slots = soulstone_slots;
 									}
 									// Remembers the field number so the do-while keeps consuming
 									// consecutive entries of this same field without going back
@@ -550,6 +548,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 								if (map_character_stat == null)
 								{
 									map_character_stat = new global::System.Collections.Generic.List<the_nine_messages_game.MapCharacterAbilityEntry>();
+									obj.map_character_stat = map_character_stat;
 								}
 								int fieldNumber3 = reader.FieldNumber;
 								do
@@ -574,6 +573,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 							if (preset_skill == null)
 							{
 								preset_skill = new global::System.Collections.Generic.List<the_nine_messages_game_skill.PbufSkill>();
+								obj.preset_skill = preset_skill;
 							}
 							int fieldNumber4 = reader.FieldNumber;
 							do
@@ -598,6 +598,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 						if (equip_jewelitem == null)
 						{
 							equip_jewelitem = new global::System.Collections.Generic.List<the_nine_messages_game_item.PbufJewelItem>();
+							obj.equip_jewelitem = equip_jewelitem;
 						}
 						int fieldNumber5 = reader.FieldNumber;
 						do
@@ -622,6 +623,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 					if (equip_item == null)
 					{
 						equip_item = new global::System.Collections.Generic.List<the_nine_messages_game_item.PbufEquipItem>();
+						obj.equip_item = equip_item;
 					}
 					int fieldNumber6 = reader.FieldNumber;
 					do
@@ -646,6 +648,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 				if (map_equip_item == null)
 				{
 					map_equip_item = new global::System.Collections.Generic.List<the_nine_messages_game_item.MapEquipEntry>();
+					obj.map_equip_item = map_equip_item;
 				}
 				int fieldNumber7 = reader.FieldNumber;
 				do
