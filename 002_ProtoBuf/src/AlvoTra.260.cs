@@ -218,6 +218,7 @@ public sealed partial class AlvoTra : TypeModel {
 				List<the_nine_messages_game_market.PbufMakretCondition> list = (message).market_condition;
 				if(list ==null) {
 					list = new List<the_nine_messages_game_market.PbufMakretCondition>();
+					(message).market_condition = list;
 				}
 				// The current field number is saved so that TryReadFieldHeader only consumes the
 				// next header when it repeats the same field. Consecutive items are read in one
@@ -346,6 +347,7 @@ public sealed partial class AlvoTra : TypeModel {
 				List<the_nine_messages_game_market.PbufMarketGoods> list = (message).goods_list;
 				if(list ==null) {
 					list = new List<the_nine_messages_game_market.PbufMarketGoods>();
+					(message).goods_list = list;
 				}
 				// This uses the same run-reading pattern as the conditions list. A goods item that
 				// itself contains conditions is fully read within its sub-item before the next
