@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 
                         System.Collections.Generic.List<the_nine_messages_game_item.PbufConsumeItem> list = message.inven_consume;
                         if (list == null)
-                            list = new System.Collections.Generic.List<the_nine_messages_game_item.PbufConsumeItem>();
+                            list = message.inven_consume = new System.Collections.Generic.List<the_nine_messages_game_item.PbufConsumeItem>();
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -58,7 +58,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 
                         System.Collections.Generic.List<the_nine_messages_game_item.PbufEquipItem> list = message.inven_equip;
                         if (list == null)
-                            list = new System.Collections.Generic.List<the_nine_messages_game_item.PbufEquipItem>();
+                            list = message.inven_equip = new System.Collections.Generic.List<the_nine_messages_game_item.PbufEquipItem>();
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -81,7 +81,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 
                         System.Collections.Generic.List<the_nine_messages_game_item.PbufJewelItem> list = message.inven_jewel;
                         if (list == null)
-                            list = new System.Collections.Generic.List<the_nine_messages_game_item.PbufJewelItem>();
+                            list = message.inven_jewel = new System.Collections.Generic.List<the_nine_messages_game_item.PbufJewelItem>();
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -104,7 +104,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 
                         System.Collections.Generic.List<the_nine_messages_game_skillbook.PbufSkillbook> list = message.inven_skillbook;
                         if (list == null)
-                            list = new System.Collections.Generic.List<the_nine_messages_game_skillbook.PbufSkillbook>();
+                            list = message.inven_skillbook = new System.Collections.Generic.List<the_nine_messages_game_skillbook.PbufSkillbook>();
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -393,7 +393,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 
                         System.Collections.Generic.List<the_nine_messages_game.PbufCharacter> list = message.characters;
                         if (list == null)
-                            list = new System.Collections.Generic.List<the_nine_messages_game.PbufCharacter>();
+                            list = message.characters = new System.Collections.Generic.List<the_nine_messages_game.PbufCharacter>();
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -416,7 +416,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 
                         System.Collections.Generic.List<the_nine_messages_game_account.PbufMoney> list = message.moneies;
                         if (list == null)
-                            list = new System.Collections.Generic.List<the_nine_messages_game_account.PbufMoney>();
+                            list = message.moneies = new System.Collections.Generic.List<the_nine_messages_game_account.PbufMoney>();
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -439,7 +439,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 
                         System.Collections.Generic.List<the_nine_messages_game_account.PbufTicket> list = message.tickets;
                         if (list == null)
-                            list = new System.Collections.Generic.List<the_nine_messages_game_account.PbufTicket>();
+                            list = message.tickets = new System.Collections.Generic.List<the_nine_messages_game_account.PbufTicket>();
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -462,7 +462,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 
                         System.Collections.Generic.List<the_nine_messages_game.PbufDefenseStage> list = message.defensestages;
                         if (list == null)
-                            list = new System.Collections.Generic.List<the_nine_messages_game.PbufDefenseStage>();
+                            list = message.defensestages = new System.Collections.Generic.List<the_nine_messages_game.PbufDefenseStage>();
                         int fieldNumber = reader.FieldNumber;
                         do
                         {
