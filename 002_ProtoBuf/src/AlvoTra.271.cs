@@ -43,6 +43,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (members == null)
                     {
                         members = new List<the_nine_messages_game.PbufOtherCharacterInfo>();
+                        instance.members = members;
                     }
                     // Remembers the field number so the loop below can keep consuming consecutive
                     // entries of this same repeated field without going back through the outer
