@@ -239,7 +239,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(obj = new global::the_nine_messages_game.ReqBuyShopItems(), reader);
                     // Values are appended to any list already on obj, so reading into an existing
                     // object adds to it and does not replace it.
-                    var tmp1 = obj.buy_tid ?? new global::System.Collections.Generic.List<int>();
+                    var tmp1 = obj.buy_tid ?? (obj.buy_tid = new global::System.Collections.Generic.List<int>());
                     // A length-delimited wire type means the packed form: one key, a byte length,
                     // then varints back to back until the length is used up.
                     if (reader.WireType == global::ProtoBuf.WireType.String)
