@@ -432,7 +432,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     // consume items costs one trip through the outer switch.
                     pbufConsumeItems = message.inven_consume;
                     if(pbufConsumeItems == null)
-                        pbufConsumeItems = new List<PbufConsumeItem>();
+                        pbufConsumeItems = message.inven_consume = new List<PbufConsumeItem>();
                     
                     // The field number is captured before the loop because TryReadFieldHeader only
                     // advances when the next header matches it exactly; any other field falls back
@@ -456,7 +456,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     }
                     List<PbufTicket> pbufTickets = message.ticket;
                     if(pbufTickets == null)
-                        pbufTickets = new List<PbufTicket>();
+                        pbufTickets = message.ticket = new List<PbufTicket>();
                     
                     num1 = reader.FieldNumber;
                     do {
@@ -475,7 +475,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     }
                     List<PbufMoney> pbufMoneys = message.money;
                     if(pbufMoneys == null)
-                        pbufMoneys = new List<PbufMoney>();
+                        pbufMoneys = message.money = new List<PbufMoney>();
                     
                     num1 = reader.FieldNumber;
                     do {
@@ -580,7 +580,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     }
                     pbufQuests = message.quest_list;
                     if(pbufQuests == null)
-                        pbufQuests = new List<PbufQuest>();
+                        pbufQuests = message.quest_list = new List<PbufQuest>();
                     
                     // Same run-reading pattern as the reward lists: all adjacent field 1 quest
                     // entries are consumed here, and a later, non-adjacent field 1 simply
