@@ -28,6 +28,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (inven_consume == null)
                     {
                         inven_consume = new global::System.Collections.Generic.List<the_nine_messages_game_item.PbufConsumeItem>();
+                        instance.inven_consume = inven_consume;
                     }
                     // The field number is captured before the loop so TryReadFieldHeader only
                     // consumes the next header when it repeats this same field. A different header
@@ -62,6 +63,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (inven_equip == null)
                     {
                         inven_equip = new global::System.Collections.Generic.List<the_nine_messages_game_item.PbufEquipItem>();
+                        instance.inven_equip = inven_equip;
                     }
                     int equipField = source.FieldNumber;
                     do
@@ -82,6 +84,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (inven_jewel == null)
                     {
                         inven_jewel = new global::System.Collections.Generic.List<the_nine_messages_game_item.PbufJewelItem>();
+                        instance.inven_jewel = inven_jewel;
                     }
                     int jewelField = source.FieldNumber;
                     do
@@ -102,6 +105,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (ticket == null)
                     {
                         ticket = new global::System.Collections.Generic.List<the_nine_messages_game_account.PbufTicket>();
+                        instance.ticket = ticket;
                     }
                     int ticketField = source.FieldNumber;
                     do
@@ -122,6 +126,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (money == null)
                     {
                         money = new global::System.Collections.Generic.List<the_nine_messages_game_account.PbufMoney>();
+                        instance.money = money;
                     }
                     int moneyField = source.FieldNumber;
                     do
@@ -525,6 +530,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (quest_tid == null)
                     {
                         quest_tid = new global::System.Collections.Generic.List<int>();
+                        instance.quest_tid = quest_tid;
                     }
                     // A length-delimited wire type on field 1 means a packed block of varints. It
                     // is read as a single sub-item until its length runs out.
