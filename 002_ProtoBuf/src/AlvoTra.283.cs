@@ -32,7 +32,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // populated instance extends its quest numbers rather than replacing them.
                     var quest_tidOwner = instance.quest_tid;
                     if (quest_tidOwner == null)
-                        quest_tidOwner = new global::System.Collections.Generic.List<int>();
+                        quest_tidOwner = instance.quest_tid = new global::System.Collections.Generic.List<int>();
                     // Field 1 may come in either repeated-int encoding. Length-delimited
                     // (WireType.String) means a packed block of varints. Anything else means one
                     // value per field header. Both branches must stay, because a sender may use
