@@ -27,6 +27,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     System.Collections.Generic.List<the_nine_messages_game_item.PbufConsumeItem> consumeItems = instance.inven_consume;
                     if (consumeItems == null) {
                         consumeItems = new System.Collections.Generic.List<the_nine_messages_game_item.PbufConsumeItem>();
+                        instance.inven_consume = consumeItems;
                     }
                     // The field number is captured before the loop. TryReadFieldHeader then keeps
                     // consuming only consecutive headers with this same number, so a run of
@@ -54,6 +55,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     System.Collections.Generic.List<the_nine_messages_game_account.PbufTicket> tickets = instance.ticket;
                     if (tickets == null) {
                         tickets = new System.Collections.Generic.List<the_nine_messages_game_account.PbufTicket>();
+                        instance.ticket = tickets;
                     }
                     // Same run-reading pattern as field 1: consecutive headers with this number
                     // are consumed here, one ticket per sub-item.
@@ -72,6 +74,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     System.Collections.Generic.List<the_nine_messages_game_account.PbufMoney> moneyList = instance.money;
                     if (moneyList == null) {
                         moneyList = new System.Collections.Generic.List<the_nine_messages_game_account.PbufMoney>();
+                        instance.money = moneyList;
                     }
                     // Same run-reading pattern as field 1: each currency entry is its own
                     // sub-item, read fresh from null.
@@ -90,6 +93,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     System.Collections.Generic.List<the_nine_messages_game_quest.PbufQuest> quests = instance.quest;
                     if (quests == null) {
                         quests = new System.Collections.Generic.List<the_nine_messages_game_quest.PbufQuest>();
+                        instance.quest = quests;
                     }
                     // Updated quests. Each entry is read into a new PbufQuest, so two entries with
                     // the same content still become two elements.
@@ -110,6 +114,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     System.Collections.Generic.List<the_nine_messages_game_quest.PbufQuest> connectionQuests = instance.connection_quest;
                     if (connectionQuests == null) {
                         connectionQuests = new System.Collections.Generic.List<the_nine_messages_game_quest.PbufQuest>();
+                        instance.connection_quest = connectionQuests;
                     }
                     // Same run-reading pattern as field 1. The run ends when a header with a
                     // different field number appears.
