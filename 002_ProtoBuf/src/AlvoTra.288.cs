@@ -141,6 +141,7 @@ List<the_nine_messages_game_item.PbufConsumeItem> list = obj.inven_consume;
 if (list == null)
 {
 list = new List<the_nine_messages_game_item.PbufConsumeItem>();
+obj.inven_consume = list;
 }
 // Repeated items of one field arrive as consecutive headers with the same number;
 // TryReadFieldHeader consumes the next header only if it matches, so a run such as three field-1
@@ -171,6 +172,7 @@ List<the_nine_messages_game_item.PbufEquipItem> list = obj.inven_equip;
 if (list == null)
 {
 list = new List<the_nine_messages_game_item.PbufEquipItem>();
+obj.inven_equip = list;
 }
 num = reader.FieldNumber;
 do
@@ -196,6 +198,7 @@ List<the_nine_messages_game_item.PbufJewelItem> list = obj.inven_jewel;
 if (list == null)
 {
 list = new List<the_nine_messages_game_item.PbufJewelItem>();
+obj.inven_jewel = list;
 }
 num = reader.FieldNumber;
 do
@@ -221,6 +224,7 @@ List<the_nine_messages_game_account.PbufTicket> list = obj.ticket;
 if (list == null)
 {
 list = new List<the_nine_messages_game_account.PbufTicket>();
+obj.ticket = list;
 }
 num = reader.FieldNumber;
 do
@@ -246,6 +250,7 @@ List<the_nine_messages_game_account.PbufMoney> list = obj.money;
 if (list == null)
 {
 list = new List<the_nine_messages_game_account.PbufMoney>();
+obj.money = list;
 }
 num = reader.FieldNumber;
 do
