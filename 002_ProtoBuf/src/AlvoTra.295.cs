@@ -34,6 +34,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         if (list == null)
                         {
                             list = new global::System.Collections.Generic.List<the_nine_messages_game_ranking.PbufCombatpowerRankingInfo>();
+                            instance.ranks = list;
                         }
                         // The field number is captured so the loop below keeps reading only while
                         // the next header repeats this same field. Consecutive entries are
