@@ -90,6 +90,7 @@ public sealed partial class AlvoTra : TypeModel
           if (local == null)
           {
             local = new List<PbufGuildRankingInfo>();
+            instance.ranks = local;
           }
           fieldNumber = source.FieldNumber;
           // Field 1 is a repeated message. Consecutive entries with the same field number are read
