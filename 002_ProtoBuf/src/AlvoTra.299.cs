@@ -53,7 +53,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				// field-1 runs accumulate rather than replace each other.
 				System.Collections.Generic.List<the_nine_messages_game_ranking.PbufLevelRankingInfo> obj = value.ranks;
 				if (obj == null)
-					obj = new System.Collections.Generic.List<the_nine_messages_game_ranking.PbufLevelRankingInfo>();
+					obj = value.ranks = new System.Collections.Generic.List<the_nine_messages_game_ranking.PbufLevelRankingInfo>();
 				// The field number is saved so the loop below can keep taking consecutive entries
 				// that share it. For example, three back-to-back field-1 records are read in one
 				// pass. If another field sits between them, the outer loop comes back to case 1
