@@ -38,6 +38,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     var list0 = obj.ranks;
                     if (list0 == null) {
                         list0 = new System.Collections.Generic.List<the_nine_messages_game_ranking.PbufWorldBossRankingInfo>();
+                        obj.ranks = list0;
                     }
                     // The field number is captured so that the loop below keeps consuming entries
                     // only while the next header repeats this same field. Any other field ends the
