@@ -417,7 +417,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new the_nine_messages_game_skill.PbufSkill(), source);
                     List<the_nine_messages_game_skill.MapEquipSlotEntry> tmp1 = obj.map_equip_slot;
                     if(tmp1 == null)
-                        tmp1 = new List<the_nine_messages_game_skill.MapEquipSlotEntry>();
+                        tmp1 = obj.map_equip_slot = new List<the_nine_messages_game_skill.MapEquipSlotEntry>();
                     int fieldNum1 = source.FieldNumber;
                     do
                     {
@@ -534,7 +534,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new the_nine_messages_game_skill.PbufSkillPreset(), source);
                     List<the_nine_messages_game_skill.MapSkillSlotEntry> tmp1 = obj.map_skill_preset;
                     if(tmp1 == null)
-                        tmp1 = new List<the_nine_messages_game_skill.MapSkillSlotEntry>();
+                        tmp1 = obj.map_skill_preset = new List<the_nine_messages_game_skill.MapSkillSlotEntry>();
                     int fieldNum1 = source.FieldNumber;
                     do
                     {
@@ -585,7 +585,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj = new the_nine_messages_game_skill.PbufSkillSlot(), source);
                     List<int> tmp1 = obj.skills;
                     if(tmp1 == null)
-                        tmp1 = new List<int>();
+                        tmp1 = obj.skills = new List<int>();
                     // Field 1 is accepted in both protobuf forms. In the packed form, one
                     // length-delimited block holds many varints. In the unpacked form, each value
                     // has its own header. The writer only emits the unpacked form, and the reader
