@@ -153,6 +153,7 @@ public sealed partial class AlvoTra : TypeModel {
                 List<the_nine_messages_game_skill.MapSkillPresetEntry> list_map_skill_preset = obj.map_skill_preset;
                 if (list_map_skill_preset == null) {
                     list_map_skill_preset = new List<the_nine_messages_game_skill.MapSkillPresetEntry>();
+                    obj.map_skill_preset = list_map_skill_preset;
                 }
                 // Consecutive field 1 records are consumed in one pass. TryReadFieldHeader
                 // advances only when the next header has the same field number, so entries
@@ -255,6 +256,7 @@ public sealed partial class AlvoTra : TypeModel {
                     List<string> list_material_skillbook_uid = obj.material_skillbook_uid;
                     if (list_material_skillbook_uid == null) {
                         list_material_skillbook_uid = new List<string>();
+                        obj.material_skillbook_uid = list_material_skillbook_uid;
                     }
                     // This is the same same-field loop as the preset entries. Each material id is
                     // read as one length-delimited string.
