@@ -37,9 +37,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	                    // arrives first creates the instance.
 	                    ProtoReader.NoteObject(instance, source);
 	                }
-	                // When the instance has no list yet, a new empty list is used for collecting
+	                // When the instance has no list yet, a new empty list is set on it for collecting
 	                // the entries read in this pass.
-	                System.Collections.Generic.List<the_nine_messages_game_skill.MapSkillPresetEntry> presetList = instance.map_skill_preset ?? new System.Collections.Generic.List<the_nine_messages_game_skill.MapSkillPresetEntry>();
+	                System.Collections.Generic.List<the_nine_messages_game_skill.MapSkillPresetEntry> presetList = instance.map_skill_preset ?? (instance.map_skill_preset = new System.Collections.Generic.List<the_nine_messages_game_skill.MapSkillPresetEntry>());
 	                // The field number is captured once so the inner loop can tell whether the
 	                // following header continues the same repeated field.
 	                int presetField = source.FieldNumber;
@@ -74,8 +74,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	                    instance = new the_nine_messages_game_skill.ResSaveSkillPreset();
 	                    ProtoReader.NoteObject(instance, source);
 	                }
-	                // A missing change list is replaced by a new empty list for this pass.
-	                System.Collections.Generic.List<the_nine_messages_game_skill.PbufSkill> skillList = instance.change_skill_list ?? new System.Collections.Generic.List<the_nine_messages_game_skill.PbufSkill>();
+	                // A missing change list is replaced by a new empty list set on the instance.
+	                System.Collections.Generic.List<the_nine_messages_game_skill.PbufSkill> skillList = instance.change_skill_list ?? (instance.change_skill_list = new System.Collections.Generic.List<the_nine_messages_game_skill.PbufSkill>());
 	                int skillField = source.FieldNumber;
 	                // Same repeated-field pattern as field 1. The first skill uses the header
 	                // already read, and later skills are taken only while the next header is still
