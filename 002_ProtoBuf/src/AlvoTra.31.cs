@@ -823,6 +823,7 @@ public sealed partial class AlvoTra : TypeModel
 			if (list == null)
 			{
 				list = new System.Collections.Generic.List<the_nine_messages_game.MapCharacterAbilityEntry>();
+				instance.use_point = list;
 			}
 			int fieldNumber = source.FieldNumber;
 			// Consecutive field-1 entries are read in this one pass. TryReadFieldHeader consumes
