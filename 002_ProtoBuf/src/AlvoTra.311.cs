@@ -45,6 +45,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     if(((field == null)))
                     {
                         field = new List<string>();
+                        value.change_skillbook_uid = field;
                     }
                     int fieldNumber = source.FieldNumber;
                     // Repeated strings arrive as consecutive entries with the same field number.
