@@ -114,10 +114,7 @@ public sealed partial class AlvoTra : TypeModel
             {
                 case 1:
                     if (instance == null) ProtoReader.NoteObject(instance = new ReqSellSkillbook(), reader);
-                    // A list created here when the property is null is not stored back on the
-                    // instance, so strings added to it are reachable only through an existing
-                    // list.
-                    var sell_skillbook_uid = instance.sell_skillbook_uid ?? new List<string>();
+                    var sell_skillbook_uid = instance.sell_skillbook_uid ?? (instance.sell_skillbook_uid = new List<string>());
                     // Each item carries its own header, so this loop takes every consecutive
                     // field-1 entry in one pass; entries split by other fields arrive through
                     // later cases.
