@@ -33,7 +33,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     // buffer into the same object therefore extends the list rather than replacing
                     // it. Ids are not deduplicated, so an id sent twice appears twice.
                     if ((sell_skillbook_uid = obj.sell_skillbook_uid) == null)
-                        sell_skillbook_uid = new System.Collections.Generic.List<string>();
+                        sell_skillbook_uid = obj.sell_skillbook_uid = new System.Collections.Generic.List<string>();
                     // The field number is captured before the loop because TryReadFieldHeader
                     // compares the next header against it. Strings cannot be packed, so every id
                     // carries its own header. For fields arriving as 1, 1, 1, 16, 1, the first
