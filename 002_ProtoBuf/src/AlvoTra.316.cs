@@ -79,6 +79,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				if (rank_list == null)
 				{
 					rank_list = new System.Collections.Generic.List<the_nine_messages_game_stone_smash.PbufStoneSmashRankListUnit>();
+					obj.rank_list = rank_list;
 				}
 				// Consecutive entries with the same field number are read in one pass.
 				// TryReadFieldHeader consumes the next header only when it matches, so any other
