@@ -354,6 +354,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 List<the_nine_messages_game_sync_pvp.PbufSyncPVPRank> list = instance.rank_list;
                 if (list == null) {
                     list = new List<the_nine_messages_game_sync_pvp.PbufSyncPVPRank>();
+                    instance.rank_list = list;
                 }
                 // Remembers field 1's number so the loop below can consume a run of consecutive
                 // rank entries without going back through the outer switch. Entries for field 1
