@@ -34,6 +34,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				if (rankList == null)
 				{
 					rankList = new System.Collections.Generic.List<the_nine_messages_game_sync_pvp.PbufSyncPVPRank>();
+					obj.rank_list = rankList;
 				}
 				// The field number is saved so that the loop below can keep consuming entries only
 				// while the next header carries this same number.
