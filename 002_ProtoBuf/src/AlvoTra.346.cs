@@ -20,7 +20,7 @@ public sealed partial class AlvoTra : TypeModel
                           global::ProtoBuf.ProtoReader.NoteObject(_newItem, source);
                           instance = _newItem;
                       }
-                      var cust = instance.members ?? new global::System.Collections.Generic.List<the_nine_messages_game.PbufCharacter>();
+                      var cust = instance.members ?? (instance.members = new global::System.Collections.Generic.List<the_nine_messages_game.PbufCharacter>());
 
                       {
                           var oldFieldNumMembers = source.FieldNumber;
