@@ -169,6 +169,7 @@ public sealed partial class AlvoTra : TypeModel {
                     List<the_nine_messages_game_item.MapEquipEntry> __list = obj.map_equip_item;
                     if ((__list == null)) {
                         __list = new List<the_nine_messages_game_item.MapEquipEntry>();
+                        obj.map_equip_item = __list;
                     }
                     // Consecutive entries with the same field number are read in one pass;
                     // TryReadFieldHeader takes the next header only when it matches, otherwise the
@@ -191,6 +192,7 @@ public sealed partial class AlvoTra : TypeModel {
                     List<the_nine_messages_game_item.PbufEquipItem> __list2 = obj.equip_item;
                     if ((__list2 == null)) {
                         __list2 = new List<the_nine_messages_game_item.PbufEquipItem>();
+                        obj.equip_item = __list2;
                     }
                     do {
                         List<the_nine_messages_game_item.PbufEquipItem> __localAList = __list2;
@@ -210,6 +212,7 @@ public sealed partial class AlvoTra : TypeModel {
                     List<the_nine_messages_game_item.PbufJewelItem> __list3 = obj.equip_jewelitem;
                     if ((__list3 == null)) {
                         __list3 = new List<the_nine_messages_game_item.PbufJewelItem>();
+                        obj.equip_jewelitem = __list3;
                     }
                     do {
                         List<the_nine_messages_game_item.PbufJewelItem> __localAList = __list3;
