@@ -34,6 +34,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if (list == null)
                     {
                         list = new global::System.Collections.Generic.List<global::the_nine_messages_game.PbufOtherCharacterInfo>();
+                        instance.members = list;
                     }
                     number = source.FieldNumber;
                     do
