@@ -448,6 +448,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     if (lv_treasure_boxes == null)
                     {
                         lv_treasure_boxes = new global::System.Collections.Generic.List<the_nine_messages_game_town.MapTreasureBoxEntry>();
+                        instance.treasure_boxes = lv_treasure_boxes;
                     }
 
                     // TryReadFieldHeader consumes the next header only when it repeats field 1.
@@ -474,6 +475,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     if (lv_puzzle_list == null)
                     {
                         lv_puzzle_list = new global::System.Collections.Generic.List<int>();
+                        instance.puzzle_list = lv_puzzle_list;
                     }
 
                     // The writer always emits puzzle_list unpacked, but the reader also accepts
