@@ -231,7 +231,7 @@ public sealed partial class AlvoTra:TypeModel
             }
             List<int> player_tid = a.player_tid;
             if (player_tid == null)
-              player_tid = new List<int>();
+              player_tid = a.player_tid = new List<int>();
             // Both encodings are accepted. A varint header means unpacked elements, and
             // TryReadFieldHeader keeps taking the following field-1 headers. A length-delimited
             // header means a packed block that is read until it runs out.
