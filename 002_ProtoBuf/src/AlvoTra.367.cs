@@ -41,6 +41,7 @@ public sealed partial class AlvoTra : TypeModel
 				if (list == null)
 				{
 					list = new List<MapTreasureBoxEntry>();
+					instance.treasure_boxes = list;
 				}
 				// The field number is kept so the inner loop reads a packed run of entries:
 				// TryReadFieldHeader only consumes the next header when it has this same number.
