@@ -22,7 +22,7 @@ case 1: {
 // The new object is registered with the reader before any field is read into it.
 if(instance == null) { instance = new the_nine_messages_game_world_boss.ResAttackWorldBoss(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 var tmp = instance.ranks;
-if(tmp == null) tmp = new global::System.Collections.Generic.List<the_nine_messages_game_ranking.PbufWorldBossRankingInfo>();
+if(tmp == null) tmp = instance.ranks = new global::System.Collections.Generic.List<the_nine_messages_game_ranking.PbufWorldBossRankingInfo>();
 int fieldNumber = source.FieldNumber;
 // Consecutive entries with the same field number are read in one pass, each as a nested sub-item.
 do
