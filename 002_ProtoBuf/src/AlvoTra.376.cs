@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 // follows every lazy creation in this method.
                 if (instance == null) { instance = new ResEnterWorldBoss(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 var list = instance.members;
-                if (list == null) list = new System.Collections.Generic.List<PbufOtherCharacterInfo>();
+                if (list == null) list = instance.members = new System.Collections.Generic.List<PbufOtherCharacterInfo>();
                 // The field number is saved before the loop because TryReadFieldHeader only takes
                 // the next header if it carries this same number. A packed run of members, for
                 // example three entries with field 1 in a row, is read in one pass. The first
