@@ -47,6 +47,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (consume_list == null)
                     {
                         consume_list = new List<the_nine_messages_game_item.PbufConsumeItem>();
+                        instance.consumes = consume_list;
                     }
                     // Records this field number so the loop below keeps consuming elements only
                     // while the next header carries the same number.
@@ -76,6 +77,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (equip_list == null)
                     {
                         equip_list = new List<the_nine_messages_game_item.PbufEquipItem>();
+                        instance.equips = equip_list;
                     }
                     // Same repeated-element pattern as field 1, applied to the equipment list.
                     var tmp_field_2 = reader.FieldNumber;
@@ -96,6 +98,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (attrib_jewels == null)
                     {
                         attrib_jewels = new List<the_nine_messages_game_item.PbufJewelItem>();
+                        instance.jewels = attrib_jewels;
                     }
                     // Same repeated-element pattern as field 1, applied to the jewel list.
                     var tmp_field_3 = reader.FieldNumber;
@@ -116,6 +119,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (attrib_skillbooks == null)
                     {
                         attrib_skillbooks = new List<the_nine_messages_game_skillbook.PbufSkillbook>();
+                        instance.skillbooks = attrib_skillbooks;
                     }
                     // Same repeated-element pattern as field 1, applied to the skill book list.
                     var tmp_field_4 = reader.FieldNumber;
@@ -136,6 +140,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (attrib_tickets == null)
                     {
                         attrib_tickets = new List<the_nine_messages_game_account.PbufTicket>();
+                        instance.tickets = attrib_tickets;
                     }
                     // Same repeated-element pattern as field 1, applied to the ticket list.
                     var tmp_field_5 = reader.FieldNumber;
@@ -156,6 +161,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (attrib_buy_moneys == null)
                     {
                         attrib_buy_moneys = new List<the_nine_messages_game_account.PbufMoney>();
+                        instance.buy_moneys = attrib_buy_moneys;
                     }
                     // Same repeated-element pattern as field 1, applied to the list of purchase
                     // currencies.
