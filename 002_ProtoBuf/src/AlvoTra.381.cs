@@ -30,6 +30,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                     global::System.Collections.Generic.List<global::the_nine_messages_game_ranking.PbufWorldBossRankingInfo> ranks = instance.ranks;
                     if (ranks == null) {
                         ranks = new global::System.Collections.Generic.List<global::the_nine_messages_game_ranking.PbufWorldBossRankingInfo>();
+                        instance.ranks = ranks;
                     }
                     global::System.Collections.Generic.List<global::the_nine_messages_game_ranking.PbufWorldBossRankingInfo> list = ranks;
                     // The field number is taken before the loop so that each following header is
