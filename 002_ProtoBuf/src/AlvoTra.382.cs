@@ -280,7 +280,7 @@ public sealed partial class AlvoTra : TypeModel {
 				case 1: // .skill_tids
 					if(obj==null) ProtoBuf.ProtoReader.NoteObject(obj = new the_nine_messages_operation.PbufEditSkill(), source);
 					List<int> list29 = obj.skill_tids;
-					if(list29==null) list29 = new List<int>();
+					if(list29==null) list29 = obj.skill_tids = new List<int>();
 					// Both wire encodings of a repeated int32 are accepted. Packed data arrives as
 					// one length-delimited block, and unpacked data arrives as a separate varint
 					// per element.
