@@ -39,6 +39,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     if(__pbn__ip_list == null)
                     {
                         __pbn__ip_list = new global::System.Collections.Generic.List<global::the_nine_messages_operation.PbufAllowIP>();
+                        instance.ip_list = __pbn__ip_list;
                     }
                     __pbn__fieldNumber = source.FieldNumber;
                     // Field 1 is a repeated message, so each element comes with its own header.
