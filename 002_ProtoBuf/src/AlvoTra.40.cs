@@ -39,7 +39,7 @@ public sealed partial class AlvoTra : TypeModel
                     // A new list is made only when obj has none. Otherwise entries are appended to
                     // the existing list, so items already present are kept rather than replaced.
                     if (consumes == null)
-                        consumes = new List<the_nine_messages_game_item.PbufConsumeItem>();
+                        consumes = obj.consumes = new List<the_nine_messages_game_item.PbufConsumeItem>();
                     // The field number is captured so the loop below can keep consuming
                     // consecutive entries of this same field. Entries of this field that are
                     // separated by other fields re-enter this case later and go through the same
@@ -74,7 +74,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new the_nine_messages_game.ResBuyShopItems(), reader);
                     var equips = obj.equips;
                     if (equips == null)
-                        equips = new List<the_nine_messages_game_item.PbufEquipItem>();
+                        equips = obj.equips = new List<the_nine_messages_game_item.PbufEquipItem>();
                     // As with field 1, this captured number lets a run of adjacent equipment
                     // entries be drained in a single inner loop.
                     int equipsField = reader.FieldNumber;
@@ -97,7 +97,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new the_nine_messages_game.ResBuyShopItems(), reader);
                     var jewels = obj.jewels;
                     if (jewels == null)
-                        jewels = new List<the_nine_messages_game_item.PbufJewelItem>();
+                        jewels = obj.jewels = new List<the_nine_messages_game_item.PbufJewelItem>();
                     int jewelsField = reader.FieldNumber;
                     do
                     {
@@ -118,7 +118,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new the_nine_messages_game.ResBuyShopItems(), reader);
                     var skillbooks = obj.skillbooks;
                     if (skillbooks == null)
-                        skillbooks = new List<the_nine_messages_game_skillbook.PbufSkillbook>();
+                        skillbooks = obj.skillbooks = new List<the_nine_messages_game_skillbook.PbufSkillbook>();
                     // The field number is captured so the do/while can drain adjacent entries of
                     // field 4.
                     int skillbooksField = reader.FieldNumber;
@@ -137,7 +137,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new the_nine_messages_game.ResBuyShopItems(), reader);
                     var tickets = obj.tickets;
                     if (tickets == null)
-                        tickets = new List<the_nine_messages_game_account.PbufTicket>();
+                        tickets = obj.tickets = new List<the_nine_messages_game_account.PbufTicket>();
                     // As in every repeated case, an empty list on the wire simply means this case
                     // is never entered.
                     int ticketsField = reader.FieldNumber;
@@ -158,7 +158,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new the_nine_messages_game.ResBuyShopItems(), reader);
                     var buy_moneys = obj.buy_moneys;
                     if (buy_moneys == null)
-                        buy_moneys = new List<the_nine_messages_game_account.PbufMoney>();
+                        buy_moneys = obj.buy_moneys = new List<the_nine_messages_game_account.PbufMoney>();
                     // The captured field number keeps cost entries from running into field 7.
                     // TryReadFieldHeader stops as soon as the next header is 7 or anything else.
                     int buyMoneysField = reader.FieldNumber;
@@ -178,7 +178,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (obj == null) ProtoReader.NoteObject(obj = new the_nine_messages_game.ResBuyShopItems(), reader);
                     var money = obj.money;
                     if (money == null)
-                        money = new List<the_nine_messages_game_account.PbufMoney>();
+                        money = obj.money = new List<the_nine_messages_game_account.PbufMoney>();
                     // Only consecutive field 7 headers extend this loop. A field 6 entry arriving
                     // in between goes back to case 6 through the outer loop.
                     int moneyField = reader.FieldNumber;
