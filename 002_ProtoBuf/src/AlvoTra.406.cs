@@ -22,7 +22,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                 // read, so reference tracking sees the parent before its children.
                 if (instance == null) { instance = new global::the_nine_messages_operation.ST_ResNoticeList(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 global::System.Collections.Generic.List<global::the_nine_messages_operation.PbufNotice> notices = instance.notices;
-                if (notices == null) notices = new global::System.Collections.Generic.List<global::the_nine_messages_operation.PbufNotice>();
+                if (notices == null) notices = instance.notices = new global::System.Collections.Generic.List<global::the_nine_messages_operation.PbufNotice>();
                 // Keeps the field number of the current header so that the loop below reads only
                 // entries of this same field.
                 int num = source.FieldNumber;
