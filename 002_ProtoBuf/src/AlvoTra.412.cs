@@ -29,7 +29,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         }
                         List<the_nine_messages_game_guild.PbufGuildMember> memberList = instance.members;
                         if (memberList == null)
-                            memberList = new List<the_nine_messages_game_guild.PbufGuildMember>();
+                            memberList = instance.members = new List<the_nine_messages_game_guild.PbufGuildMember>();
                         int num2 = source.FieldNumber;
                         // A packed-looking run of repeated field 1 is consumed in one pass:
                         // TryReadFieldHeader only advances while the next header has the same
@@ -58,7 +58,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         }
                         List<the_nine_messages_game_guild.PbufGuildAwaiter> awaiterList = instance.awaiters;
                         if (awaiterList == null)
-                            awaiterList = new List<the_nine_messages_game_guild.PbufGuildAwaiter>();
+                            awaiterList = instance.awaiters = new List<the_nine_messages_game_guild.PbufGuildAwaiter>();
                         int num3 = source.FieldNumber;
                         do
                         {
