@@ -32,11 +32,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     }
 
                     // Reuses an existing user list so that repeated runs of field 1, or data
-                    // merged into a populated instance, are appended rather than replaced. When
-                    // instance.user is null, the new list is never stored back on instance in the
-                    // code shown, so the records read into it are not reachable from the returned
-                    // object.
-                    var list = instance.user ?? new System.Collections.Generic.List<the_nine_messages_operation.PbufUserEx>();
+                    // merged into a populated instance, are appended rather than replaced.
+                    var list = instance.user ?? (instance.user = new System.Collections.Generic.List<the_nine_messages_operation.PbufUserEx>());
                     // Captures the field number so that the loop below keeps consuming consecutive
                     // entries of this same field without going back through the outer switch.
                     var fieldNumber = source.FieldNumber;
