@@ -1199,6 +1199,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 if (mails == null)
                 {
                     mails = new System.Collections.Generic.List<the_nine_messages_game_mail.PbufMail>();
+                    instance.mails = mails;
                 }
                 // The field number is captured before the loop because reading each sub-item moves
                 // the reader on. The loop condition then compares against this saved value rather
