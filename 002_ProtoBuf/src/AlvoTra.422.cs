@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 
                     tmpls = instance.send_result;
                     if (tmpls == null)
-                        tmpls = new System.Collections.Generic.List<the_nine_messages_operation.PbufMailSendResult>();
+                        tmpls = instance.send_result = new System.Collections.Generic.List<the_nine_messages_operation.PbufMailSendResult>();
 
                     // The current field number is kept so that the loop below can pull every
                     // directly following entry of the same repeated field in one pass.
