@@ -51,7 +51,7 @@
                         // Existing entries on an incoming instance are kept, and new servers are
                         // appended after them rather than replacing them.
                         _servers = instance.servers;
-                        if (_servers == null) _servers = new global::System.Collections.Generic.List<global::the_nine_messages_operation.PbufServerInfo>();
+                        if (_servers == null) _servers = instance.servers = new global::System.Collections.Generic.List<global::the_nine_messages_operation.PbufServerInfo>();
         
                         // Keeps the field number so the loop below takes only directly following
                         // headers with the same number. Repeated field 1 entries are usually
