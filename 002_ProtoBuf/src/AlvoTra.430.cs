@@ -43,6 +43,7 @@ public sealed partial class AlvoTra:TypeModel
                 if (list == null)
                 {
                     list = new List<int>();
+                    instance.success_list = list;
                 }
                 // A repeated int field can arrive in two encodings. Without packing, each value
                 // has its own header and a varint wire type. With packing, all values share one
@@ -92,6 +93,7 @@ public sealed partial class AlvoTra:TypeModel
                 if (list == null)
                 {
                     list = new List<int>();
+                    instance.fail_list = list;
                 }
                 // The failed-id list accepts the same two encodings as the success list: unpacked
                 // entries with one header each, or a packed, length-delimited block.
