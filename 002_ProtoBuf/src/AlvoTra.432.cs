@@ -19,7 +19,7 @@ public sealed partial class AlvoTra : TypeModel
           // The new instance is registered with the reader before any field fills it.
           if (obj is null) { obj = new the_nine_messages_operation.ST_ResUserEditAccount(); ProtoReader.NoteObject(obj, reader); }
           var list = obj.success_list;
-          if (list is null) { list = new List<int>(); } 
+          if (list is null) { list = obj.success_list = new List<int>(); } 
           // Unpacked form: each value has its own header, so keep reading while the next header
           // repeats this field number.
           if (reader.WireType != WireType.String)
@@ -45,7 +45,7 @@ public sealed partial class AlvoTra : TypeModel
         case 2:
           if (obj is null) { obj = new the_nine_messages_operation.ST_ResUserEditAccount(); ProtoReader.NoteObject(obj, reader); }
           list = obj.fail_list;
-          if (list is null) { list = new List<int>(); } 
+          if (list is null) { list = obj.fail_list = new List<int>(); } 
           if (reader.WireType != WireType.String)
           {
             var oldInc1 = reader.FieldNumber; do
