@@ -47,11 +47,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // from an earlier merge or an earlier occurrence of field 1 are kept, not
                         // cleared.
                         value_p = value.success_list;
-                        // Guards against success_list being null. The list created here is only
-                        // local: nothing in this method assigns it back to the message.
+                        // Guards against success_list being null.
                         if (value_p == null)
                         {
                             value_p = new System.Collections.Generic.List<int>();
+                            value.success_list = value_p;
                         }
                         // A repeated int32 can arrive in two encodings, and both must be accepted.
                         // A length-delimited wire type (String) means a packed block of varints.
@@ -100,11 +100,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // Values are added to the existing fail_list contents, so merging keeps
                         // earlier entries.
                         value_p = value.fail_list;
-                        // Guards against fail_list being null. The list created here stays local
-                        // and is not assigned back to the message.
+                        // Guards against fail_list being null.
                         if (value_p == null)
                         {
                             value_p = new System.Collections.Generic.List<int>();
+                            value.fail_list = value_p;
                         }
                         // Accepts both packed (String wire type) and unpacked encodings, as for
                         // field 1.
