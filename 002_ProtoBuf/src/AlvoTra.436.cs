@@ -39,7 +39,7 @@ public sealed partial class AlvoTra : TypeModel
                         // in the stream.
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var list_success_list = instance.success_list ?? new System.Collections.Generic.List<int>();
+                    var list_success_list = instance.success_list ?? (instance.success_list = new System.Collections.Generic.List<int>());
                     // A length-delimited wire type means the packed encoding: one length prefix
                     // followed by back-to-back varints. Any other wire type means one value per
                     // field header.
@@ -77,7 +77,7 @@ public sealed partial class AlvoTra : TypeModel
                         instance = new the_nine_messages_operation.ST_ResUserEditSkill();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    var list_fail_list = instance.fail_list ?? new System.Collections.Generic.List<int>();
+                    var list_fail_list = instance.fail_list ?? (instance.fail_list = new System.Collections.Generic.List<int>());
                     if (source.WireType != WireType.String)
                     {
                         // Same repeat-consumption rule as for field 1, keyed on field 2's number.
