@@ -406,6 +406,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (oldval4 == null)
                     {
                         oldval4 = new System.Collections.Generic.List<int>();
+                        __type.rewards = oldval4;
                     }
                     // Field 1 is read in either layout: a run of separate varints under repeated
                     // headers, or one length-delimited packed block. Both append to the same list,
