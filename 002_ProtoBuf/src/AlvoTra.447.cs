@@ -819,6 +819,7 @@ public sealed partial class AlvoTra : TypeModel
 				if (metaReceiver_uuid == null)
 				{
 					metaReceiver_uuid = new List<string>();
+					_value.receiver_uuid = metaReceiver_uuid;
 				}
 				// Strings cannot be packed, so each receiver arrives under its own field-1 header.
 				// TryReadFieldHeader keeps reading while consecutive headers repeat field 1.
@@ -842,6 +843,7 @@ public sealed partial class AlvoTra : TypeModel
 				if (metaMail_reward_tid == null)
 				{
 					metaMail_reward_tid = new List<int>();
+					_value.mail_reward_tid = metaMail_reward_tid;
 				}
 				// A repeated int32 field can arrive in two forms, and this reader accepts both. A
 				// wire type of String means a packed block: one length-prefixed run of varints.
