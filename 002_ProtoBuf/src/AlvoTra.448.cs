@@ -174,7 +174,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) switch(field) {
             case 1:
                 if(obj == null) { obj = new the_nine_messages_operation.TS_ReqUserEdit(); ProtoReader.NoteObject(obj, reader); }
-                { var values = obj.values ?? new List<the_nine_messages_operation.PbufEditInfo>(); int fieldNum = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); the_nine_messages_operation.PbufEditInfo item = Read(default(the_nine_messages_operation.PbufEditInfo), reader); ProtoReader.EndSubItem(token, reader); values.Add(item); } while(reader.TryReadFieldHeader(fieldNum)); }
+                { var values = obj.values ?? (obj.values = new List<the_nine_messages_operation.PbufEditInfo>()); int fieldNum = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); the_nine_messages_operation.PbufEditInfo item = Read(default(the_nine_messages_operation.PbufEditInfo), reader); ProtoReader.EndSubItem(token, reader); values.Add(item); } while(reader.TryReadFieldHeader(fieldNum)); }
                 break;
             case 16:
                 if(obj == null) { obj = new the_nine_messages_operation.TS_ReqUserEdit(); ProtoReader.NoteObject(obj, reader); }
@@ -214,7 +214,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) switch(field) {
             case 1:
                 if(obj == null) { obj = new the_nine_messages_operation.TS_ReqUserEditAccount(); ProtoReader.NoteObject(obj, reader); }
-                { var values = obj.values ?? new List<the_nine_messages_operation.PbufEditInfo>(); int fieldNum = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); the_nine_messages_operation.PbufEditInfo item = Read(default(the_nine_messages_operation.PbufEditInfo), reader); ProtoReader.EndSubItem(token, reader); values.Add(item); } while(reader.TryReadFieldHeader(fieldNum)); }
+                { var values = obj.values ?? (obj.values = new List<the_nine_messages_operation.PbufEditInfo>()); int fieldNum = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); the_nine_messages_operation.PbufEditInfo item = Read(default(the_nine_messages_operation.PbufEditInfo), reader); ProtoReader.EndSubItem(token, reader); values.Add(item); } while(reader.TryReadFieldHeader(fieldNum)); }
                 break;
             case 16:
                 if(obj == null) { obj = new the_nine_messages_operation.TS_ReqUserEditAccount(); ProtoReader.NoteObject(obj, reader); }
@@ -254,7 +254,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) switch(field) {
             case 1:
                 if(obj == null) { obj = new the_nine_messages_operation.TS_ReqUserEditCharacter(); ProtoReader.NoteObject(obj, reader); }
-                { var values = obj.values ?? new List<the_nine_messages_operation.PbufEditInfo>(); int fieldNum = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); the_nine_messages_operation.PbufEditInfo item = Read(default(the_nine_messages_operation.PbufEditInfo), reader); ProtoReader.EndSubItem(token, reader); values.Add(item); } while(reader.TryReadFieldHeader(fieldNum)); }
+                { var values = obj.values ?? (obj.values = new List<the_nine_messages_operation.PbufEditInfo>()); int fieldNum = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); the_nine_messages_operation.PbufEditInfo item = Read(default(the_nine_messages_operation.PbufEditInfo), reader); ProtoReader.EndSubItem(token, reader); values.Add(item); } while(reader.TryReadFieldHeader(fieldNum)); }
                 break;
             case 16:
                 if(obj == null) { obj = new the_nine_messages_operation.TS_ReqUserEditCharacter(); ProtoReader.NoteObject(obj, reader); }
@@ -296,7 +296,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) switch(field) {
             case 1:
                 if(obj == null) { obj = new the_nine_messages_operation.TS_ReqUserEditSkill(); ProtoReader.NoteObject(obj, reader); }
-                { var skills = obj.skills ?? new List<the_nine_messages_operation.PbufEditSkill>(); int fieldNum = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); the_nine_messages_operation.PbufEditSkill item = Read(default(the_nine_messages_operation.PbufEditSkill), reader); ProtoReader.EndSubItem(token, reader); skills.Add(item); } while(reader.TryReadFieldHeader(fieldNum)); }
+                { var skills = obj.skills ?? (obj.skills = new List<the_nine_messages_operation.PbufEditSkill>()); int fieldNum = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); the_nine_messages_operation.PbufEditSkill item = Read(default(the_nine_messages_operation.PbufEditSkill), reader); ProtoReader.EndSubItem(token, reader); skills.Add(item); } while(reader.TryReadFieldHeader(fieldNum)); }
                 break;
             case 16:
                 if(obj == null) { obj = new the_nine_messages_operation.TS_ReqUserEditSkill(); ProtoReader.NoteObject(obj, reader); }
@@ -351,7 +351,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         while((field = reader.ReadFieldHeader()) > 0) switch(field) {
             case 1:
                 if(obj == null) { obj = new the_nine_messages_operation.TS_ReqUserEditSoulStone(); ProtoReader.NoteObject(obj, reader); }
-                { var values = obj.values ?? new List<the_nine_messages_operation.PbufEditInfo>(); int fieldNum = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); the_nine_messages_operation.PbufEditInfo item = Read(default(the_nine_messages_operation.PbufEditInfo), reader); ProtoReader.EndSubItem(token, reader); values.Add(item); } while(reader.TryReadFieldHeader(fieldNum)); }
+                { var values = obj.values ?? (obj.values = new List<the_nine_messages_operation.PbufEditInfo>()); int fieldNum = reader.FieldNumber; do { SubItemToken token = ProtoReader.StartSubItem(reader); the_nine_messages_operation.PbufEditInfo item = Read(default(the_nine_messages_operation.PbufEditInfo), reader); ProtoReader.EndSubItem(token, reader); values.Add(item); } while(reader.TryReadFieldHeader(fieldNum)); }
                 break;
             case 16:
                 if(obj == null) { obj = new the_nine_messages_operation.TS_ReqUserEditSoulStone(); ProtoReader.NoteObject(obj, reader); }
