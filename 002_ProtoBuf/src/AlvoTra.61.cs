@@ -36,6 +36,7 @@ public sealed partial class AlvoTra : TypeModel
                 if (consumeList == null)
                 {
                     consumeList = new List<the_nine_messages_game_item.PbufConsumeItem>();
+                    instance.consume = consumeList;
                 }
                 // The field number is captured before the loop because TryReadFieldHeader compares
                 // each following header against it.
@@ -74,6 +75,7 @@ public sealed partial class AlvoTra : TypeModel
                 if (equipList == null)
                 {
                     equipList = new List<the_nine_messages_game_item.PbufEquipItem>();
+                    instance.equip = equipList;
                 }
                 // The field number is captured for the same-field test in the loop below.
                 fieldNumber = source.FieldNumber;
@@ -101,6 +103,7 @@ public sealed partial class AlvoTra : TypeModel
                 if (jewelList == null)
                 {
                     jewelList = new List<the_nine_messages_game_item.PbufJewelItem>();
+                    instance.jewel = jewelList;
                 }
                 // The field number is captured for the same-field test in the loop below.
                 fieldNumber = source.FieldNumber;
