@@ -34,6 +34,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     if (list == null)
                     {
                         list = new List<the_nine_messages_game_account.PbufMoney>();
+                        instance.change_money = list;
                     }
                     // The field number is captured before the loop because TryReadFieldHeader
                     // compares against it after each entry.
