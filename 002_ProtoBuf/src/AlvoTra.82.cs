@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         }
                         System.Collections.Generic.List<the_nine_messages_game_skillbook.PbufSkillbook> list = instance.skillbook;
                         if (list is null)
-                            list = new System.Collections.Generic.List<the_nine_messages_game_skillbook.PbufSkillbook>();
+                            list = instance.skillbook = new System.Collections.Generic.List<the_nine_messages_game_skillbook.PbufSkillbook>();
                         // The field number is captured so the loop below keeps reading only while
                         // the next header repeats this same field.
                         int field = source.FieldNumber;
