@@ -31,7 +31,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				// Slots are appended to the list already held by the instance when there is one.
 				// Merging into an existing reply therefore keeps its earlier slots and adds the
 				// new ones after them.
-				global::System.Collections.Generic.List<global::the_nine_messages_game_account.PbufSoulStoneSlot> list = instance.soulstone_slot ?? new global::System.Collections.Generic.List<global::the_nine_messages_game_account.PbufSoulStoneSlot>();
+				global::System.Collections.Generic.List<global::the_nine_messages_game_account.PbufSoulStoneSlot> list = instance.soulstone_slot ?? (instance.soulstone_slot = new global::System.Collections.Generic.List<global::the_nine_messages_game_account.PbufSoulStoneSlot>());
 				// Keeps the current field number so the loop below can take every consecutive
 				// entry of field 1 in one pass. Entries of field 1 that come later, after other
 				// fields, come back through the outer switch.
