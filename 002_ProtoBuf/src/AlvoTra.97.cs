@@ -45,6 +45,7 @@ public sealed partial class AlvoTra : TypeModel {
 					if (list == null)
 					{
 						list = new System.Collections.Generic.List<global::the_nine_messages_game.MapCharacterAbilityEntry>();
+						instance.change_point = list;
 					}
 					{
 						// Remembers the current field number so the loop below keeps reading only
