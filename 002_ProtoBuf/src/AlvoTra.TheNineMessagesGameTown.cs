@@ -47,6 +47,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     if (null == treasure_boxes)
                     {
                         treasure_boxes = new List<the_nine_messages_game_town.MapTreasureBoxEntry>();
+                        obj.treasure_boxes = treasure_boxes;
                     }
                     // Remembers the field number so the loop below can consume consecutive repeats
                     // of field 1 without going back through the outer switch.
