@@ -27,7 +27,7 @@
                         // NoteObject registers it with the reader, so reference tracking sees the
                         // same instance that is filled and returned.
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::the_nine_messages_game.ResGacha(), reader);
-                        var list = obj.consume ?? new global::System.Collections.Generic.List<global::the_nine_messages_game_item.PbufConsumeItem>();
+                        var list = obj.consume ?? (obj.consume = new global::System.Collections.Generic.List<global::the_nine_messages_game_item.PbufConsumeItem>());
                         // The current field number is kept so the do/while below can keep reading
                         // entries while the next header has the same number.
                         int field = reader.FieldNumber;
@@ -56,7 +56,7 @@
                     {
                         // Same lazy creation and registration as in field 1.
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::the_nine_messages_game.ResGacha(), reader);
-                        var list = obj.equip ?? new global::System.Collections.Generic.List<global::the_nine_messages_game_item.PbufEquipItem>();
+                        var list = obj.equip ?? (obj.equip = new global::System.Collections.Generic.List<global::the_nine_messages_game_item.PbufEquipItem>());
                         // Same run-of-same-field reading as in field 1, here for equipment items.
                         int field = reader.FieldNumber;
                         do
@@ -76,7 +76,7 @@
                     {
                         // Same lazy creation and registration as in field 1.
                         if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::the_nine_messages_game.ResGacha(), reader);
-                        var list = obj.jewel ?? new global::System.Collections.Generic.List<global::the_nine_messages_game_item.PbufJewelItem>();
+                        var list = obj.jewel ?? (obj.jewel = new global::System.Collections.Generic.List<global::the_nine_messages_game_item.PbufJewelItem>());
                         // Same run-of-same-field reading as in field 1, here for jewel items.
                         int field = reader.FieldNumber;
                         do
