@@ -80,7 +80,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (val == null) { object tmp = new ReqComposeEquipItem(); ProtoReader.NoteObject(tmp, reader); val = (ReqComposeEquipItem)tmp; }
                     {
                         List<string> tmp = val.equip_item_uid;
-                        if (tmp == null) tmp = new List<string>();
+                        if (tmp == null) tmp = val.equip_item_uid = new List<string>();
                         // The current field number is kept so the do-while reads only while the
                         // next header repeats the same field. Another field ends the run, and a
                         // later run of field 1 comes back through this case.
@@ -166,7 +166,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (val == null) { object tmp = new ReqComposeJewelItem(); ProtoReader.NoteObject(tmp, reader); val = (ReqComposeJewelItem)tmp; }
                     {
                         List<string> tmp = val.material_item_uid;
-                        if (tmp == null) tmp = new List<string>();
+                        if (tmp == null) tmp = val.material_item_uid = new List<string>();
                         // Same run-reading as the other lists, keyed on field 16 here.
                         int argh0 = reader.FieldNumber;
                         do tmp.Add(reader.ReadString()); while (reader.TryReadFieldHeader(argh0));
@@ -355,7 +355,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (val == null) { object tmp = new ReqReinforceEquipItem(); ProtoReader.NoteObject(tmp, reader); val = (ReqReinforceEquipItem)tmp; }
                     {
                         List<string> tmp = val.material_item_uid;
-                        if (tmp == null) tmp = new List<string>();
+                        if (tmp == null) tmp = val.material_item_uid = new List<string>();
                         int argh0 = reader.FieldNumber;
                         do tmp.Add(reader.ReadString()); while (reader.TryReadFieldHeader(argh0));
                     }
@@ -414,7 +414,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (val == null) { object tmp = new ReqReinforceSkillBook(); ProtoReader.NoteObject(tmp, reader); val = (ReqReinforceSkillBook)tmp; }
                     {
                         List<PbufMaterial> tmp = val.material;
-                        if (tmp == null) tmp = new List<PbufMaterial>();
+                        if (tmp == null) tmp = val.material = new List<PbufMaterial>();
                         int argh0 = reader.FieldNumber;
                         // Each element is read into a fresh instance, since null is passed.
                         // StartSubItem bounds the reader to that element's length, so the nested
@@ -466,7 +466,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (val == null) { object tmp = new ReqSellConsumeItem(); ProtoReader.NoteObject(tmp, reader); val = (ReqSellConsumeItem)tmp; }
                     {
                         List<PbufConsumeItem> tmp = val.sell_item;
-                        if (tmp == null) tmp = new List<PbufConsumeItem>();
+                        if (tmp == null) tmp = val.sell_item = new List<PbufConsumeItem>();
                         int argh0 = reader.FieldNumber;
                         // One fresh PbufConsumeItem per element, each read within its own length
                         // bound.
@@ -508,7 +508,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (val == null) { object tmp = new ReqSellEquipItem(); ProtoReader.NoteObject(tmp, reader); val = (ReqSellEquipItem)tmp; }
                     {
                         List<string> tmp = val.sell_item_uid;
-                        if (tmp == null) tmp = new List<string>();
+                        if (tmp == null) tmp = val.sell_item_uid = new List<string>();
                         int argh0 = reader.FieldNumber;
                         do tmp.Add(reader.ReadString()); while (reader.TryReadFieldHeader(argh0));
                     }
@@ -546,7 +546,7 @@ public sealed partial class AlvoTra : TypeModel
                     if (val == null) { object tmp = new ReqSellJewelItem(); ProtoReader.NoteObject(tmp, reader); val = (ReqSellJewelItem)tmp; }
                     {
                         List<string> tmp = val.sell_item_uid;
-                        if (tmp == null) tmp = new List<string>();
+                        if (tmp == null) tmp = val.sell_item_uid = new List<string>();
                         int argh0 = reader.FieldNumber;
                         do tmp.Add(reader.ReadString()); while (reader.TryReadFieldHeader(argh0));
                     }
