@@ -30,7 +30,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 }
                 list = instance.material_item_uid;
                 if (null == list)
-                    list = new System.Collections.Generic.List<string>();
+                    list = instance.material_item_uid = new System.Collections.Generic.List<string>();
                 // Remember this field number so the loop keeps reading while consecutive entries
                 // carry the same tag. A repeated string field arrives as one header per element.
                 // For example, three material IDs are three separate field-1 entries.
@@ -49,7 +49,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 }
                 jewelList = instance.change_jewel_items;
                 if (null == jewelList)
-                    jewelList = new System.Collections.Generic.List<the_nine_messages_game_item.PbufJewelItem>();
+                    jewelList = instance.change_jewel_items = new System.Collections.Generic.List<the_nine_messages_game_item.PbufJewelItem>();
                 // Same run-of-same-tag loop as field 1, but each element here is a
                 // length-delimited sub-message.
                 num = source.FieldNumber;
