@@ -64,6 +64,7 @@ public sealed partial class AlvoTra : TypeModel {
             if (new_friend_point == null)
             {
                 new_friend_point = new List<the_nine_messages_game_friend.PbufFriend>();
+                instance.friend_list = new_friend_point;
             }
             // The field number is captured so the loop below keeps consuming consecutive entries
             // with this same number; it stops at the first header with any other number, which the
