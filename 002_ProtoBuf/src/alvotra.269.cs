@@ -244,7 +244,7 @@ public sealed partial class AlvoTra: ProtoBuf.Meta.TypeModel
                     System.Collections.Generic.List<the_nine_messages_game.PbufOtherCharacterInfo> members;
                     members = instance.members;
                     if (members == null)
-                        members = new System.Collections.Generic.List<the_nine_messages_game.PbufOtherCharacterInfo>();
+                        members = instance.members = new System.Collections.Generic.List<the_nine_messages_game.PbufOtherCharacterInfo>();
                     // The current field number is kept so the loop below can take consecutive
                     // entries of the same field without going back through the switch.
                     int fieldNumber = source.FieldNumber;
