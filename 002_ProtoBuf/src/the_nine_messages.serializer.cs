@@ -308,6 +308,7 @@ public sealed partial class AlvoTra : TypeModel {
                     List<MapEquipJewelEntry> list = instance.map_jewel_socket;
                     if (list == null) {
                         list = new List<MapEquipJewelEntry>();
+                        instance.map_jewel_socket = list;
                     }
                     // The current field number is remembered so the loop below keeps consuming
                     // entries only while the next header repeats it.
@@ -552,6 +553,7 @@ public sealed partial class AlvoTra : TypeModel {
                     List<PbufItemOpt> list = instance.random_option;
                     if (list == null) {
                         list = new List<PbufItemOpt>();
+                        instance.random_option = list;
                     }
                     // This holds the repeated field's number for the TryReadFieldHeader loop,
                     // which reads the run of consecutive option records.
