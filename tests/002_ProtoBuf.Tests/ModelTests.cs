@@ -162,6 +162,10 @@ public class ModelTests
                 object back = Decode(bytes, type);
                 if (!bytes.SequenceEqual(Encode(back))) faults.Add(type + ": writes other bytes after the round trip");
                 faults.AddRange(Differences(sent, back, type.ToString()).Concat(EnumFaults(type)));
+                if (type.IsEnum) continue;
+                object into = Activator.CreateInstance(type);
+                foreach (MemberInfo m in Members(type).Where(m => IsList(TypeOf(m)) && (m is FieldInfo || ((PropertyInfo)m).CanWrite))) Set(m, into, null);
+                faults.AddRange(Differences(sent, Model.Deserialize(new MemoryStream(bytes), into, type), type + " (into lists set to null)"));
             }
             catch (Exception e)
             {
