@@ -40,12 +40,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
             // The wire carries the raw number, and the switch maps each accepted number to its
             // enum member one at a time. To add a new code, add both the enum member and a case
             // here; a code with only an enum member still fails in the default branch.
-            int __atom_result = reader.ReadInt32();
+            int rawResult = reader.ReadInt32();
             // Values are grouped in numeric ranges, for example 101–106, 1001–1015, 2001–2053,
             // 3001–3015, and so on up to 99900–99902 and the 1000001+ success variants. Inside a
             // range the numbers are not always contiguous, for example 2035–2044 have no case, so
             // gaps are deliberate rejections and not an error.
-            switch (__atom_result) {
+            switch (rawResult) {
               // Zero maps to RESULT_SUCCESS. Zero is also the most likely default for the enum, so
               // a zero result and an absent field can only be told apart through resultSpecified.
               case 0:
@@ -898,7 +898,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
               // raises an enum exception through the reader. The whole read then fails instead of
               // keeping the unknown value.
               default:
-              reader.ThrowEnumException(typeof(global::the_nine_messages_result.E_PROTO_RESULT), __atom_result);
+              reader.ThrowEnumException(typeof(global::the_nine_messages_result.E_PROTO_RESULT), rawResult);
               break;
             }
           }

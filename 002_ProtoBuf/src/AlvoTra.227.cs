@@ -32,11 +32,11 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel	{
         // StartSubItem must be paired with EndSubItem for each item. The token records where the
         // length prefix goes, and a missing or out-of-order EndSubItem leaves the length
         // unresolved.
-        SubItemToken __sub_token_390728037 = global::ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
+        SubItemToken __item_token = global::ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
         // This resolves to the PbufJewelItem overload, not to this method, because of the static
         // type of __item.
         Write(__item, writer);
-        global::ProtoBuf.ProtoWriter.EndSubItem(__sub_token_390728037, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(__item_token, writer);
       }
     }
     // The result is written only when resultSpecified is set. A result left unset is omitted, not
@@ -352,19 +352,19 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel	{
       ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, writer);
       // Same pairing rule as field 2: StartSubItem and EndSubItem must match around the nested
       // write.
-      SubItemToken __sub_token_2277492366 = ProtoWriter.StartSubItem(__obj_compose_item, writer);
+      SubItemToken __compose_item_token = ProtoWriter.StartSubItem(__obj_compose_item, writer);
       // This resolves to the PbufEquipItem overload.
       Write(__obj_compose_item, writer);
-      ProtoWriter.EndSubItem(__sub_token_2277492366, writer);
+      ProtoWriter.EndSubItem(__compose_item_token, writer);
     }
     // A null money omits field 18. Its key is (18 << 3) | 2 = 146, which takes two bytes.
     if(obj.money != null){
       global::the_nine_messages_game_account.PbufMoney __obj_money = obj.money;
       ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, writer);
-      SubItemToken __sub_token_3392082528 = ProtoWriter.StartSubItem(__obj_money, writer);
+      SubItemToken __money_token = ProtoWriter.StartSubItem(__obj_money, writer);
       // This resolves to the PbufMoney overload from the account message set.
       Write(__obj_money, writer);
-      ProtoWriter.EndSubItem(__sub_token_3392082528, writer);
+      ProtoWriter.EndSubItem(__money_token, writer);
     }
     // Extension data goes after all known fields. Fields kept from an earlier read, but unknown to
     // this type, are written back so that a read-then-write round trip does not drop them.

@@ -24,7 +24,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 		// for field 16, not even a default, so a reader can tell "not set" apart from a result of
 		// 0.
 		if (obj.resultSpecified) {
-			global::the_nine_messages_result.E_PROTO_RESULT __x002D02 = obj.@result;
+			global::the_nine_messages_result.E_PROTO_RESULT result = obj.@result;
 			// The header is written before the value is checked, so an unknown result throws after
 			// the header is already in dest. A caller catching that exception must not reuse the
 			// partly written output.
@@ -33,7 +33,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 			// sent as the varint bytes of 2001, and 1000601 as the bytes of 1000601; nothing is
 			// remapped. The case list is the set of values accepted on the wire, so a value added
 			// to E_PROTO_RESULT needs its own case here or writing it will throw.
-			switch ((int)__x002D02) {
+			switch ((int)result) {
 				// Zero is a listed value and is written like any other once resultSpecified is
 				// true; it is not skipped as a default.
 				case 0: ProtoWriter.WriteInt32((int)0, dest);break;
@@ -320,29 +320,29 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
 				// Any value not listed above, including one cast from an arbitrary int, raises an
 				// enum exception through the writer rather than being sent, so only known result
 				// codes ever reach the wire.
-				default: ProtoWriter.ThrowEnumException(dest, __x002D02); break;
+				default: ProtoWriter.ThrowEnumException(dest, result); break;
 			}
 		}
 		// The quest list is read once into a local so the null test and the write use the same
 		// reference.
-		global::the_nine_messages_game_quest.PbufQuestList __x002D17 = obj.@quest_list;
+		global::the_nine_messages_game_quest.PbufQuestList questList = obj.@quest_list;
 		// A null list means the field is absent: no header is written for field 17. An empty but
 		// non-null list is still written, as a zero-or-more-byte sub-message, so readers can tell
 		// the two cases apart.
-		if (__x002D17 != null) {
+		if (questList != null) {
 			// Field 17 uses the length-delimited wire type because the list is a nested message;
 			// the length prefix is filled in by the sub-item token below.
 			ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, dest);
 			// StartSubItem must come after the header and before any nested field, and the token
 			// it returns must be passed to the matching EndSubItem. Skipping or reordering either
 			// call leaves the length prefix wrong and the rest of the stream unreadable.
-			global::ProtoBuf.SubItemToken __x002D17_token = ProtoWriter.StartSubItem(__x002D17, dest);
+			global::ProtoBuf.SubItemToken questListToken = ProtoWriter.StartSubItem(questList, dest);
 			// This calls the Write overload for PbufQuestList, chosen by the argument type, so the
 			// nested message is written through the same serializer.
-			Write(__x002D17, dest);
+			Write(questList, dest);
 			// Ends the nested message and settles its length; every field of the quest list must
 			// be written before this call.
-			ProtoWriter.EndSubItem(__x002D17_token, dest);
+			ProtoWriter.EndSubItem(questListToken, dest);
 		}
 		// Unknown fields kept on obj from an earlier read are written back last, so a message
 		// passed through this code keeps data that this writer does not know about.

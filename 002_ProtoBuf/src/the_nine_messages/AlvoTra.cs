@@ -16,7 +16,7 @@
             // default is whatever member has numeric value zero, and it is only seen if the enum
             // itself defines zero that way; it never leaks out because the field is assigned only
             // on a successful mapping.
-            the_nine_messages_result.E_PROTO_RESULT spand0 = default(the_nine_messages_result.E_PROTO_RESULT);
+            the_nine_messages_result.E_PROTO_RESULT result = default(the_nine_messages_result.E_PROTO_RESULT);
             int fieldNumber;
             // ReadFieldHeader returns zero at the end of this message or sub-message, so the loop
             // ends cleanly at the boundary the caller set up. Fields may arrive in any order and
@@ -46,852 +46,852 @@
                             switch (wireValue)
                             {
                                     case 0:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.SUCCEED;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.SUCCEED;
                                         break;
                                     case 1:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_000;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_000;
                                         break;
                                     case 2:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_001;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_001;
                                         break;
                                     case 3:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_004;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_004;
                                         break;
                                     case 4:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_006;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_006;
                                         break;
                                     case 5:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_007;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_007;
                                         break;
                                     case 6:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_009;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_009;
                                         break;
                                     case 7:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_010;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_010;
                                         break;
                                     case 8:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_011;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_011;
                                         break;
                                     case 9:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_012;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_012;
                                         break;
                                     case 10:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_013;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_013;
                                         break;
                                     case 11:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_018;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_018;
                                         break;
                                     case 12:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_019;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_019;
                                         break;
                                     case 13:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_020;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_020;
                                         break;
                                     case 14:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_026;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_026;
                                         break;
                                     case 101:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NAME_ALREADY_USE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NAME_ALREADY_USE;
                                         break;
                                     case 102:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GET_SERVER_TYPE_FAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GET_SERVER_TYPE_FAIL;
                                         break;
                                     case 103:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_PLAYER_HAVE_ROLE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_PLAYER_HAVE_ROLE;
                                         break;
                                     case 104:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NAME_LENGTH_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NAME_LENGTH_LIMIT;
                                         break;
                                     case 105:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_USER_INPUT_NAME_INVAILD;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_USER_INPUT_NAME_INVAILD;
                                         break;
                                     case 106:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_INVLAD_ID;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_INVLAD_ID;
                                         break;
                                     case 1001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SERVICE_FROZEN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SERVICE_FROZEN;
                                         break;
                                     case 1002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SERVER_BUG;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SERVER_BUG;
                                         break;
                                     case 1003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_WORK_SERVER_CLOSED;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_WORK_SERVER_CLOSED;
                                         break;
                                     case 1004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_LEVEL_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_LEVEL_LIMIT;
                                         break;
                                     case 1005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_ACTIVE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_ACTIVE;
                                         break;
                                     case 1006:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_MAX_SKILL_LEVEL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_MAX_SKILL_LEVEL;
                                         break;
                                     case 1007:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NEED_ALL_MOD_LEVEL_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NEED_ALL_MOD_LEVEL_LIMIT;
                                         break;
                                     case 1008:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NEED_ALL_MOD_SKILL_LEVEL_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NEED_ALL_MOD_SKILL_LEVEL_LIMIT;
                                         break;
                                     case 1009:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_CAPACITY_NOT_FULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_CAPACITY_NOT_FULL;
                                         break;
                                     case 1010:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_CAN_NOT_BE_SELF;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_CAN_NOT_BE_SELF;
                                         break;
                                     case 1011:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NO_HOUSE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NO_HOUSE;
                                         break;
                                     case 1012:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NO_PERMISSION;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NO_PERMISSION;
                                         break;
                                     case 1013:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_GET_SKILL_IN_CD;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_GET_SKILL_IN_CD;
                                         break;
                                     case 1014:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_SKILL_ACT_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_SKILL_ACT_LIMIT;
                                         break;
                                     case 1015:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NO_HUNT_TIMES;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NO_HUNT_TIMES;
                                         break;
                                     case 2001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_INVLID_ID;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_INVLID_ID;
                                         break;
                                     case 2002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_EXIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_EXIT;
                                         break;
                                     case 2003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_ATTACH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_ATTACH;
                                         break;
                                     case 2004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_HAVE_ATTACH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_HAVE_ATTACH;
                                         break;
                                     case 2005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NO_FR_ROLE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NO_FR_ROLE;
                                         break;
                                     case 2006:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_PACK_FULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_PACK_FULL;
                                         break;
                                     case 2007:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_OVER;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_OVER;
                                         break;
                                     case 2008:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_START;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_START;
                                         break;
                                     case 2009:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_HAVE_SEND;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_HAVE_SEND;
                                         break;
                                     case 2010:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TOO_OFTEN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TOO_OFTEN;
                                         break;
                                     case 2011:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TOTE_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TOTE_LIMIT;
                                         break;
                                     case 2012:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_LEVEL_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_LEVEL_LIMIT;
                                         break;
                                     case 2013:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_REACH_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_REACH_LIMIT;
                                         break;
                                     case 2014:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NO_CONSUME;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NO_CONSUME;
                                         break;
                                     case 2015:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_CLOSE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NOT_CLOSE;
                                         break;
                                     case 2016:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NO_MAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NO_MAIL;
                                         break;
                                     case 2017:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_BG_CMD_NAME;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_BG_CMD_NAME;
                                         break;
                                     case 2018:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_BG_CMD_TM;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_BG_CMD_TM;
                                         break;
                                     case 2019:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TM_PS;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TM_PS;
                                         break;
                                     case 2020:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NAME_NULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_NAME_NULL;
                                         break;
                                     case 2021:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TITLE_NULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TITLE_NULL;
                                         break;
                                     case 2022:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CONTENT_NULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CONTENT_NULL;
                                         break;
                                     case 2023:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TN_NAME_NULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TN_NAME_NULL;
                                         break;
                                     case 2024:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_BCMD_NO_EXIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_BCMD_NO_EXIT;
                                         break;
                                     case 2025:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CMD_IS_SC;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CMD_IS_SC;
                                         break;
                                     case 2026:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TMPLE_NO_EXIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_TMPLE_NO_EXIT;
                                         break;
                                     case 2027:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_SNT_OK;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_SNT_OK;
                                         break;
                                     case 2028:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_PNN_FAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_PNN_FAIL;
                                         break;
                                     case 2029:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_GTN_FAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_GTN_FAIL;
                                         break;
                                     case 2030:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_SND_OP_ERR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_SND_OP_ERR;
                                         break;
                                     case 2031:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_DEL_OP_ERROR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_DEL_OP_ERROR;
                                         break;
                                     case 2032:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_RCV_OP_ERROR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_RCV_OP_ERROR;
                                         break;
                                     case 2033:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_LST_OP_ERROR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_LST_OP_ERROR;
                                         break;
                                     case 2034:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_INFO_OP_ERROR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_INFO_OP_ERROR;
                                         break;
                                     // The block jumps from 2034 to 2045; values 2035 to 2044 have
                                     // no case and are rejected by the default branch.
                                     case 2045:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_EMP_OK;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_EMP_OK;
                                         break;
                                     case 2046:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_NTE_FAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_NTE_FAIL;
                                         break;
                                     case 2047:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_ATTA_MUL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_ATTA_MUL;
                                         break;
                                     case 2048:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_ATTA_SK;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_ATTA_SK;
                                         break;
                                     case 2049:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_CLOSE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_CLOSE;
                                         break;
                                     case 2050:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_LL_FAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_LL_FAIL;
                                         break;
                                     case 2051:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_LN_FAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_LN_FAIL;
                                         break;
                                     case 2052:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_NACLS;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_NACLS;
                                         break;
                                     case 2053:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_NOLOCKLIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MAIL_CON_NOLOCKLIMIT;
                                         break;
                                     case 3001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_SPACE_NOT_ENOUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_SPACE_NOT_ENOUGH;
                                         break;
                                     case 3002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_NO_ITEM_FOUND;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_NO_ITEM_FOUND;
                                         break;
                                     case 3003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_NOT_THIS_TYPE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_NOT_THIS_TYPE;
                                         break;
                                     case 3004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_NUM_NOT_ENOUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_NUM_NOT_ENOUGH;
                                         break;
                                     case 3005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_GET_COUNT_ERROR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_GET_COUNT_ERROR;
                                         break;
                                     case 3006:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ADD_POS_ERROR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ADD_POS_ERROR;
                                         break;
                                     case 3007:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_SUB_INDEX_ERROR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_SUB_INDEX_ERROR;
                                         break;
                                     case 3008:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_SUB_COUNT_NOT_ENOUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_SUB_COUNT_NOT_ENOUGH;
                                         break;
                                     case 3009:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_NO_ITEM_BIND;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_NO_ITEM_BIND;
                                         break;
                                     case 3010:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_TYPE_NOT_EXSIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_TYPE_NOT_EXSIT;
                                         break;
                                     case 3011:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_CONSUME_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_CONSUME_LIMIT;
                                         break;
                                     case 3012:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_NOT_EXSIT_AUTO_DEPO;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_NOT_EXSIT_AUTO_DEPO;
                                         break;
                                     case 3013:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_AUTO_USE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_AUTO_USE;
                                         break;
                                     case 3014:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_ACT_PACK_NOT_ENOUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_ACT_PACK_NOT_ENOUGH;
                                         break;
                                     case 3015:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_DESTROY_CAN_NOT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ITEM_DESTROY_CAN_NOT;
                                         break;
                                     case 4001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_SKILL_LEVEL_NOT_ENOUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_SKILL_LEVEL_NOT_ENOUGH;
                                         break;
                                     case 4002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_PLAYER_STATUS_NO_USE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_PLAYER_STATUS_NO_USE;
                                         break;
                                     case 4003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_USE_TARGET_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_USE_TARGET_LIMIT;
                                         break;
                                     case 4004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_HP_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_HP_LIMIT;
                                         break;
                                     case 4005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_MP_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_MP_LIMIT;
                                         break;
                                     case 4006:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_COST_NOT_ENOUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_COST_NOT_ENOUGH;
                                         break;
                                     case 4007:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_NO_DRUG;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_NO_DRUG;
                                         break;
                                     case 4008:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_IN_CD;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_IN_CD;
                                         break;
                                     case 4009:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_ALL_CD;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_ALL_CD;
                                         break;
                                     case 4010:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_ROLE_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_ROLE_LIMIT;
                                         break;
                                     case 4011:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_NO_TARGET;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_NO_TARGET;
                                         break;
                                     case 4012:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_MAP_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_MAP_LIMIT;
                                         break;
                                     case 4013:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_NO_PET;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SK_NO_PET;
                                         break;
                                     case 4014:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_SUM_PET;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_SUM_PET;
                                         break;
                                     case 4015:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NO_MAIN_PET;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NO_MAIN_PET;
                                         break;
                                     case 4016:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SKILL_NO_CAST_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SKILL_NO_CAST_LIMIT;
                                         break;
                                     case 4017:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NO_2ND_PET;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MOD_NO_2ND_PET;
                                         break;
                                     case 4018:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ADD_FAILD;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BAG_ADD_FAILD;
                                         break;
                                     case 4019:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_STATUS;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_STATUS;
                                         break;
                                     case 4020:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DEL_BUFF;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DEL_BUFF;
                                         break;
                                     case 4021:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DEL_BUFF_ANGER;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DEL_BUFF_ANGER;
                                         break;
                                     case 4022:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SH_MP_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SH_MP_LIMIT;
                                         break;
                                     case 4501:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SKILL_ERR_MP;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SKILL_ERR_MP;
                                         break;
                                     case 4502:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SKILL_ERR_CD;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SKILL_ERR_CD;
                                         break;
                                     case 4503:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SKILL_ERR_TAG;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SKILL_ERR_TAG;
                                         break;
                                     case 4504:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SKILL_ERR_STATE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SKILL_ERR_STATE;
                                         break;
                                     case 5001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_COM_SOURCE_NOT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_COM_SOURCE_NOT;
                                         break;
                                     case 5002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_COM_SOURCE_NOT_ENOUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_COM_SOURCE_NOT_ENOUGH;
                                         break;
                                     case 5003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_COM_TARGET_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_COM_TARGET_LIMIT;
                                         break;
                                     case 6001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_TASK_NOT_FIND;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_TASK_NOT_FIND;
                                         break;
                                     case 6002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_TASK_NOT_COMMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_TASK_NOT_COMMIT;
                                         break;
                                     case 6003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_TASK_HAVE_ACCEPT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_TASK_HAVE_ACCEPT;
                                         break;
                                     case 7001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_LIMIT_MAX;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_LIMIT_MAX;
                                         break;
                                     case 7002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_HAVE_EXIST;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_HAVE_EXIST;
                                         break;
                                     case 7003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_TIMEOUT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_TIMEOUT;
                                         break;
                                     case 7004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_NO_TEAM;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_NO_TEAM;
                                         break;
                                     case 7005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_NOT_FIND;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_NOT_FIND;
                                         break;
                                     case 7006:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_OHTER_FULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_OHTER_FULL;
                                         break;
                                     case 7007:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_NOT_OHTER;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_NOT_OHTER;
                                         break;
                                     case 7008:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_FLOWERS_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_FLOWERS_LIMIT;
                                         break;
                                     case 7009:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_NO_OTHER;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_NO_OTHER;
                                         break;
                                     case 7010:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_OHTER_NOT_IN_SCENE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_OHTER_NOT_IN_SCENE;
                                         break;
                                     case 7011:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_MM_FULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_MM_FULL;
                                         break;
                                     case 7012:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_MAP_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_MAP_LIMIT;
                                         break;
                                     case 7013:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_INSTANCE_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RELA_INSTANCE_LIMIT;
                                         break;
                                     case 8001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_STA_INVLID_TYPE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_STA_INVLID_TYPE;
                                         break;
                                     case 8002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_STA_REPEAT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_STA_REPEAT;
                                         break;
                                     case 9001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_USED;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_USED;
                                         break;
                                     case 9002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_NAME_NOT_EXIST;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NAME_NOT_EXIST;
                                         break;
                                     case 9003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_EMPTY;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_EMPTY;
                                         break;
                                     case 9004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_TYPE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_TYPE;
                                         break;
                                     case 9005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_REPEATED;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_REPEATED;
                                         break;
                                     case 10001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_TEAM_LEADER_ONLY;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_TEAM_LEADER_ONLY;
                                         break;
                                     case 10002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_TEAM_NO_IN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_TEAM_NO_IN;
                                         break;
                                     case 10501:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_USER_INPUT_ERROR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_USER_INPUT_ERROR;
                                         break;
                                     case 10502:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_CONN_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_CONN_LIMIT;
                                         break;
                                     case 10503:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_REQ_TIMEOUT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_REQ_TIMEOUT;
                                         break;
                                     case 11001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_SERVER_NO_WORK;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_SERVER_NO_WORK;
                                         break;
                                     case 11002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_STANDBY_IS_FULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_STANDBY_IS_FULL;
                                         break;
                                     case 11003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_LIMIT_ACCOUNT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_LIMIT_ACCOUNT;
                                         break;
                                     case 11004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_UNOPEN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_UNOPEN;
                                         break;
                                     case 11005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_UNACTIVE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_UNACTIVE;
                                         break;
                                     case 11006:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_VIP_ONLY;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_VIP_ONLY;
                                         break;
                                     case 11007:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_FORBID_LOGIN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_FORBID_LOGIN;
                                         break;
                                     case 11008:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_SMS_DIFF;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_SMS_DIFF;
                                         break;
                                     case 11009:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_TESTER;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_TESTER;
                                         break;
                                     case 11010:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_SESSION_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_SESSION_LIMIT;
                                         break;
                                     case 11501:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_LOGIN_ERROR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_LOGIN_ERROR;
                                         break;
                                     case 11502:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_CHANNEL_ID;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_CHANNEL_ID;
                                         break;
                                     case 11503:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_ZONE_ID;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_ZONE_ID;
                                         break;
                                     case 11504:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_CODE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_CODE;
                                         break;
                                     case 11505:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_CHANNELBASE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_CHANNELBASE;
                                         break;
                                     case 11506:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_TOKEN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_TOKEN;
                                         break;
                                     case 11507:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_NO_PAY;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_NO_PAY;
                                         break;
                                     case 11508:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_PHONENUM;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_PHONENUM;
                                         break;
                                     case 11509:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_SMS_CODE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_INVALID_SMS_CODE;
                                         break;
                                     case 11510:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_KEY_CHECK;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_KEY_CHECK;
                                         break;
                                     case 12001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_CHANNEL_ID;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_CHANNEL_ID;
                                         break;
                                     case 12002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_OFFLINE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_OFFLINE;
                                         break;
                                     case 12003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_I_OFFLINE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_I_OFFLINE;
                                         break;
                                     case 12004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_TOKEN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_TOKEN;
                                         break;
                                     case 12005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_REPEATED;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_REPEATED;
                                         break;
                                     case 12006:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_ROLE_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_ROLE_LIMIT;
                                         break;
                                     case 12007:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_NO_WORK;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_NO_WORK;
                                         break;
                                     case 12008:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANPWD;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANPWD;
                                         break;
                                     case 12009:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_CREATE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_CREATE;
                                         break;
                                     case 12010:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_NODEL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_NODEL;
                                         break;
                                     case 12011:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_NAME_INVALID;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_NAME_INVALID;
                                         break;
                                     case 12012:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_NOT_REC;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_NOT_REC;
                                         break;
                                     case 12013:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_IN_IDIP;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_IN_IDIP;
                                         break;
                                     case 12014:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_IN_CREATE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_IN_CREATE;
                                         break;
                                     case 12015:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_NAME_OP_FAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_NAME_OP_FAIL;
                                         break;
                                     case 12016:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_INTERNAL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_INTERNAL;
                                         break;
                                     case 12017:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_LOGIN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_LOGIN;
                                         break;
                                     case 12018:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_ZONE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_ZONE;
                                         break;
                                     case 12019:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_ROLE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_ROLE;
                                         break;
                                     case 12020:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_LOGIN_ROLE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_LOGIN_ROLE;
                                         break;
                                     case 12021:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_GM;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_GM;
                                         break;
                                     case 12022:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_TIP;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_BANACC_TIP;
                                         break;
                                     case 12501:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_ONLY_ONE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_ONLY_ONE;
                                         break;
                                     case 12502:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_ONLY_NAME;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GWAY_ONLY_NAME;
                                         break;
                                     case 13001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_EXSIT_CHAR_NAME;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_EXSIT_CHAR_NAME;
                                         break;
                                     case 13002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCOUNT_CHAR_COUNT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCOUNT_CHAR_COUNT;
                                         break;
                                     case 13003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_INVLID_INPUT_NAME;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_INVLID_INPUT_NAME;
                                         break;
                                     case 13004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_NOT_RIGHT_NICKNAME;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NOT_RIGHT_NICKNAME;
                                         break;
                                     case 13501:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCT_ACTIVE_UNSEALING;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCT_ACTIVE_UNSEALING;
                                         break;
                                     case 13502:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCT_ACTIVE_UPDATED;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCT_ACTIVE_UPDATED;
                                         break;
                                     case 13503:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCT_AUTH_NOPASS;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCT_AUTH_NOPASS;
                                         break;
                                     case 13504:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCT_COMPUTER_NOPASS;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCT_COMPUTER_NOPASS;
                                         break;
                                     case 13505:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCT_ACTIVE_SEALING;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ACCT_ACTIVE_SEALING;
                                         break;
                                     case 14001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SCENE_LOADING;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SCENE_LOADING;
                                         break;
                                     case 14002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_BIND_WORK_SERVER;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NO_BIND_WORK_SERVER;
                                         break;
                                     case 14003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_CHAT_CHANNEL_ERROR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_CHAT_CHANNEL_ERROR;
                                         break;
                                     case 14004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLEID_NOT_FIND;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLEID_NOT_FIND;
                                         break;
                                     case 14005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SANWU_PACKAGE_NOT_ENIUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SANWU_PACKAGE_NOT_ENIUGH;
                                         break;
                                     case 14006:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SCENE_INVLID;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SCENE_INVLID;
                                         break;
                                     case 14007:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SCENE_NO_EXIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SCENE_NO_EXIT;
                                         break;
                                     case 14501:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RESMGR_GET_INFO_FAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RESMGR_GET_INFO_FAIL;
                                         break;
                                     case 14502:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RESMGR_NO_LIVE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RESMGR_NO_LIVE;
                                         break;
                                     case 14503:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RESMGR_ORDER_INVALID;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RESMGR_ORDER_INVALID;
                                         break;
                                     case 14504:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RESMGR_ORDER_YET;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RESMGR_ORDER_YET;
                                         break;
                                     case 15001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_LEVEL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_LEVEL;
                                         break;
                                     case 15002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_POINT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_POINT;
                                         break;
                                     case 15003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_MONEY_NOT_ENOUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_MONEY_NOT_ENOUGH;
                                         break;
                                     case 15004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_INVLID_LEVEL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_INVLID_LEVEL;
                                         break;
                                     case 15005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_SKILL_LEARN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_SKILL_LEARN;
                                         break;
                                     case 15006:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ZHIGE_BUY_FAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ZHIGE_BUY_FAIL;
                                         break;
                                     case 15007:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROlE_LIFESKILL_FULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROlE_LIFESKILL_FULL;
                                         break;
                                     case 15008:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROlE_LIFESKILL_FULL_VIP;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROlE_LIFESKILL_FULL_VIP;
                                         break;
                                     case 15009:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_NEED_LOG;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_NEED_LOG;
                                         break;
                                     case 15010:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_PA_PERFECT_NUM_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_PA_PERFECT_NUM_LIMIT;
                                         break;
                                     case 15011:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_PA_PERFECT_NUM_VALUE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_PA_PERFECT_NUM_VALUE;
                                         break;
                                     case 15012:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_PA_GEN_LEVEL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_PA_GEN_LEVEL;
                                         break;
                                     case 15013:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_PA_GEN_SCHOOL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_PA_GEN_SCHOOL;
                                         break;
                                     case 15014:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_PA_REPEAT_ADD;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_INVLID_PA_REPEAT_ADD;
                                         break;
                                     case 15015:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BIND_REPEAT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BIND_REPEAT;
                                         break;
                                     case 15016:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BIND_KEY;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BIND_KEY;
                                         break;
                                     case 15017:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_INVLID_EXP;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_INVLID_EXP;
                                         break;
                                     case 15018:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MONEY_TRANS_FULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MONEY_TRANS_FULL;
                                         break;
                                     case 15019:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ORDER_NOT_FIND;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ORDER_NOT_FIND;
                                         break;
                                     case 15020:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_SMS_RPC_FAIL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_SMS_RPC_FAIL;
                                         break;
                                     case 15021:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_RELIVE_ONE_NO_USE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_RELIVE_ONE_NO_USE;
                                         break;
                                     case 15022:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_DIE_FREE_NO_USE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_DIE_FREE_NO_USE;
                                         break;
                                     case 15023:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_BD_UNLOCK_SCENE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_BD_UNLOCK_SCENE;
                                         break;
                                     case 15024:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_EQUIP_IN_BATTLE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_EQUIP_IN_BATTLE;
                                         break;
                                     case 15025:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_SEX;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_NICKNAME_SEX;
                                         break;
                                     case 15026:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_CLONE_JOIN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_CLONE_JOIN;
                                         break;
                                     case 15027:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MONEY_TRANS_ERR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MONEY_TRANS_ERR;
                                         break;
                                     case 15028:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MONEY_SEALING;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MONEY_SEALING;
                                         break;
                                     case 15501:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_BAG_FULL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_BAG_FULL;
                                         break;
                                     case 15502:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_MAT_NOT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_MAT_NOT;
                                         break;
                                     case 15503:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_MAT_NOT_ENOUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_MAT_NOT_ENOUGH;
                                         break;
                                     case 15504:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_MAT_NOT_EQUIP;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_MAT_NOT_EQUIP;
                                         break;
                                     case 15505:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_MAT_INVALID;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_EQUIP_MAT_INVALID;
                                         break;
                                     case 15506:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_LIFE_LEVEL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_LIFE_LEVEL;
                                         break;
                                     case 15507:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_VIP_LEVEL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_VIP_LEVEL;
                                         break;
                                     case 15508:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_MONEY_TRANS_OP_ERR;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_MONEY_TRANS_OP_ERR;
                                         break;
                                     case 16001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RM_NO_REACH_JOIN_LEVEL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RM_NO_REACH_JOIN_LEVEL;
                                         break;
                                     case 16002:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RM_OP_TOO_OFTEN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RM_OP_TOO_OFTEN;
                                         break;
                                     case 16003:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RM_NO_MASTER_OP;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RM_NO_MASTER_OP;
                                         break;
                                     case 16004:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RM_ALREADY_APPLY;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RM_ALREADY_APPLY;
                                         break;
                                     case 16005:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_RM_NO_MEM_APPLY;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_RM_NO_MEM_APPLY;
                                         break;
                                     case 16101:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GUILD_NO_MEMBER;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GUILD_NO_MEMBER;
                                         break;
                                     case 16111:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GUILD_ACTIVITY_NO_DATA;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GUILD_ACTIVITY_NO_DATA;
                                         break;
                                     case 16112:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GUILD_ACTIVITY_NO_OPEN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GUILD_ACTIVITY_NO_OPEN;
                                         break;
                                     case 16113:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_GUILD_ACTIVITY_TURNTABLE_LIMIT;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_GUILD_ACTIVITY_TURNTABLE_LIMIT;
                                         break;
                                     // Values 99900 to 99902 and the 1000000-range codes are far
                                     // above the other blocks but are still within the Int32 range
                                     // read above, so no widening is needed.
                                     case 99900:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_NO_CONN_LOCAL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_NO_CONN_LOCAL;
                                         break;
                                     case 99901:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_NO_CONN_REMOTE;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_NO_CONN_REMOTE;
                                         break;
                                     case 99902:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_NO_MULTI_MAP;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ROLE_NO_MULTI_MAP;
                                         break;
                                     case 1000001:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_OP_NO_OPEN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_OP_NO_OPEN;
                                         break;
                                     case 1000101:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_ACTIVE_LIST;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_DIR_ACTIVE_LIST;
                                         break;
                                     case 1000201:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_CDKEY_USER_NO_FIND;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_CDKEY_USER_NO_FIND;
                                         break;
                                     case 1000202:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_CDKEY_USER_USED;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_CDKEY_USER_USED;
                                         break;
                                     case 1000203:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_CDKEY_USER_REQ;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_CDKEY_USER_REQ;
                                         break;
                                     case 1000204:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_CDKEY_USER_USED_OTHER;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_CDKEY_USER_USED_OTHER;
                                         break;
                                     case 1000301:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_EMBLEM_INVALID_TITLE_ID;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_EMBLEM_INVALID_TITLE_ID;
                                         break;
                                     case 1000302:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_EMBLEM_LEVEL_NOT_ENOUGH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_EMBLEM_LEVEL_NOT_ENOUGH;
                                         break;
                                     case 1000401:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_PET_CITY_RUSH;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_PET_CITY_RUSH;
                                         break;
                                     case 1000501:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_INVALID_SEED;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_INVALID_SEED;
                                         break;
                                     case 1000502:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_INVALID_AREA;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_INVALID_AREA;
                                         break;
                                     case 1000503:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_INVALID_LEVEL;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_INVALID_LEVEL;
                                         break;
                                     case 1000511:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_NO_AREA;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_NO_AREA;
                                         break;
                                     case 1000512:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_NO_SEED;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_NO_SEED;
                                         break;
                                     case 1000521:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_AD_NO_REPEAT_ADOPT_USD;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_AD_NO_REPEAT_ADOPT_USD;
                                         break;
                                     case 1000531:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_NO_AREA_OPEN_SEED;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_NO_AREA_OPEN_SEED;
                                         break;
                                     case 1000532:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_NO_AREA_OPEN_ARENA;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_ADP_NO_AREA_OPEN_ARENA;
                                         break;
                                     case 1000601:
-                                        spand0 = the_nine_messages_result.E_PROTO_RESULT.ERROR_AD_ARENA_SHUT_DOWN;
+                                        result = the_nine_messages_result.E_PROTO_RESULT.ERROR_AD_ARENA_SHUT_DOWN;
                                         break;
                                     // Any wire value without a case ends up here.
                                     default:
@@ -906,7 +906,7 @@
                             // The Specified flag is set together with the value so that a real
                             // code that happens to equal the enum's default can still be told
                             // apart from a reply where the field was absent.
-                            instance.result = spand0;
+                            instance.result = result;
                             instance.resultSpecified = true;
                             continue;
                         // Field 17 is a length-delimited nested PbufSkill message.
@@ -916,21 +916,20 @@
                             // occurrence of field 17 merges into the skill already held instead of
                             // replacing it, matching protobuf merge rules for embedded messages.
                             // If learn_skill is null, the nested reader creates a fresh object.
-                            the_nine_messages_game_skill.PbufSkill spand1 = instance.learn_skill;
+                            the_nine_messages_game_skill.PbufSkill learnSkill = instance.learn_skill;
                             // StartSubItem limits the reader to the nested message's length
                             // prefix, so the inner loop's ReadFieldHeader returns zero at the end
                             // of the skill rather than consuming this message's later fields.
                             // StartSubItem and EndSubItem must stay paired and in this order;
                             // EndSubItem also checks that the nested reader consumed exactly the
                             // declared length.
-                            global::ProtoBuf.SubItemToken spanToken1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            the_nine_messages_game_skill.PbufSkill spana1 = Read(spand1, source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(spanToken1, source);
-                            the_nine_messages_game_skill.PbufSkill spana0 = spana1;
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            the_nine_messages_game_skill.PbufSkill skill = Read(learnSkill, source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             // The result is assigned only when non-null, so a nested read that
                             // yields nothing never clears a skill that was already present.
-                            if (spana0 != null) {
-                                instance.learn_skill = spana0;
+                            if (skill != null) {
+                                instance.learn_skill = skill;
                             }
                             continue;
                         // Field 18 is the skill cost, read as a signed 32-bit varint. Negative
