@@ -10,11 +10,10 @@ public sealed partial class AlvoTra : TypeModel
     /// data comes last. A field whose value is absent is left out entirely rather than written as a
     /// default.
     /// </summary>
-    private static void Write(the_nine_messages_game_item.ResUnEquipItem a_T, ProtoBuf.ProtoWriter a_writer)
+    private static void Write(the_nine_messages_game_item.ResUnEquipItem obj, ProtoBuf.ProtoWriter a_writer)
     {
         // The object is taken as given; nothing here checks it for null, so the GetType call below
         // fails on a null argument before anything is written.
-        the_nine_messages_game_item.ResUnEquipItem obj = a_T;
         // The type must match exactly. An instance of a derived class is rejected because this
         // method writes only the fields declared on ResUnEquipItem, and any extra fields a
         // subclass holds would be silently lost.

@@ -96,10 +96,9 @@ public sealed partial class AlvoTra : TypeModel {
           var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
           __user = Read(__user, source);
           global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-          global::the_nine_messages_game.PbufUser __reusableLocal = __user;
           // Keeps the previous user if the nested read returns null.
-          if (__reusableLocal != null) {
-            instance.user = __reusableLocal;
+          if (__user != null) {
+            instance.user = __user;
           }
           break;
         }
