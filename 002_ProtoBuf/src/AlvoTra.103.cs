@@ -101,10 +101,9 @@ public sealed partial class AlvoTra : TypeModel
         {
             the_nine_define.E_CATEGORY_TYPE num2 = a.category;
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-            the_nine_define.E_CATEGORY_TYPE num3 = num2;
             // The writer accepts the same 0 through 14 range as the reader; an out-of-range
             // category value throws here instead of producing bytes the reader would reject.
-            switch ((int)num3)
+            switch ((int)num2)
             {
                 case 0:
                 case 1:
@@ -121,10 +120,10 @@ public sealed partial class AlvoTra : TypeModel
                 case 12:
                 case 13:
                 case 14:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)num3, b);
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)num2, b);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num3);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num2);
                     break;
             }
         }
@@ -215,8 +214,7 @@ public sealed partial class AlvoTra : TypeModel
                         break;
                 }
 
-                the_nine_define.E_CATEGORY_TYPE num4 = num3;
-                a.category = num4;
+                a.category = num3;
                 a.categorySpecified = true;
                 continue;
             }
@@ -614,17 +612,16 @@ public sealed partial class AlvoTra : TypeModel
         {
             the_nine_define.E_PVP_RESULT num = a.result;
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            the_nine_define.E_PVP_RESULT num2 = num;
             // Mirrors the reader's 0 to 2 range so a result written here can always be read back.
-            switch ((int)num2)
+            switch ((int)num)
             {
                 case 0:
                 case 1:
                 case 2:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)num2, b);
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)num, b);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num2);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, num);
                     break;
             }
         }
@@ -665,8 +662,7 @@ public sealed partial class AlvoTra : TypeModel
                         break;
                 }
 
-                the_nine_define.E_PVP_RESULT num4 = num3;
-                a.result = num4;
+                a.result = num3;
                 a.resultSpecified = true;
                 continue;
             }

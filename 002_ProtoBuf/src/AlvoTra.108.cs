@@ -90,12 +90,11 @@ sealed public partial class AlvoTra : TypeModel {
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
 					global::the_nine_messages_game.PbufOtherCharacterInfo pbufOtherCharacterInfo = Read(obj2, source);
 					ProtoReader.EndSubItem(token2, source);
-					global::the_nine_messages_game.PbufOtherCharacterInfo pbufOtherCharacterInfo2 = pbufOtherCharacterInfo;
 					// The property is set only when the nested Read gives back an object. A null
 					// result leaves whatever value the instance already had.
-					if (pbufOtherCharacterInfo2 != null)
+					if (pbufOtherCharacterInfo != null)
 					{
-						instance.match_character = pbufOtherCharacterInfo2;
+						instance.match_character = pbufOtherCharacterInfo;
 					}
 					break;
 				// Field 18 is the entry ticket, encoded as a length-delimited sub-message. It is
@@ -112,10 +111,9 @@ sealed public partial class AlvoTra : TypeModel {
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					global::the_nine_messages_game_account.PbufTicket pbufTicket = Read(obj, source);
 					ProtoReader.EndSubItem(token, source);
-					global::the_nine_messages_game_account.PbufTicket pbufTicket2 = pbufTicket;
-					if (pbufTicket2 != null)
+					if (pbufTicket != null)
 					{
-						instance.ticket = pbufTicket2;
+						instance.ticket = pbufTicket;
 					}
 					break;
 				// Field 16 is the result code, sent on the wire as an int32 varint.

@@ -42,10 +42,9 @@ public sealed partial class AlvoTra:ProtoBuf.Meta.TypeModel
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           the_nine_messages_game.PbufOtherCharacterInfo otherCharacterInfo = AlvoTra.Read(match_character, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          the_nine_messages_game.PbufOtherCharacterInfo otherCharacterInfo1 = otherCharacterInfo;
           // A null result leaves the current match_character in place.
-          if (otherCharacterInfo1 != null)
-            instance.match_character = otherCharacterInfo1;
+          if (otherCharacterInfo != null)
+            instance.match_character = otherCharacterInfo;
         }
       else
       {

@@ -966,11 +966,10 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     // and restores the outer limit. Skipping it would leave the reader positioned
                     // wrongly for the following fields.
                     ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                    global::the_nine_messages_game_account.PbufMoney readMoney = __pbufMoney;
                     // Only a non-null result replaces the stored money. An existing value is never
                     // cleared by this field.
-                    if (readMoney != null)
-                        instance.money = readMoney;
+                    if (__pbufMoney != null)
+                        instance.money = __pbufMoney;
                     continue;
                 }
                 // Any field number other than 16 and 17 lands here. Its bytes are consumed rather

@@ -916,12 +916,11 @@ public sealed partial class AlvoTra : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				the_nine_messages_game_quest.PbufQuest pbufQuest = AlvoTra.Read(quest, reader);
 				ProtoReader.EndSubItem(token, reader);
-				the_nine_messages_game_quest.PbufQuest quest2 = pbufQuest;
 				// The nested Read returns the instance it filled; the null check keeps an existing
 				// quest in place if nothing comes back.
-				if (quest2 != null)
+				if (pbufQuest != null)
 				{
-					obj.quest = quest2;
+					obj.quest = pbufQuest;
 				}
 				break;
 			}

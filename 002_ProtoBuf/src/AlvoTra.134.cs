@@ -26,11 +26,10 @@ public sealed partial class AlvoTra : TypeModel
             // encoded as the two bytes 0x80 0x01. The header is written before the value is
             // validated, so an unknown code throws after the header is already in the stream.
             ProtoWriter.WriteFieldHeader(0x10, WireType.Variant, b);
-            the_nine_messages_result.E_PROTO_RESULT e_proto_result2 = result;
             // Only the listed codes are accepted, and each is written as its plain int32 value.
             // Adding a value to E_PROTO_RESULT requires adding a case here, or that value will
             // throw.
-            switch ((int)e_proto_result2)
+            switch ((int)result)
             {
                 case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
                 case 8: case 9: case 10: case 11: case 12: case 13: case 14:
@@ -89,12 +88,12 @@ public sealed partial class AlvoTra : TypeModel
                 case 1000521:
                 case 1000531: case 1000532:
                 case 1000601:
-                    ProtoWriter.WriteInt32((int)e_proto_result2, b);
+                    ProtoWriter.WriteInt32((int)result, b);
                     break;
                 default:
                     // Any value outside the list, including a value cast from an arbitrary int,
                     // ends serialization with an exception.
-                    ProtoWriter.ThrowEnumException(b, e_proto_result2);
+                    ProtoWriter.ThrowEnumException(b, result);
                     break;
             }
         }

@@ -51,11 +51,10 @@ public sealed partial class AlvoTra : TypeModel
                 // repeated field 17 adds to the earlier value.
                 var tmpValue2 = Read(tmpValue1, source);
                 ProtoReader.EndSubItem(tmpToken1, source);
-                var tmpValue3 = tmpValue2;
                 // A null result leaves any ticket already on the instance in place.
-                if (tmpValue3 != null)
+                if (tmpValue2 != null)
                 {
-                    instance.ticket = tmpValue3;
+                    instance.ticket = tmpValue2;
                 }
                 continue;
             }

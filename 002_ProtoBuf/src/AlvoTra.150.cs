@@ -255,8 +255,7 @@ public sealed partial class AlvoTra : TypeModel
                             reader.ThrowEnumException(typeof(the_nine_define.E_PARTY_RAID_LEVEL), num2);
                             break;
                     }
-                    the_nine_define.E_PARTY_RAID_LEVEL stage_level_tmp2 = stage_level_tmp;
-                    obj.stage_level = stage_level_tmp2;
+                    obj.stage_level = stage_level_tmp;
                     // The flag is set only after a valid mapping. A throw above leaves stage_level
                     // and its flag as they were.
                     obj.stage_levelSpecified = true;

@@ -27,14 +27,13 @@ public sealed partial class AlvoTra : TypeModel
             // throws for an unknown code, the writer already holds a header with no value after
             // it. Output from a writer that threw here must not be sent or kept.
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
-            global::the_nine_messages_result.E_PROTO_RESULT resultCode = result;
             // Each case writes its own fixed wire number rather than the enum's numeric value, so
             // the bytes on the wire stay the same even if the enum is reordered or renumbered. A
             // member with no case here does not get a default number; it reaches the inner default
             // and throws. Adding a result code therefore means adding a case with its agreed wire
             // number. For example, AUTH_PROTOCOL_ERROR goes out as 101, not as its position in the
             // list.
-            switch(resultCode)
+            switch(result)
             {
                 case global::the_nine_messages_result.E_PROTO_RESULT.SUCCESS:
                 {
@@ -145,7 +144,7 @@ public sealed partial class AlvoTra : TypeModel
                 // only place an unlisted code is rejected, and the behaviour is the same as one
                 // flat switch.
                 default:
-                switch(resultCode)
+                switch(result)
                 {
                     case global::the_nine_messages_result.E_PROTO_RESULT.AUTH_GAME_ERROR_NOT_SET_USEROPTIONS:
                     {
@@ -1460,7 +1459,7 @@ public sealed partial class AlvoTra : TypeModel
 
                     // An unlisted result value ends serialization with an exception rather than
                     // writing a guessed number.
-                    default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, resultCode); break;
+                    default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, result); break;
                 }
                 // This leaves the outer default once the inner switch has written a value.
                 break;

@@ -40,10 +40,9 @@ public sealed partial class AlvoTra : TypeModel
 					// instead of replacing.
 					the_nine_messages_game_item.PbufJewelItem x = Read(pbufJewelItem, b);
 					ProtoReader.EndSubItem(token, b);
-					the_nine_messages_game_item.PbufJewelItem pbufJewelItem2 = x;
-					if (pbufJewelItem2 != null)
+					if (x != null)
 					{
-						a.reward = pbufJewelItem2;
+						a.reward = x;
 					}
 				}
 			}

@@ -83,10 +83,9 @@ public sealed partial class AlvoTra : TypeModel
                     // rather than replace.
                     the_nine_messages_game_account.PbufTicket pbufTicket = Read(currentTicket, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    the_nine_messages_game_account.PbufTicket ticket = pbufTicket;
-                    if (ticket != null)
+                    if (pbufTicket != null)
                     {
-                        instance.ticket = ticket;
+                        instance.ticket = pbufTicket;
                     }
                     continue;
             }

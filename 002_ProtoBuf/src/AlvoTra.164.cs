@@ -102,10 +102,9 @@ public sealed partial class AlvoTra : TypeModel {
 					// instead of replacing it.
 					the_nine_messages_game.PbufOtherCharacterInfo pbufOtherCharacterInfo = AlvoTra.Read(currentInfo, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					the_nine_messages_game.PbufOtherCharacterInfo pbufOtherCharacterInfo2 = pbufOtherCharacterInfo;
-					if(pbufOtherCharacterInfo2 != null)
+					if(pbufOtherCharacterInfo != null)
 					{
-						message.friend_info = pbufOtherCharacterInfo2;
+						message.friend_info = pbufOtherCharacterInfo;
 					}
 				}
 			}

@@ -119,10 +119,9 @@ public sealed partial class AlvoTra : TypeModel
 		{
 			E_SOULSTONE_TYPE type = message.type;
 			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-			E_SOULSTONE_TYPE val = type;
 			// Wire values are fixed per member, e.g. MAX is written as 99 rather than its
 			// position, so the read switch must list the same numbers.
-			switch (val)
+			switch (type)
 			{
 			case E_SOULSTONE_TYPE.NONE:
 				ProtoWriter.WriteInt32(0, writer);
@@ -139,7 +138,7 @@ public sealed partial class AlvoTra : TypeModel
 			default:
 				// An enum value outside the four known members fails the write instead of sending
 				// an unmapped number.
-				ProtoWriter.ThrowEnumException(writer, val);
+				ProtoWriter.ThrowEnumException(writer, type);
 				break;
 			}
 		}

@@ -370,11 +370,8 @@ public sealed partial class AlvoTra : TypeModel
 					// EndSubItem is called only after the nested Read returns. If that Read
 					// throws, the exception leaves this method and the token is never closed.
 					ProtoReader.EndSubItem(subItemToken, reader);
-	                // This is a plain alias of result. The null check below decides whether
-	                // obj.money is replaced.
-	                the_nine_messages_game_account.PbufMoney newPropertyValue = result;
                     // A null result leaves obj.money unchanged. It is never cleared to null here.
-                    if (newPropertyValue != null) obj.money = newPropertyValue;
+                    if (result != null) obj.money = result;
 					continue;
                 // Field 18 holds the guild name as a length-delimited string.
                 case 18:

@@ -18,13 +18,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(the_nine_messages_game_guild.ResChangeGuildOpen), obj.GetType());
 		}
-		// The local only narrows the name used below. It refers to the same instance as obj.
-		the_nine_messages_game_guild.ResChangeGuildOpen tmp = obj;
 		// When result is not specified, nothing is written for field 16. A reader then sees the
 		// field as absent, which differs from the value 0.
-		if (tmp.resultSpecified == true)
+		if (obj.resultSpecified == true)
 		{
-			the_nine_messages_result.E_PROTO_RESULT val = tmp.result;
+			the_nine_messages_result.E_PROTO_RESULT val = obj.result;
 			// The field header goes out before the value is checked. When the default branch
 			// throws, dest already holds a header with no value after it. That writer's output
 			// should not be used after the exception. Field 16 with wire type Variant encodes as
@@ -892,9 +890,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		}
 		// Field 17 is written after field 16, keeping the field numbers in ascending order. Its
 		// header is (17 << 3) | 0 = 136, again two varint bytes.
-		if (tmp.change_openSpecified == true)
+		if (obj.change_openSpecified == true)
 		{
-			bool val = tmp.change_open;
+			bool val = obj.change_open;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 			// A bool goes out as a varint of 0 or 1, so the value takes one byte after the header.
 			ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
@@ -902,6 +900,6 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// Extension data is appended last, after the known fields. The cast requires
 		// ResChangeGuildOpen to implement IExtensible. Without it, this line throws
 		// InvalidCastException at run time.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)tmp, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
 	}
 }

@@ -60,11 +60,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // StartSubItem and EndSubItem must stay paired around the nested read, or
                         // the reader loses its place in the length-delimited payload.
                         ProtoReader.EndSubItem(token11, source);
-                        the_nine_messages_game_account.PbufMoney pbufMoney4 = readMoney;
                         // The existing value is replaced only by a non-null result.
-                        if (pbufMoney4 != null)
+                        if (readMoney != null)
                         {
-                            instance.money = pbufMoney4;
+                            instance.money = readMoney;
                         }
                         continue;
                     }
@@ -80,10 +79,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         SubItemToken token3 = ProtoReader.StartSubItem(source);
                         the_nine_messages_game_guild.PbufGuild readGuild = Read(existingGuild, source);
                         ProtoReader.EndSubItem(token3, source);
-                        the_nine_messages_game_guild.PbufGuild pbufGuild2 = readGuild;
-                        if (pbufGuild2 != null)
+                        if (readGuild != null)
                         {
-                            instance.guild = pbufGuild2;
+                            instance.guild = readGuild;
                         }
                         continue;
                     }

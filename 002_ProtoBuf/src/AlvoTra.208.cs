@@ -22,10 +22,9 @@ public sealed partial class AlvoTra : TypeModel
       // The header is written before the value is checked, so a rejected result throws with the
       // field 16 tag already in the writer's output.
       ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-      the_nine_messages_result.E_PROTO_RESULT value = result;
       // Only values listed here are written; any other number, including one cast into the enum
       // without a named member, reaches the default and throws instead of going onto the wire.
-      switch ((int) value)
+      switch ((int) result)
       {
         case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
         case 8: case 9: case 10: case 11: case 12: case 13: case 14:
@@ -86,10 +85,10 @@ public sealed partial class AlvoTra : TypeModel
         case 1000601:
           // The enum is sent as its plain integer, so a code such as 1000601 goes out as a
           // multi-byte varint unchanged.
-          ProtoWriter.WriteInt32((int) value, writer);
+          ProtoWriter.WriteInt32((int) result, writer);
           break;
         default:
-          ProtoWriter.ThrowEnumException(writer, (object) value);
+          ProtoWriter.ThrowEnumException(writer, (object) result);
           break;
       }
     }

@@ -34,9 +34,8 @@ public sealed partial class AlvoTra : TypeModel
                 // than replace it.
                 member_info2 = Read(instance.member_info, source);
                 ProtoReader.EndSubItem(token2, source);
-                the_nine_messages_game.PbufOtherCharacterInfo member_info = member_info2;
-                if (member_info != null)
-                    instance.member_info = member_info;
+                if (member_info2 != null)
+                    instance.member_info = member_info2;
                 continue;
             default:
                 if (instance == null)

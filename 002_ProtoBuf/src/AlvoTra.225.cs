@@ -917,10 +917,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                     token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     the_nine_messages_game_item.PbufConsumeItem read = Read(current, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    the_nine_messages_game_item.PbufConsumeItem item = read;
                     // A null result from the sub-read leaves evolution_item unchanged.
-                    if (item != null) {
-                        instance.evolution_item = item;
+                    if (read != null) {
+                        instance.evolution_item = read;
                     }
                 } else {
                     // Any other field number still needs an instance to hold it, so one is created

@@ -1006,12 +1006,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken subItem2 = ProtoBuf.ProtoReader.StartSubItem(source);
                         the_nine_messages_game_item.PbufEquipItem val2 = Read(oldVal2, source);
                         ProtoBuf.ProtoReader.EndSubItem(subItem2, source);
-                        the_nine_messages_game_item.PbufEquipItem val = val2;
                         // The property is only reassigned when Read produced an object, so a null
                         // return cannot wipe out an item that is already stored.
-                        if (val != null)
+                        if (val2 != null)
                         {
-                            instance.compose_item = val;
+                            instance.compose_item = val2;
                         }
                         continue;
                     }
@@ -1031,11 +1030,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken subItem = ProtoBuf.ProtoReader.StartSubItem(source);
                         the_nine_messages_game_account.PbufMoney val3 = Read(oldVal, source);
                         ProtoBuf.ProtoReader.EndSubItem(subItem, source);
-                        the_nine_messages_game_account.PbufMoney val = val3;
                         // As with field 17, a null result leaves the current money untouched.
-                        if (val != null)
+                        if (val3 != null)
                         {
-                            instance.money = val;
+                            instance.money = val3;
                         }
                         continue;
                     }

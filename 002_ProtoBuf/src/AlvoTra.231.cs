@@ -415,11 +415,10 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         // early leaves the reader misaligned for the following fields.
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                        var __value__ = value;
                         // The field is assigned only when the nested Read returns an object, so an
                         // existing compose_item is never replaced with null. A repeated field 17
                         // merges into the same object.
-                        if (__value__ != null) instance.compose_item = __value__;
+                        if (value != null) instance.compose_item = value;
                         continue;
                     }
                 // Field 18 is the updated currency, read with the same sub-item pattern as field
@@ -443,9 +442,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                         var value = Read(typedValue, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-                        var __value__ = value;
                         // A null return leaves the previous money value in place.
-                        if (__value__ != null) instance.money = __value__;
+                        if (value != null) instance.money = value;
                         continue;
                     }
                 // Any field number other than 1, 16, 17 and 18 lands here, including fields added

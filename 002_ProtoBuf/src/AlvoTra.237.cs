@@ -949,13 +949,12 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.SubItemToken equipToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::the_nine_messages_game_item.PbufEquipItem readEquipItem = Read(existingEquipItem, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(equipToken, source);
-                    global::the_nine_messages_game_item.PbufEquipItem equipItem = readEquipItem;
                     // The nested Read returns the object it filled, or the one it created when
                     // equip_item was null. The result is stored back, which covers the case where
                     // a new object was created.
-                    if ((object)equipItem != null)
+                    if ((object)readEquipItem != null)
                     {
-                        instance.equip_item = equipItem;
+                        instance.equip_item = readEquipItem;
                     }
                     continue;
                 // Any field number other than 1, 16 or 17 is kept rather than skipped.

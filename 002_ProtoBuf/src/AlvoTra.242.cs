@@ -951,12 +951,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
 					the_nine_messages_game_account.PbufMoney pbufMoney = AlvoTra.Read(money, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-					the_nine_messages_game_account.PbufMoney pbufMoney2 = pbufMoney;
 					// The nested read may return null. In that case any money already set on the
 					// object is kept rather than overwritten.
-					if (pbufMoney2 != null)
+					if (pbufMoney != null)
 					{
-						obj.money = pbufMoney2;
+						obj.money = pbufMoney;
 					}
 					break;
 				}

@@ -980,16 +980,13 @@ public sealed partial class AlvoTra : TypeModel
                         // combine.
                         the_nine_messages_game_account.PbufMoney pbufMoney = Read(money, source);
                         ProtoReader.EndSubItem(token, source);
-                        // The copy into a second local changes nothing. The null check below is
-                        // what matters.
-                        the_nine_messages_game_account.PbufMoney now_money = pbufMoney;
                         // The money field is replaced only when the nested read yields an object.
                         // A null result leaves whatever money the instance already had.
-                        if (now_money != null)
+                        if (pbufMoney != null)
                         {
                             // Assigning the nested result back covers the case where no money
                             // object existed before, since the nested read then creates a new one.
-                            instance.money = now_money;
+                            instance.money = pbufMoney;
                         }
                         // A money field that reads as null leaves the instance unchanged and goes
                         // on to the next header.

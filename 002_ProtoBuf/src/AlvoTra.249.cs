@@ -350,11 +350,10 @@ public sealed partial class AlvoTra : TypeModel {
                     // data.
                     var modEquip_item = Read(tmpEquip_item, reader);
                     ProtoReader.EndSubItem(tokenEquip_item, reader);
-                    var pbufEquip_item = modEquip_item;
                     // The null check keeps an item that is already on obj from being overwritten
                     // with null. A non-null result replaces the field, which matters only when the
                     // nested read created a new object.
-                    if (pbufEquip_item != null) obj.equip_item = pbufEquip_item;
+                    if (modEquip_item != null) obj.equip_item = modEquip_item;
                     break;
                 // The freed gem item is read exactly like field 17: it merges into any jewel_item
                 // already on obj and keeps to the same StartSubItem and EndSubItem pairing.
@@ -364,8 +363,7 @@ public sealed partial class AlvoTra : TypeModel {
                     SubItemToken tokenJewel_item = ProtoReader.StartSubItem(reader);
                     var modJewel_item = Read(tmpJewel_item, reader);
                     ProtoReader.EndSubItem(tokenJewel_item, reader);
-                    var pbufJewel_item = modJewel_item;
-                    if (pbufJewel_item != null) obj.jewel_item = pbufJewel_item;
+                    if (modJewel_item != null) obj.jewel_item = modJewel_item;
                     break;
                 // Unknown field numbers are copied into obj's extension data rather than skipped.
                 // AppendExtensionData requires obj to be non-null, which is why the object is

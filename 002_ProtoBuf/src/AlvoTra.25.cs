@@ -312,8 +312,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                         source.ThrowEnumException(typeof(the_nine_define.E_CHAR_JOB_TYPE), _class_type_c_value);
                         break;
                 }
-                the_nine_define.E_CHAR_JOB_TYPE nineDefineEChardJobTypeValue = valueFinal;
-                value.class_type = nineDefineEChardJobTypeValue;
+                value.class_type = valueFinal;
                 value.class_typeSpecified = true;
                 continue;
             }
@@ -803,11 +802,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 alvoTraSubItemTokenValue6 = ProtoBuf.ProtoReader.StartSubItem(source);
                 the_nine_messages_game_item.PbufConsumeItem alvoTraPbufConsumeItemValue2 = Read(_change_consume_g__obj3, source);
                 ProtoBuf.ProtoReader.EndSubItem(alvoTraSubItemTokenValue6, source);
-                the_nine_messages_game_item.PbufConsumeItem changeConsume = alvoTraPbufConsumeItemValue2;
                 // The field is assigned only when the nested Read returns an object, so an
                 // existing value is never cleared here.
-                if ((object)changeConsume != null) {
-                    value.change_consume = changeConsume;
+                if ((object)alvoTraPbufConsumeItemValue2 != null) {
+                    value.change_consume = alvoTraPbufConsumeItemValue2;
                 }
                 continue;
             }
@@ -823,9 +821,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 alvoTraSubItemTokenValue6 = ProtoBuf.ProtoReader.StartSubItem(source);
                 the_nine_messages_game_item.PbufEquipItem pbufEquipItemValue2 = Read(_change_equip_g__obj2, source);
                 ProtoBuf.ProtoReader.EndSubItem(alvoTraSubItemTokenValue6, source);
-                the_nine_messages_game_item.PbufEquipItem changeEquip = pbufEquipItemValue2;
-                if ((object)changeEquip != null) {
-                    value.change_equip = changeEquip;
+                if ((object)pbufEquipItemValue2 != null) {
+                    value.change_equip = pbufEquipItemValue2;
                 }
                 continue;
             }
@@ -841,9 +838,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 alvoTraSubItemTokenValue6 = ProtoBuf.ProtoReader.StartSubItem(source);
                 the_nine_messages_game_item.PbufJewelItem pbufJewelItemValue2 = Read(_change_jewel_g__obj1, source);
                 ProtoBuf.ProtoReader.EndSubItem(alvoTraSubItemTokenValue6, source);
-                the_nine_messages_game_item.PbufJewelItem changeJewel = pbufJewelItemValue2;
-                if ((object)changeJewel != null) {
-                    value.change_jewel = changeJewel;
+                if ((object)pbufJewelItemValue2 != null) {
+                    value.change_jewel = pbufJewelItemValue2;
                 }
                 continue;
             }
@@ -859,9 +855,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 alvoTraSubItemTokenValue6 = ProtoBuf.ProtoReader.StartSubItem(source);
                 the_nine_messages_game_account.PbufMoney pbufMoneyValue2 = Read(_change_money_g__obj, source);
                 ProtoBuf.ProtoReader.EndSubItem(alvoTraSubItemTokenValue6, source);
-                the_nine_messages_game_account.PbufMoney changeMoney = pbufMoneyValue2;
-                if ((object)changeMoney != null) {
-                    value.change_money = changeMoney;
+                if ((object)pbufMoneyValue2 != null) {
+                    value.change_money = pbufMoneyValue2;
                 }
                 continue;
             }
@@ -878,9 +873,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 alvoTraSubItemTokenValue6 = ProtoBuf.ProtoReader.StartSubItem(source);
                 the_nine_messages_game_account.PbufMoney pbufMoneyValue = Read(_retry_change_money_g__obj, source);
                 ProtoBuf.ProtoReader.EndSubItem(alvoTraSubItemTokenValue6, source);
-                the_nine_messages_game_account.PbufMoney retryChangeMoney = pbufMoneyValue;
-                if ((object)retryChangeMoney != null) {
-                    value.retry_change_money = retryChangeMoney;
+                if ((object)pbufMoneyValue != null) {
+                    value.retry_change_money = pbufMoneyValue;
                 }
                 continue;
             }

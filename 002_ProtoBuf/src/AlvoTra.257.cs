@@ -355,8 +355,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken moneyToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                     the_nine_messages_game_account.PbufMoney readMoney = Read(existingMoney, reader);
                     ProtoBuf.ProtoReader.EndSubItem(moneyToken, reader);
-                    the_nine_messages_game_account.PbufMoney money = readMoney;
-                    if ((money!= null)) {message.money = money;}
+                    if ((readMoney!= null)) {message.money = readMoney;}
                     continue;
                 case 19:
                     if(message == null){message = new the_nine_messages_game_mail.ResGetMailAttachItem();ProtoBuf.ProtoReader.NoteObject(message, reader);}
@@ -366,8 +365,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken equipItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                     the_nine_messages_game_item.PbufEquipItem readEquipItem = Read(existingEquipItem, reader);
                     ProtoBuf.ProtoReader.EndSubItem(equipItemToken, reader);
-                    the_nine_messages_game_item.PbufEquipItem equipItem = readEquipItem;
-                    if ((equipItem!= null)) {message.equip_item = equipItem;}
+                    if ((readEquipItem!= null)) {message.equip_item = readEquipItem;}
                     continue;
                 case 20:
                     if(message == null){message = new the_nine_messages_game_mail.ResGetMailAttachItem();ProtoBuf.ProtoReader.NoteObject(message, reader);}
@@ -375,8 +373,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken jewelItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                     the_nine_messages_game_item.PbufJewelItem readJewelItem = Read(existingJewelItem, reader);
                     ProtoBuf.ProtoReader.EndSubItem(jewelItemToken, reader);
-                    the_nine_messages_game_item.PbufJewelItem jewelItem = readJewelItem;
-                    if ((jewelItem!= null)) {message.jewel_item = jewelItem;}
+                    if ((readJewelItem!= null)) {message.jewel_item = readJewelItem;}
                     continue;
                 case 21:
                     if(message == null){message = new the_nine_messages_game_mail.ResGetMailAttachItem();ProtoBuf.ProtoReader.NoteObject(message, reader);}
@@ -384,8 +381,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken consumeItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                     the_nine_messages_game_item.PbufConsumeItem readConsumeItem = Read(existingConsumeItem, reader);
                     ProtoBuf.ProtoReader.EndSubItem(consumeItemToken, reader);
-                    the_nine_messages_game_item.PbufConsumeItem consumeItem = readConsumeItem;
-                    if ((consumeItem!= null)) {message.consume_item = consumeItem;}
+                    if ((readConsumeItem!= null)) {message.consume_item = readConsumeItem;}
                     continue;
                 case 22:
                     if(message == null){message = new the_nine_messages_game_mail.ResGetMailAttachItem();ProtoBuf.ProtoReader.NoteObject(message, reader);}
@@ -395,8 +391,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken skillbookToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                     the_nine_messages_game_skillbook.PbufSkillbook readSkillbook = Read(existingSkillbook, reader);
                     ProtoBuf.ProtoReader.EndSubItem(skillbookToken, reader);
-                    the_nine_messages_game_skillbook.PbufSkillbook skillbook = readSkillbook;
-                    if ((skillbook!= null)) {message.skillbook = skillbook;}
+                    if ((readSkillbook!= null)) {message.skillbook = readSkillbook;}
                     continue;
                 // Any other field number, including 1 to 15 and anything added later, is not
                 // dropped: it is kept as extension data on the message so it survives a round

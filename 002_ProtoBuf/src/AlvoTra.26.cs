@@ -334,11 +334,10 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 																		SubItemToken token = ProtoReader.StartSubItem(reader);
 																		the_nine_messages_game.PbufVector pbufVector = Read(pos, reader);
 																		ProtoReader.EndSubItem(token, reader);
-																		the_nine_messages_game.PbufVector pbufVector2 = pbufVector;
 																		// The result replaces pos only when it is non-null.
-																		if (pbufVector2 != null)
+																		if (pbufVector != null)
 																		{
-																			obj.pos = pbufVector2;
+																			obj.pos = pbufVector;
 																		}
 																	}
 																}
@@ -354,10 +353,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 																	SubItemToken token2 = ProtoReader.StartSubItem(reader);
 																	the_nine_messages_game_account.PbufSoulStone pbufSoulStone = Read(soulstone, reader);
 																	ProtoReader.EndSubItem(token2, reader);
-																	the_nine_messages_game_account.PbufSoulStone pbufSoulStone2 = pbufSoulStone;
-																	if (pbufSoulStone2 != null)
+																	if (pbufSoulStone != null)
 																	{
-																		obj.soulstone = pbufSoulStone2;
+																		obj.soulstone = pbufSoulStone;
 																	}
 																}
 															}
@@ -412,10 +410,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
 													SubItemToken token3 = ProtoReader.StartSubItem(reader);
 													the_nine_messages_game_skill.PbufSkillPreset pbufSkillPreset = Read(skill_preset, reader);
 													ProtoReader.EndSubItem(token3, reader);
-													the_nine_messages_game_skill.PbufSkillPreset pbufSkillPreset2 = pbufSkillPreset;
-													if (pbufSkillPreset2 != null)
+													if (pbufSkillPreset != null)
 													{
-														obj.skill_preset = pbufSkillPreset2;
+														obj.skill_preset = pbufSkillPreset;
 													}
 												}
 											}

@@ -362,13 +362,12 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
 					var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					var readField = Read(currentField, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-					var field = readField;
 					// Because the recursive Read always returns an object, this check always
 					// passes here. The assignment only matters when field_info was null before, or
 					// when the returned object is a different one.
-					if ((field != null))
+					if ((readField != null))
 					{
-						instance.field_info = field;
+						instance.field_info = readField;
 					}
 					continue;
 				}

@@ -1520,12 +1520,11 @@ public sealed partial class AlvoTra : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     the_nine_messages_game_account.PbufTicket pbufTicket = Read(ticket, source);
                     ProtoReader.EndSubItem(token, source);
-                    the_nine_messages_game_account.PbufTicket ticket2 = pbufTicket;
                     // The ticket is assigned only when the nested Read returned an object. A null
                     // return leaves any ticket already on the instance untouched.
-                    if (ticket2 != null)
+                    if (pbufTicket != null)
                     {
-                        instance.ticket = ticket2;
+                        instance.ticket = pbufTicket;
                     }
                     break;
                 }

@@ -58,11 +58,10 @@ public sealed partial class AlvoTra : TypeModel
             SubItemToken token = ProtoReader.StartSubItem(source);
             PbufMoney obj6 = Read(obj5, source);
             ProtoReader.EndSubItem(token, source);
-            PbufMoney obj7 = obj6;
             // Keeps the current money if the nested read returns nothing.
-            if (obj7 != null)
+            if (obj6 != null)
             {
-              obj.money = obj7;
+              obj.money = obj6;
             }
             break;
           default:

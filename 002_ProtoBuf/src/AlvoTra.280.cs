@@ -55,11 +55,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken string_token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
                     PbufVector readPos = Read(currentPos, reader);
                     ProtoBuf.ProtoReader.EndSubItem(string_token1, reader);
-                    PbufVector pbufVector2 = readPos;
                     // The vector is only stored when the nested read returned one, so a present
                     // pos is never overwritten with null.
-                    if(pbufVector2 != null)
-                        message.pos = pbufVector2;
+                    if(readPos != null)
+                        message.pos = readPos;
                     continue;
                 default:
                     if(message == null) {

@@ -150,12 +150,11 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
                     token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     the_nine_messages_game_skill.PbufSkill readSkill = Read(skill, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    the_nine_messages_game_skill.PbufSkill newSkill = readSkill;
                     // The result is assigned only when it is non-null, so a skill that is already
                     // set is never cleared by this read.
-                    if ((object)newSkill != null)
+                    if ((object)readSkill != null)
                     {
-                        instance.skill = newSkill;
+                        instance.skill = readSkill;
                     }
                     continue;
                 case 17:
@@ -241,24 +240,23 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         {
             the_nine_define.E_QUEST_TYPE quest_type = instance.quest_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-            the_nine_define.E_QUEST_TYPE questType = quest_type;
             // The nested comparisons map each known enum member to its wire number, 0 through 7.
             // For example, DAILYQUEST writes 2 and MISSION writes 7.
-            if (questType != 0)
+            if (quest_type != 0)
             {
-                if (questType != the_nine_define.E_QUEST_TYPE.MAINQUEST)
+                if (quest_type != the_nine_define.E_QUEST_TYPE.MAINQUEST)
                 {
-                    if (questType != the_nine_define.E_QUEST_TYPE.DAILYQUEST)
+                    if (quest_type != the_nine_define.E_QUEST_TYPE.DAILYQUEST)
                     {
-                        if (questType != the_nine_define.E_QUEST_TYPE.SPECIALQUEST)
+                        if (quest_type != the_nine_define.E_QUEST_TYPE.SPECIALQUEST)
                         {
-                            if (questType != the_nine_define.E_QUEST_TYPE.JOBQUEST)
+                            if (quest_type != the_nine_define.E_QUEST_TYPE.JOBQUEST)
                             {
-                                if (questType != the_nine_define.E_QUEST_TYPE.BUILD)
+                                if (quest_type != the_nine_define.E_QUEST_TYPE.BUILD)
                                 {
-                                    if (questType != the_nine_define.E_QUEST_TYPE.ACHIEVE)
+                                    if (quest_type != the_nine_define.E_QUEST_TYPE.ACHIEVE)
                                     {
-                                        if (questType != the_nine_define.E_QUEST_TYPE.MISSION)
+                                        if (quest_type != the_nine_define.E_QUEST_TYPE.MISSION)
                                         {
                                             // Any value outside the eight known members throws at
                                             // this point. The field header has already been
@@ -446,22 +444,21 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         {
             the_nine_define.E_QUEST_TYPE quest_type = instance.quest_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-            the_nine_define.E_QUEST_TYPE questType = quest_type;
-            if (questType != 0)
+            if (quest_type != 0)
             {
-                if (questType != the_nine_define.E_QUEST_TYPE.MAINQUEST)
+                if (quest_type != the_nine_define.E_QUEST_TYPE.MAINQUEST)
                 {
-                    if (questType != the_nine_define.E_QUEST_TYPE.DAILYQUEST)
+                    if (quest_type != the_nine_define.E_QUEST_TYPE.DAILYQUEST)
                     {
-                        if (questType != the_nine_define.E_QUEST_TYPE.SPECIALQUEST)
+                        if (quest_type != the_nine_define.E_QUEST_TYPE.SPECIALQUEST)
                         {
-                            if (questType != the_nine_define.E_QUEST_TYPE.JOBQUEST)
+                            if (quest_type != the_nine_define.E_QUEST_TYPE.JOBQUEST)
                             {
-                                if (questType != the_nine_define.E_QUEST_TYPE.BUILD)
+                                if (quest_type != the_nine_define.E_QUEST_TYPE.BUILD)
                                 {
-                                    if (questType != the_nine_define.E_QUEST_TYPE.ACHIEVE)
+                                    if (quest_type != the_nine_define.E_QUEST_TYPE.ACHIEVE)
                                     {
-                                        if (questType != the_nine_define.E_QUEST_TYPE.MISSION)
+                                        if (quest_type != the_nine_define.E_QUEST_TYPE.MISSION)
                                         {
                                             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, quest_type);
                                         }
@@ -627,24 +624,23 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         {
             the_nine_define.E_QUEST_TYPE quest_type = instance.quest_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-            the_nine_define.E_QUEST_TYPE questType = quest_type;
             // The enum-to-number mapping matches the reader's table. Any change here has to be
             // mirrored in every Read method that decodes field 16.
-            if (questType != 0)
+            if (quest_type != 0)
             {
-                if (questType != the_nine_define.E_QUEST_TYPE.MAINQUEST)
+                if (quest_type != the_nine_define.E_QUEST_TYPE.MAINQUEST)
                 {
-                    if (questType != the_nine_define.E_QUEST_TYPE.DAILYQUEST)
+                    if (quest_type != the_nine_define.E_QUEST_TYPE.DAILYQUEST)
                     {
-                        if (questType != the_nine_define.E_QUEST_TYPE.SPECIALQUEST)
+                        if (quest_type != the_nine_define.E_QUEST_TYPE.SPECIALQUEST)
                         {
-                            if (questType != the_nine_define.E_QUEST_TYPE.JOBQUEST)
+                            if (quest_type != the_nine_define.E_QUEST_TYPE.JOBQUEST)
                             {
-                                if (questType != the_nine_define.E_QUEST_TYPE.BUILD)
+                                if (quest_type != the_nine_define.E_QUEST_TYPE.BUILD)
                                 {
-                                    if (questType != the_nine_define.E_QUEST_TYPE.ACHIEVE)
+                                    if (quest_type != the_nine_define.E_QUEST_TYPE.ACHIEVE)
                                     {
-                                        if (questType != the_nine_define.E_QUEST_TYPE.MISSION)
+                                        if (quest_type != the_nine_define.E_QUEST_TYPE.MISSION)
                                         {
                                             // An out-of-range enum value throws after the field-16
                                             // header has already been emitted.
@@ -785,22 +781,21 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel
         {
             the_nine_define.E_QUEST_TYPE quest_type = instance.quest_type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
-            the_nine_define.E_QUEST_TYPE questType = quest_type;
-            if (questType != 0)
+            if (quest_type != 0)
             {
-                if (questType != the_nine_define.E_QUEST_TYPE.MAINQUEST)
+                if (quest_type != the_nine_define.E_QUEST_TYPE.MAINQUEST)
                 {
-                    if (questType != the_nine_define.E_QUEST_TYPE.DAILYQUEST)
+                    if (quest_type != the_nine_define.E_QUEST_TYPE.DAILYQUEST)
                     {
-                        if (questType != the_nine_define.E_QUEST_TYPE.SPECIALQUEST)
+                        if (quest_type != the_nine_define.E_QUEST_TYPE.SPECIALQUEST)
                         {
-                            if (questType != the_nine_define.E_QUEST_TYPE.JOBQUEST)
+                            if (quest_type != the_nine_define.E_QUEST_TYPE.JOBQUEST)
                             {
-                                if (questType != the_nine_define.E_QUEST_TYPE.BUILD)
+                                if (quest_type != the_nine_define.E_QUEST_TYPE.BUILD)
                                 {
-                                    if (questType != the_nine_define.E_QUEST_TYPE.ACHIEVE)
+                                    if (quest_type != the_nine_define.E_QUEST_TYPE.ACHIEVE)
                                     {
-                                        if (questType != the_nine_define.E_QUEST_TYPE.MISSION)
+                                        if (quest_type != the_nine_define.E_QUEST_TYPE.MISSION)
                                         {
                                             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, quest_type);
                                         }

@@ -305,8 +305,7 @@ public sealed partial class AlvoTra : TypeModel {
             case 1000601: value = global::the_nine_messages_result.E_PROTO_RESULT.PROTO_RESULT_QUEST_NPC_FULLY_SYMPATHIZED; break;
             default: source.ThrowEnumException(typeof(global::the_nine_messages_result.E_PROTO_RESULT), __raw_value); break;
           }
-          var __typed_value = value; 
-          instance.result = __typed_value; instance.resultSpecified = true;
+          instance.result = value; instance.resultSpecified = true;
           continue;
         }
         case 17: {

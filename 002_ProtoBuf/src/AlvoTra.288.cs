@@ -344,10 +344,9 @@ the_nine_messages_game_quest.PbufQuest pbufQuest = obj.quest;
 SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
 the_nine_messages_game_quest.PbufQuest val3 = Read(pbufQuest, reader);
 ProtoReader.EndSubItem(subItemToken2, reader);
-the_nine_messages_game_quest.PbufQuest val4 = val3;
-if (val4 != null)
+if (val3 != null)
 {
-obj.quest = val4;
+obj.quest = val3;
 }
 continue;
 }
@@ -363,10 +362,9 @@ the_nine_messages_game_quest.PbufQuestReward pbufQuestReward = obj.reward;
 SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
 the_nine_messages_game_quest.PbufQuestReward val5 = Read(pbufQuestReward, reader);
 ProtoReader.EndSubItem(subItemToken2, reader);
-the_nine_messages_game_quest.PbufQuestReward val6 = val5;
-if (val6 != null)
+if (val5 != null)
 {
-obj.reward = val6;
+obj.reward = val5;
 }
 continue;
 }
@@ -396,10 +394,9 @@ the_nine_messages_game_skill.PbufSkill pbufSkill = obj.skill;
 SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
 the_nine_messages_game_skill.PbufSkill val7 = Read(pbufSkill, reader);
 ProtoReader.EndSubItem(subItemToken2, reader);
-the_nine_messages_game_skill.PbufSkill val8 = val7;
-if (val8 != null)
+if (val7 != null)
 {
-obj.skill = val8;
+obj.skill = val7;
 }
 continue;
 }
@@ -451,10 +448,9 @@ the_nine_messages_game_quest.PbufQuest pbufQuest2 = obj.connection_quest;
 SubItemToken subItemToken2 = ProtoReader.StartSubItem(reader);
 the_nine_messages_game_quest.PbufQuest val9 = Read(pbufQuest2, reader);
 ProtoReader.EndSubItem(subItemToken2, reader);
-the_nine_messages_game_quest.PbufQuest val10 = val9;
-if (val10 != null)
+if (val9 != null)
 {
-obj.connection_quest = val10;
+obj.connection_quest = val9;
 }
 continue;
 }

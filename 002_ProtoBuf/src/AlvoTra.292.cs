@@ -920,12 +920,11 @@ public sealed partial class AlvoTra : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     the_nine_messages_game_quest.PbufQuestReward reward2 = Read(reward, source);
                     ProtoReader.EndSubItem(token, source);
-                    the_nine_messages_game_quest.PbufQuestReward val6 = reward2;
                     // The nested Read is expected to return a non-null instance, but the check
                     // keeps an existing reward in place if it ever returns null.
-                    if (val6 != null)
+                    if (reward2 != null)
                     {
-                        value.reward = val6;
+                        value.reward = reward2;
                     }
 
                     break;

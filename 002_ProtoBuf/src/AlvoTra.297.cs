@@ -143,12 +143,11 @@ public sealed partial class AlvoTra : TypeModel
           token = ProtoReader.StartSubItem(source);
           PbufGuildRankingInfo pbufGuildRankingInfo3 = AlvoTra.Read(pbufGuildRankingInfo2, source);
           ProtoReader.EndSubItem(token, source);
-          PbufGuildRankingInfo pbufGuildRankingInfo4 = pbufGuildRankingInfo3;
           // The reference is replaced only when the nested read returns an object. A null result
           // leaves the earlier value in place.
-          if (pbufGuildRankingInfo4 != null)
+          if (pbufGuildRankingInfo3 != null)
           {
-            instance.guild_rank = pbufGuildRankingInfo4;
+            instance.guild_rank = pbufGuildRankingInfo3;
             continue;
           }
           continue;

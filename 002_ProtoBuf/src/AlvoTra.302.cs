@@ -154,8 +154,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token17 = ProtoBuf.ProtoReader.StartSubItem(source);
                     the_nine_messages_game_skill.PbufSkillPreset finalVal17 = Read(tmp17, source);
                     ProtoBuf.ProtoReader.EndSubItem(token17, source);
-                    the_nine_messages_game_skill.PbufSkillPreset prop17 = finalVal17;
-                    if(prop17 != null) obj.value = prop17;
+                    if(finalVal17 != null) obj.value = finalVal17;
                     continue;
                 default:
                     if(obj == null)
@@ -214,8 +213,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token17 = ProtoBuf.ProtoReader.StartSubItem(source);
                     the_nine_messages_game_skill.PbufSkillSlot finalVal17 = Read(tmp17, source);
                     ProtoBuf.ProtoReader.EndSubItem(token17, source);
-                    the_nine_messages_game_skill.PbufSkillSlot prop17 = finalVal17;
-                    if(prop17 != null) obj.value = prop17;
+                    if(finalVal17 != null) obj.value = finalVal17;
                     continue;
                 default:
                     if(obj == null)
@@ -258,8 +256,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token16 = ProtoBuf.ProtoReader.StartSubItem(source);
                     the_nine_messages_game_skill.PbufSkill finalVal16 = Read(tmp16, source);
                     ProtoBuf.ProtoReader.EndSubItem(token16, source);
-                    the_nine_messages_game_skill.PbufSkill prop16 = finalVal16;
-                    if(prop16 != null) obj.learn_skill = prop16;
+                    if(finalVal16 != null) obj.learn_skill = finalVal16;
                     continue;
                 default:
                     if(obj == null)
@@ -302,8 +299,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token16 = ProtoBuf.ProtoReader.StartSubItem(source);
                     the_nine_messages_game_skill.PbufSkill finalVal16 = Read(tmp16, source);
                     ProtoBuf.ProtoReader.EndSubItem(token16, source);
-                    the_nine_messages_game_skill.PbufSkill prop16 = finalVal16;
-                    if(prop16 != null) obj.upgrade_skill = prop16;
+                    if(finalVal16 != null) obj.upgrade_skill = finalVal16;
                     continue;
                 default:
                     if(obj == null)

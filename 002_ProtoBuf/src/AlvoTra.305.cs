@@ -368,10 +368,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                     global::the_nine_messages_game_skill.PbufSkill pbufSkill2 = Read(pbufSkill, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    global::the_nine_messages_game_skill.PbufSkill pbufSkill3 = pbufSkill2;
                     // A null result leaves any skill already on the instance unchanged.
-                    if (pbufSkill3 != null) {
-                        instance.skill = pbufSkill3;
+                    if (pbufSkill2 != null) {
+                        instance.skill = pbufSkill2;
                     }
                     continue;
                 }
@@ -388,9 +387,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
                     global::the_nine_messages_game_skillbook.PbufSkillbook pbufSkillbook2 = Read(pbufSkillbook, source);
                     ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                    global::the_nine_messages_game_skillbook.PbufSkillbook pbufSkillbook3 = pbufSkillbook2;
-                    if (pbufSkillbook3 != null) {
-                        instance.skillbook = pbufSkillbook3;
+                    if (pbufSkillbook2 != null) {
+                        instance.skillbook = pbufSkillbook2;
                     }
                     continue;
                 }

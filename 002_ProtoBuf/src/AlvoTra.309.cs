@@ -1198,12 +1198,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                 the_nine_messages_game_skill.PbufSkill pbufSkill = AlvoTra.Read(skill, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                the_nine_messages_game_skill.PbufSkill pbufSkill2 = pbufSkill;
                 // The property is only reassigned when the nested Read returns an object, so an
                 // existing skill is never cleared to null.
-                if (pbufSkill2 != null)
+                if (pbufSkill != null)
                 {
-                    obj.skill = pbufSkill2;
+                    obj.skill = pbufSkill;
                 }
             }
             else if (num == 18)
@@ -1218,11 +1217,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
                 the_nine_messages_game_skillbook.PbufSkillbook pbufSkillbook = AlvoTra.Read(skillbook, source);
                 ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                the_nine_messages_game_skillbook.PbufSkillbook pbufSkillbook2 = pbufSkillbook;
-                if (pbufSkillbook2 != null)
+                if (pbufSkillbook != null)
                 {
                     // Left unchanged if the nested read returns null.
-                    obj.skillbook = pbufSkillbook2;
+                    obj.skillbook = pbufSkillbook;
                 }
             }
             else if (num == 19)
@@ -1237,10 +1235,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(source);
                 the_nine_messages_game_account.PbufMoney pbufMoney = AlvoTra.Read(money, source);
                 ProtoBuf.ProtoReader.EndSubItem(token3, source);
-                the_nine_messages_game_account.PbufMoney pbufMoney2 = pbufMoney;
-                if (pbufMoney2 != null)
+                if (pbufMoney != null)
                 {
-                    obj.money = pbufMoney2;
+                    obj.money = pbufMoney;
                 }
             }
             else

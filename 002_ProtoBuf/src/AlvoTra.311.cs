@@ -95,11 +95,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     SubItemToken token0 = ProtoReader.StartSubItem(source);
                     the_nine_messages_game_skillbook.PbufSkillbook object0 = Read(value0, source);
                     ProtoReader.EndSubItem(token0, source);
-                    the_nine_messages_game_skillbook.PbufSkillbook object1 = object0;
                     // The nested result is assigned only when non-null.
-                    if(((object1 != null)))
+                    if(((object0 != null)))
                     {
-                        value.skillbook = object1;
+                        value.skillbook = object0;
                     }
                     break;
                 }
@@ -114,10 +113,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     SubItemToken token1 = ProtoReader.StartSubItem(source);
                     the_nine_messages_game_account.PbufMoney object2 = Read(value1, source);
                     ProtoReader.EndSubItem(token1, source);
-                    the_nine_messages_game_account.PbufMoney object3 = object2;
-                    if(((object3 != null)))
+                    if(((object2 != null)))
                     {
-                        value.money = object3;
+                        value.money = object2;
                     }
                     break;
                 }
@@ -132,10 +130,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
                     the_nine_messages_game_skill.PbufSkill object4 = Read(value2, source);
                     ProtoReader.EndSubItem(token2, source);
-                    the_nine_messages_game_skill.PbufSkill object5 = object4;
-                    if(((object5 != null)))
+                    if(((object4 != null)))
                     {
-                        value.skill = object5;
+                        value.skill = object4;
                     }
                     break;
                 }

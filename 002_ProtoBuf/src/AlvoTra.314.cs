@@ -955,12 +955,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     // money bytes were consumed to their end and restores this reply's own limit
                     // before the next header is read.
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    the_nine_messages_game_account.PbufMoney pbufMoney1 = pbufMoney;
                     // obj.money is replaced only by a non-null result. A null result leaves
                     // whatever money obj already held.
-                    if (pbufMoney1 != null)
+                    if (pbufMoney != null)
                     {
-                        obj.money = pbufMoney1;
+                        obj.money = pbufMoney;
                         continue;
                     }
                     continue;

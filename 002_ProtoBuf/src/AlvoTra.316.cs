@@ -327,10 +327,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(the_nine_messages_game_stone_smash.ReqEndStoneSmash obj, ProtoBuf.ProtoWriter dest)
 	{
-		var reqEndStoneSmash = obj;
-		if (reqEndStoneSmash.GetType() != typeof(the_nine_messages_game_stone_smash.ReqEndStoneSmash))
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(the_nine_messages_game_stone_smash.ReqEndStoneSmash), reqEndStoneSmash.GetType());
-		ProtoBuf.ProtoWriter.AppendExtensionData(reqEndStoneSmash, dest);
+		if (obj.GetType() != typeof(the_nine_messages_game_stone_smash.ReqEndStoneSmash))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(the_nine_messages_game_stone_smash.ReqEndStoneSmash), obj.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static the_nine_messages_game_stone_smash.ReqEndStoneSmash Read(the_nine_messages_game_stone_smash.ReqEndStoneSmash obj, ProtoBuf.ProtoReader source)
 	{
@@ -351,8 +350,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		// null.
 		if (obj != null)
 		{
-			var reqEndStoneSmash2 = obj;
-			return reqEndStoneSmash2;
+			return obj;
 		}
 		var reqEndStoneSmash3 = new the_nine_messages_game_stone_smash.ReqEndStoneSmash();
 		ProtoBuf.ProtoReader.NoteObject(reqEndStoneSmash3, source);
@@ -466,25 +464,24 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	}
 	private static void Write(the_nine_messages_game_stone_smash.ReqSendStoneSmashDamage obj, ProtoBuf.ProtoWriter dest)
 	{
-		var reqSendStoneSmashDamage = obj;
-		if (reqSendStoneSmashDamage.GetType() != typeof(the_nine_messages_game_stone_smash.ReqSendStoneSmashDamage))
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(the_nine_messages_game_stone_smash.ReqSendStoneSmashDamage), reqSendStoneSmashDamage.GetType());
+		if (obj.GetType() != typeof(the_nine_messages_game_stone_smash.ReqSendStoneSmashDamage))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(the_nine_messages_game_stone_smash.ReqSendStoneSmashDamage), obj.GetType());
 		// A false is_combo is still written when its flag is set, as a single zero byte after the
 		// tag. Without the flag, the field is absent.
-		if (reqSendStoneSmashDamage.is_comboSpecified)
+		if (obj.is_comboSpecified)
 		{
-			var value = reqSendStoneSmashDamage.is_combo;
+			var value = obj.is_combo;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
 		}
-		if (reqSendStoneSmashDamage.damageSpecified)
+		if (obj.damageSpecified)
 		{
-			var value = reqSendStoneSmashDamage.damage;
+			var value = obj.damage;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 			// damage is int64, so values beyond the int32 range are carried without loss.
 			ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(reqSendStoneSmashDamage, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static the_nine_messages_game_stone_smash.ReqSendStoneSmashDamage Read(the_nine_messages_game_stone_smash.ReqSendStoneSmashDamage obj, ProtoBuf.ProtoReader source)
 	{
@@ -532,8 +529,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		}
 		if (obj != null)
 		{
-			var reqSendStoneSmashDamage4 = obj;
-			return reqSendStoneSmashDamage4;
+			return obj;
 		}
 		var reqSendStoneSmashDamage5 = new the_nine_messages_game_stone_smash.ReqSendStoneSmashDamage();
 		ProtoBuf.ProtoReader.NoteObject(reqSendStoneSmashDamage5, source);
@@ -544,10 +540,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(the_nine_messages_game_stone_smash.ReqStartStoneSmash obj, ProtoBuf.ProtoWriter dest)
 	{
-		var reqStartStoneSmash = obj;
-		if (reqStartStoneSmash.GetType() != typeof(the_nine_messages_game_stone_smash.ReqStartStoneSmash))
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(the_nine_messages_game_stone_smash.ReqStartStoneSmash), reqStartStoneSmash.GetType());
-		ProtoBuf.ProtoWriter.AppendExtensionData(reqStartStoneSmash, dest);
+		if (obj.GetType() != typeof(the_nine_messages_game_stone_smash.ReqStartStoneSmash))
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(the_nine_messages_game_stone_smash.ReqStartStoneSmash), obj.GetType());
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Every incoming field goes to extension data, and an empty payload still yields a registered
@@ -568,8 +563,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		}
 		if (obj != null)
 		{
-			var reqStartStoneSmash2 = obj;
-			return reqStartStoneSmash2;
+			return obj;
 		}
 		var reqStartStoneSmash3 = new the_nine_messages_game_stone_smash.ReqStartStoneSmash();
 		ProtoBuf.ProtoReader.NoteObject(reqStartStoneSmash3, source);

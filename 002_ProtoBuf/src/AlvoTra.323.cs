@@ -355,12 +355,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     // it, the remaining fields of this message would be read at the wrong
                     // position.
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    the_nine_messages_game_account.PbufTicket pbufTicket2 = pbufTicket;
                     // A null result leaves any ticket already on the message in place instead of
                     // clearing it.
-                    if ((object)pbufTicket2 != null)
+                    if ((object)pbufTicket != null)
                     {
-                        value.ticket = pbufTicket2;
+                        value.ticket = pbufTicket;
                     }
                     break;
                 }

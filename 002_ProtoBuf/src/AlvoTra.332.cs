@@ -71,11 +71,10 @@ public sealed partial class AlvoTra : TypeModel
 			// object instead of replacing it.
 			the_nine_messages_game_account.PbufTicket readTicket = Read(ticket, reader);
 			ProtoReader.EndSubItem(token, reader);
-			the_nine_messages_game_account.PbufTicket value = readTicket;
 			// A null result leaves the current ticket in place rather than clearing it.
-			if (value != null)
+			if (readTicket != null)
 			{
-				message.ticket = value;
+				message.ticket = readTicket;
 			}
 		}
 		// Reached when the input had no fields at all. Callers can rely on a non-null result.
@@ -138,10 +137,9 @@ public sealed partial class AlvoTra : TypeModel
 			SubItemToken token = ProtoReader.StartSubItem(reader);
 			the_nine_messages_game.PbufOtherCharacterInfo readMember = Read(enter_member, reader);
 			ProtoReader.EndSubItem(token, reader);
-			the_nine_messages_game.PbufOtherCharacterInfo value = readMember;
-			if (value != null)
+			if (readMember != null)
 			{
-				message.enter_member = value;
+				message.enter_member = readMember;
 			}
 		}
 		if (message == null)
@@ -202,10 +200,9 @@ public sealed partial class AlvoTra : TypeModel
 			SubItemToken token = ProtoReader.StartSubItem(reader);
 			the_nine_messages_game.PbufCharacter readMember = Read(join_member, reader);
 			ProtoReader.EndSubItem(token, reader);
-			the_nine_messages_game.PbufCharacter value = readMember;
-			if (value != null)
+			if (readMember != null)
 			{
-				message.join_member = value;
+				message.join_member = readMember;
 			}
 		}
 		if (message == null)
@@ -469,23 +466,22 @@ public sealed partial class AlvoTra : TypeModel
 			the_nine_define.E_SYNC_PVP_TYPE type = message.type;
 			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 			the_nine_define.E_SYNC_PVP_TYPE value = type;
-			the_nine_define.E_SYNC_PVP_TYPE typeValue = value;
-			if (typeValue == (the_nine_define.E_SYNC_PVP_TYPE)0)
+			if (value == (the_nine_define.E_SYNC_PVP_TYPE)0)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (typeValue == (the_nine_define.E_SYNC_PVP_TYPE)1)
+			else if (value == (the_nine_define.E_SYNC_PVP_TYPE)1)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (typeValue == (the_nine_define.E_SYNC_PVP_TYPE)2)
+			else if (value == (the_nine_define.E_SYNC_PVP_TYPE)2)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 			}
 			else
 			{
 				// Falling through here means the value is 3; anything else throws first.
-				if (typeValue != (the_nine_define.E_SYNC_PVP_TYPE)3)
+				if (value != (the_nine_define.E_SYNC_PVP_TYPE)3)
 				{
 					ProtoWriter.ThrowEnumException(writer, (object)value);
 				}
@@ -647,21 +643,19 @@ public sealed partial class AlvoTra : TypeModel
 		{
 			the_nine_define.E_PVP_RESULT result = message.result;
 			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-			the_nine_define.E_PVP_RESULT value = result;
-			the_nine_define.E_PVP_RESULT resultValue = value;
-			if (resultValue == (the_nine_define.E_PVP_RESULT)0)
+			if (result == (the_nine_define.E_PVP_RESULT)0)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 			}
-			else if (resultValue == (the_nine_define.E_PVP_RESULT)1)
+			else if (result == (the_nine_define.E_PVP_RESULT)1)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
 			else
 			{
-				if (resultValue != (the_nine_define.E_PVP_RESULT)2)
+				if (result != (the_nine_define.E_PVP_RESULT)2)
 				{
-					ProtoWriter.ThrowEnumException(writer, (object)value);
+					ProtoWriter.ThrowEnumException(writer, (object)result);
 				}
 				ProtoWriter.WriteInt32(2, writer);
 			}

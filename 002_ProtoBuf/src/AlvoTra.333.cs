@@ -376,24 +376,23 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		{
 			the_nine_define.E_SYNC_PVP_TYPE type = a.type;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
-			the_nine_define.E_SYNC_PVP_TYPE e_SYNC_PVP_TYPE = type;
 			// The enum is mapped to fixed wire numbers case by case rather than cast, so NONE,
 			// TACTICS, ATTACK and SYNC always go out as 0, 1, 2 and 3 whatever their numeric
 			// values in the enum; any other value throws after the field header has already been
 			// written.
-			if (e_SYNC_PVP_TYPE != 0)
+			if (type != 0)
 			{
-				if (e_SYNC_PVP_TYPE != the_nine_define.E_SYNC_PVP_TYPE.TACTICS)
+				if (type != the_nine_define.E_SYNC_PVP_TYPE.TACTICS)
 				{
-					if (e_SYNC_PVP_TYPE != the_nine_define.E_SYNC_PVP_TYPE.ATTACK)
+					if (type != the_nine_define.E_SYNC_PVP_TYPE.ATTACK)
 					{
-						if (e_SYNC_PVP_TYPE == the_nine_define.E_SYNC_PVP_TYPE.SYNC)
+						if (type == the_nine_define.E_SYNC_PVP_TYPE.SYNC)
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, b);
 						}
 						else
 						{
-							ProtoBuf.ProtoWriter.ThrowEnumException(b, e_SYNC_PVP_TYPE);
+							ProtoBuf.ProtoWriter.ThrowEnumException(b, type);
 						}
 					}
 					else
@@ -483,23 +482,22 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 		{
 			the_nine_define.E_SYNC_PVP_TYPE type = a.type;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
-			the_nine_define.E_SYNC_PVP_TYPE e_SYNC_PVP_TYPE = type;
 			// Same fixed mapping as ReqSyncPVPMatch: both messages must keep identical wire
 			// numbers for E_SYNC_PVP_TYPE, so a change here has to be made in both writers and
 			// both readers.
-			if (e_SYNC_PVP_TYPE != 0)
+			if (type != 0)
 			{
-				if (e_SYNC_PVP_TYPE != the_nine_define.E_SYNC_PVP_TYPE.TACTICS)
+				if (type != the_nine_define.E_SYNC_PVP_TYPE.TACTICS)
 				{
-					if (e_SYNC_PVP_TYPE != the_nine_define.E_SYNC_PVP_TYPE.ATTACK)
+					if (type != the_nine_define.E_SYNC_PVP_TYPE.ATTACK)
 					{
-						if (e_SYNC_PVP_TYPE == the_nine_define.E_SYNC_PVP_TYPE.SYNC)
+						if (type == the_nine_define.E_SYNC_PVP_TYPE.SYNC)
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, b);
 						}
 						else
 						{
-							ProtoBuf.ProtoWriter.ThrowEnumException(b, e_SYNC_PVP_TYPE);
+							ProtoBuf.ProtoWriter.ThrowEnumException(b, type);
 						}
 					}
 					else

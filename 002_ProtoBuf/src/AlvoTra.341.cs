@@ -112,11 +112,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
 				the_nine_messages_game_sync_pvp.PbufSyncPVPRank pbufSyncPVPRank = Read(rank, b);
 				ProtoBuf.ProtoReader.EndSubItem(token, b);
-				the_nine_messages_game_sync_pvp.PbufSyncPVPRank value = pbufSyncPVPRank;
 				// A null from the inner read leaves any earlier rank in place.
-				if (value != null)
+				if (pbufSyncPVPRank != null)
 				{
-					a.rank = value;
+					a.rank = pbufSyncPVPRank;
 				}
 				continue;
 			}

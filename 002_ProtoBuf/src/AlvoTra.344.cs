@@ -94,12 +94,11 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					// protobuf's rule for repeated singular sub-messages.
 					the_nine_messages_game_sync_pvp.PbufSyncPVPRecord target = Read(pvpRecord, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					the_nine_messages_game_sync_pvp.PbufSyncPVPRecord pbufSyncPVPRecord = target;
 					// The nested Read returns a non-null object whenever it runs. The check still
 					// keeps an earlier record in place if that ever fails to hold.
-					if (pbufSyncPVPRecord != null)
+					if (target != null)
 					{
-						obj.pvp_record = pbufSyncPVPRecord;
+						obj.pvp_record = target;
 					}
 				}
 			}

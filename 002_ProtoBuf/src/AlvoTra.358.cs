@@ -48,10 +48,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token_change_character = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     lv_change_character = Read(lv_change_character, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_change_character, reader);
-                    global::the_nine_messages_game.PbufOtherCharacterInfo value_change_character = lv_change_character;
                     // A null result never clears an existing value. In practice Read below always
                     // returns non-null, so this assignment always runs.
-                    if (value_change_character != null) instance.change_character = value_change_character;
+                    if (lv_change_character != null) instance.change_character = lv_change_character;
                     continue;
                 default:
                     if (instance == null)
@@ -96,8 +95,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token_join_member = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     lv_join_member = Read(lv_join_member, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_join_member, reader);
-                    global::the_nine_messages_game.PbufOtherCharacterInfo value_join_member = lv_join_member;
-                    if (value_join_member != null) instance.join_member = value_join_member;
+                    if (lv_join_member != null) instance.join_member = lv_join_member;
                     continue;
                 default:
                     if (instance == null)
@@ -261,8 +259,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token_town_info = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     lv_town_info = Read(lv_town_info, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_town_info, reader);
-                    global::the_nine_messages_game_town.PbufTown value_town_info = lv_town_info;
-                    if (value_town_info != null) instance.town_info = value_town_info;
+                    if (lv_town_info != null) instance.town_info = lv_town_info;
                     continue;
                 default:
                     if (instance == null)
@@ -327,8 +324,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token_pos = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     lv_pos = Read(lv_pos, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token_pos, reader);
-                    global::the_nine_messages_game.PbufVector value_pos = lv_pos;
-                    if (value_pos != null) instance.pos = value_pos;
+                    if (lv_pos != null) instance.pos = lv_pos;
                     continue;
                 default:
                     if (instance == null)

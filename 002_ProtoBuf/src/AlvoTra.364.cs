@@ -372,11 +372,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // out of order, leaves the reader positioned wrongly for every field that
                         // follows.
                         ProtoBuf.ProtoReader.EndSubItem(subToken, source);
-                        the_nine_messages_game_account.PbufTicket newTicket = subValue;
                         // The ticket is assigned only when the nested Read returned an object. A
                         // null result leaves any ticket already on the instance in place.
-                        if (newTicket != null)
-                            instance.ticket = newTicket;
+                        if (subValue != null)
+                            instance.ticket = subValue;
                         break;
                     }
             }

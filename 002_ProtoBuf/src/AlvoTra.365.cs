@@ -944,12 +944,11 @@ public sealed partial class AlvoTra : TypeModel
                 // Must run after the nested read even if the sub-message had no fields, or the
                 // reader stays limited to the inner span and later outer fields would be misread.
                 ProtoReader.EndSubItem(token, source);
-                PbufTown obj = obj4;
                 // Only a non-null result replaces town_info, so an existing value is never cleared
                 // by this branch.
-                if (obj != null)
+                if (obj4 != null)
                 {
-                    instance.town_info = obj;
+                    instance.town_info = obj4;
                 }
             }
             else

@@ -46,11 +46,10 @@ public sealed partial class AlvoTra : TypeModel
             // Field numbers 1, 16, 17 and 18 are the wire contract, and renumbering breaks
             // existing readers. Tag 16 and up takes a two-byte header.
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            the_nine_messages_result.E_PROTO_RESULT e = e_PROTO_RESULT;
             // The case list is the set of result codes accepted on the wire; a new enum member
             // must be added here or writing it throws. Gaps such as 15 to 100 or 2035 to 2044 are
             // rejected.
-            switch ((int)e)
+            switch ((int)e_PROTO_RESULT)
             {
                 case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
                 case 8: case 9: case 10: case 11: case 12: case 13: case 14:
@@ -109,7 +108,7 @@ public sealed partial class AlvoTra : TypeModel
                 case 1000521:
                 case 1000531: case 1000532:
                 case 1000601:
-                    ProtoWriter.WriteInt32((int)e, b);
+                    ProtoWriter.WriteInt32((int)e_PROTO_RESULT, b);
                     break;
                 default:
                     // Any value outside the list throws here after field header 16 has already

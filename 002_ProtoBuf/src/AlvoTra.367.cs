@@ -106,12 +106,11 @@ public sealed partial class AlvoTra : TypeModel
 							token = ProtoBuf.ProtoReader.StartSubItem(source);
 							PbufMoney val2 = Read(val, source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							PbufMoney val3 = val2;
 							// The instance's money is only replaced when the nested read returns
 							// an object. A null result leaves the previous value in place.
-							if (val3 != null)
+							if (val2 != null)
 							{
-								instance.money = val3;
+								instance.money = val2;
 							}
 						}
 					}
@@ -131,12 +130,11 @@ public sealed partial class AlvoTra : TypeModel
 						token = ProtoBuf.ProtoReader.StartSubItem(source);
 						PbufStageReward val5 = Read(val4, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						PbufStageReward val6 = val5;
 						// The reward is only assigned when the nested read produced a value, so an
 						// earlier reward is not cleared.
-						if (val6 != null)
+						if (val5 != null)
 						{
-							instance.reward = val6;
+							instance.reward = val5;
 						}
 					}
 					// Fields 17 and 18, and extension fields, end here. This skips the result-code

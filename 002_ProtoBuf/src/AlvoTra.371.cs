@@ -86,9 +86,8 @@ var subItemToken_0=ProtoBuf.ProtoReader.StartSubItem(source);
 // Passes the existing town_info so a repeated field 17 merges into it rather than replacing it.
 var local_0=Read(read_town_info__1,source);
 ProtoBuf.ProtoReader.EndSubItem(subItemToken_0,source);
-var write_town_info__1=local_0;
 // A null result from the nested read leaves the current town_info in place.
-if (write_town_info__1!=null)instance.town_info=write_town_info__1;
+if (local_0!=null)instance.town_info=local_0;
 break;
 default:
 if(instance==null){instance=new the_nine_messages_game_town.ResTownMove();

@@ -46,11 +46,10 @@ global::ProtoBuf.ProtoWriter.EndSubItem(__pos_token, writer);
                 global::ProtoBuf.SubItemToken _pos_token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 the_nine_messages_game.PbufVector _pos_read = Read(_pos, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(_pos_token, reader);
-                the_nine_messages_game.PbufVector _pos_ref = _pos_read;
                 
                 // The nested Read below always returns a non-null object, so this guard only
                 // protects the assignment. It never leaves pos unset once field 16 has been seen.
-                if(_pos_ref != null) { obj.pos = _pos_ref; }
+                if(_pos_read != null) { obj.pos = _pos_read; }
                 break;
             // Unrecognised field numbers are kept as extension data, not skipped. That is why the
             // matching Write can send them back out unchanged.
@@ -149,9 +148,8 @@ global::ProtoBuf.ProtoWriter.EndSubItem(__enter_member_token, writer);
                 global::ProtoBuf.SubItemToken _enter_member_token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 the_nine_messages_game.PbufOtherCharacterInfo _enter_member_read = Read(_enter_member, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(_enter_member_token, reader);
-                the_nine_messages_game.PbufOtherCharacterInfo _enter_member_ref = _enter_member_read;
                 
-                if(_enter_member_ref != null) { obj.enter_member = _enter_member_ref; }
+                if(_enter_member_read != null) { obj.enter_member = _enter_member_read; }
                 break;
             default:
                 if(obj == null) { the_nine_messages_game_world_boss.NotifyWorldBossEnterUser tmp = new the_nine_messages_game_world_boss.NotifyWorldBossEnterUser(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }

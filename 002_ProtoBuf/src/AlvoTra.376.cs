@@ -371,9 +371,8 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
                 the_nine_messages_game_account.PbufTicket val = Read(obj, source);
                 ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                the_nine_messages_game_account.PbufTicket pbufTicket = val;
                 // A null result from the nested read leaves the ticket that was already set.
-                if (pbufTicket != null) instance.ticket = pbufTicket;
+                if (val != null) instance.ticket = val;
             }
             // boss_hp
             else if (num == 18)

@@ -377,11 +377,10 @@ public sealed partial class AlvoTra : TypeModel {
         // EndSubItem checks that the nested read stopped at the sub-item's length, so it must
         // follow the nested Read directly.
         ProtoReader.EndSubItem(tok_0, reader);
-        the_nine_messages_game.PbufUser val_1 = val_0;
         // A null result leaves the existing member untouched. No flag is set here, which matches
         // Write, since presence is shown only by the member being non-null.
-        if (val_1 != null) {
-        obj.user = val_1;
+        if (val_0 != null) {
+        obj.user = val_0;
         } break;
 
       case 17: if (obj == null) { obj = new the_nine_messages_operation.PbufUserEx(); ProtoReader.NoteObject(obj, reader); }
@@ -389,9 +388,8 @@ public sealed partial class AlvoTra : TypeModel {
         SubItemToken tok_1 = ProtoReader.StartSubItem(reader);
         the_nine_messages_game.PbufAccountInven val_2 = Read(val_24, reader);
         ProtoReader.EndSubItem(tok_1, reader);
-        the_nine_messages_game.PbufAccountInven val_3 = val_2;
-        if (val_3 != null) {
-        obj.inven = val_3;
+        if (val_2 != null) {
+        obj.inven = val_2;
         } break;
 
       case 18: if (obj == null) { obj = new the_nine_messages_operation.PbufUserEx(); ProtoReader.NoteObject(obj, reader); }

@@ -107,10 +107,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                         // guild in place.
                         the_nine_messages_game_guild.PbufGuild pbufGuild = Read(value, source);
                         ProtoReader.EndSubItem(subItemToken3, source);
-                        the_nine_messages_game_guild.PbufGuild pbufGuild2 = pbufGuild;
-                        if (pbufGuild2 != null)
+                        if (pbufGuild != null)
                         {
-                            instance.guild = pbufGuild2;
+                            instance.guild = pbufGuild;
                         }
 
                         continue;

@@ -374,13 +374,12 @@ public sealed partial class AlvoTra : TypeModel
                         // boundary and restores the outer limit. Skipping it would leave the
                         // reader bounded by the inner length.
                         ProtoReader.EndSubItem(token, source);
-                        the_nine_messages_game.PbufAccountInven pbufAccountInven2 = pbufAccountInven;
                         // The field is assigned only when the nested Read gives back an object. A
                         // null result therefore leaves the current value untouched instead of
                         // clearing it.
-                        if (pbufAccountInven2 != null)
+                        if (pbufAccountInven != null)
                         {
-                            instance.account_inven = pbufAccountInven2;
+                            instance.account_inven = pbufAccountInven;
                         }
                         // continue keeps the inventory field out of the extension data, just as
                         // for field 16.

@@ -20,10 +20,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
             // Field 16 with varint wire type gives a two-byte key, since field numbers above 15
             // need a second varint byte.
             ProtoBuf.ProtoWriter.WriteFieldHeader((int)16, ProtoBuf.WireType.Variant, b);
-            the_nine_messages_result.E_PROTO_RESULT val2 = val;
             // Only values listed below are written; any other cast integer, even one inside a
             // listed range such as 2040, reaches the default branch.
-            switch ((int)val2)
+            switch ((int)val)
             {
                 case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
                 case 8: case 9: case 10: case 11: case 12: case 13: case 14:
@@ -84,7 +83,7 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
                 case 1000601:
                     // A negative code would be written as a ten-byte varint, but none of the
                     // listed values are negative.
-                    ProtoBuf.ProtoWriter.WriteInt32((int)val2, b);
+                    ProtoBuf.ProtoWriter.WriteInt32((int)val, b);
                     break;
                 default:
                     // Throws, so an unlisted code stops the write instead of sending a value the

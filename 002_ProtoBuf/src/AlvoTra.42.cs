@@ -57,9 +57,8 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                     global::ProtoBuf.SubItemToken token_char_data = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     subItem_char_data = Read(subItem_char_data, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token_char_data, source);
-                    global::the_nine_messages_game.PbufCharacter _char_data = subItem_char_data;
                     // A null result keeps whatever char_data already held.
-                    if (_char_data != null) instance.char_data = _char_data;
+                    if (subItem_char_data != null) instance.char_data = subItem_char_data;
                     break;
                 default:
                     if (instance == null) { instance = new global::the_nine_messages_game.ResChangeCharacter(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }

@@ -52,10 +52,9 @@ public sealed partial class AlvoTra : TypeModel
 			// The header goes out before the value is checked, so when the default branch throws,
 			// the writer is left holding a header with no value and its output must be discarded.
 			ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-			E_PROTO_RESULT e_PROTO_RESULT = result;
 			// Only the values listed are written. Adding a result code to E_PROTO_RESULT without
 			// also adding it here makes serialization throw for that code.
-			switch ((int)e_PROTO_RESULT)
+			switch ((int)result)
 			{
 				case 0: case 1: case 2: case 3: case 4: case 5: case 6: case 7:
 				case 8: case 9: case 10: case 11: case 12: case 13: case 14:
@@ -114,10 +113,10 @@ public sealed partial class AlvoTra : TypeModel
 				case 1000521:
 				case 1000531: case 1000532:
 				case 1000601:
-					ProtoWriter.WriteInt32((int)e_PROTO_RESULT, b);
+					ProtoWriter.WriteInt32((int)result, b);
 					break;
 				default:
-					ProtoWriter.ThrowEnumException(b, e_PROTO_RESULT);
+					ProtoWriter.ThrowEnumException(b, result);
 					break;
 			}
 		}

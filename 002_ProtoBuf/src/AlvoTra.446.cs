@@ -831,10 +831,9 @@ public sealed partial class AlvoTra : TypeModel
                     ProtoBuf.SubItemToken subtok2 = ProtoBuf.ProtoReader.StartSubItem(source);
                     var subnewval3 = Read(subval1, source);
                     ProtoBuf.ProtoReader.EndSubItem(subtok2, source);
-                    var value = subnewval3;
-                    if(value != null)
+                    if(subnewval3 != null)
                     {
-                        __type.notice = value;
+                        __type.notice = subnewval3;
                     }
                     break;
                 default:

@@ -367,10 +367,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 					// EndSubItem must run after the nested read. It checks that the sub-item was
 					// fully consumed and restores the outer message's reading limit.
 					ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-					the_nine_messages_game_account.PbufTicket obj2 = obj;
 					// A null result leaves any existing ticket in place rather than clearing it.
-					if (obj2 != null)
-						instance.ticket = obj2;
+					if (obj != null)
+						instance.ticket = obj;
 					continue;
 				}
 				default:

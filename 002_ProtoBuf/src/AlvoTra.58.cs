@@ -953,12 +953,11 @@ public sealed partial class AlvoTra : TypeModel
                     SubItemToken token2 = ProtoReader.StartSubItem(protoReader);
                     PbufTicket pbufTicket2 = Read(pbufTicket, protoReader);
                     ProtoReader.EndSubItem(token2, protoReader);
-                    PbufTicket pbufTicket3 = pbufTicket2;
                     // The result is assigned only when it is non-null. This guard means that a
                     // null from the nested Read never clears a ticket that is already set.
-                    if (pbufTicket3 != null)
+                    if (pbufTicket2 != null)
                     {
-                        resBody.ticket = pbufTicket3;
+                        resBody.ticket = pbufTicket2;
                     }
                     break;
             }

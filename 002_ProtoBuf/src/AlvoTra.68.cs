@@ -10,13 +10,12 @@ public sealed partial class AlvoTra : TypeModel
     /// </summary>
     private static void Write(the_nine_messages_game.ResPlatformLogin obj, ProtoBuf.ProtoWriter dest)
     {
-        the_nine_messages_game.ResPlatformLogin typedObj = obj;
         // Only the exact type is accepted; a subclass would carry members this writer never emits,
         // so it fails instead of silently dropping them.
-        if((object)typedObj.GetType()!=(object)typeof(the_nine_messages_game.ResPlatformLogin)) ThrowUnexpectedSubtype(typeof(the_nine_messages_game.ResPlatformLogin), typedObj.GetType());
-        if(typedObj.resultSpecified)
+        if((object)obj.GetType()!=(object)typeof(the_nine_messages_game.ResPlatformLogin)) ThrowUnexpectedSubtype(typeof(the_nine_messages_game.ResPlatformLogin), obj.GetType());
+        if(obj.resultSpecified)
         {
-            the_nine_messages_result.E_PROTO_RESULT tmp = typedObj.result;
+            the_nine_messages_result.E_PROTO_RESULT tmp = obj.result;
             // The header is written before the value is checked, so a failing code leaves field
             // 16's header already in the stream; callers must discard the output after an
             // exception.
@@ -68,7 +67,7 @@ public sealed partial class AlvoTra : TypeModel
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
             }
         }
-        the_nine_messages_game.PbufUser tmp1 = typedObj.user;
+        the_nine_messages_game.PbufUser tmp1 = obj.user;
         if (tmp1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, dest);
@@ -79,16 +78,16 @@ public sealed partial class AlvoTra : TypeModel
             Write(tmp1, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        if (typedObj.server_timeSpecified)
+        if (obj.server_timeSpecified)
         {
             // Written as a plain varint, so a negative time takes ten bytes on the wire.
-            long val = typedObj.server_time;
+            long val = obj.server_time;
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         // Unknown fields kept from an earlier read are copied back last, so round-tripping a
         // message from a newer peer keeps its extra fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData(typedObj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     #pragma warning restore CS0162
     #pragma warning restore CS0219

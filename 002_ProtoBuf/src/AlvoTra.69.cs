@@ -111,11 +111,10 @@ public sealed partial class AlvoTra : TypeModel
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				the_nine_messages_game.PbufUser pbufUser2 = Read(pbufUser, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				the_nine_messages_game.PbufUser pbufUser3 = pbufUser2;
 				// A null from the nested read leaves the current user in place.
-				if (pbufUser3 != null)
+				if (pbufUser2 != null)
 				{
-					instance.user = pbufUser3;
+					instance.user = pbufUser2;
 				}
 			}
 			else if (num == 18)

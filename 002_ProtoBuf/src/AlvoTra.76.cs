@@ -96,9 +96,8 @@ public sealed partial class AlvoTra : TypeModel {
                     the_nine_messages_game_account.PbufMoney readMoney = Read(money, source)
                     ;
                     ProtoBuf.ProtoReader.EndSubItem(moneyToken, source);
-                    the_nine_messages_game_account.PbufMoney money_ = readMoney;
                     // Keeps any earlier money value if the nested read returns null.
-                    if(money_ != null) instance.money = money_;
+                    if(readMoney != null) instance.money = readMoney;
                     continue;
             }
 

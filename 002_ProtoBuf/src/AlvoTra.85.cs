@@ -932,13 +932,12 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel
 				// consumed exactly. Skipping it or changing the order desynchronizes the reader
 				// for every later field.
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				the_nine_messages_game_account.PbufSoulStoneSlot pbufSoulStoneSlot2 = pbufSoulStoneSlot;
 				// The slot is reassigned only when the nested read produced an object. A null
 				// result leaves any existing instance.soulstone_slot untouched instead of clearing
 				// it.
-				if (pbufSoulStoneSlot2 != null)
+				if (pbufSoulStoneSlot != null)
 				{
-					instance.soulstone_slot = pbufSoulStoneSlot2;
+					instance.soulstone_slot = pbufSoulStoneSlot;
 				}
 				break;
 			// Unrecognised field numbers, for example ones added to the schema on the server side

@@ -384,9 +384,8 @@ public sealed partial class AlvoTra : TypeModel
                     var token_instancemoney = ProtoReader.StartSubItem(reader);
                     var newmoney = Read(oldmoney, reader);
                     ProtoReader.EndSubItem(token_instancemoney, reader);
-                    var ref2 = newmoney;
-                    if (ref2 != null)
-                        instance.money = ref2;
+                    if (newmoney != null)
+                        instance.money = newmoney;
                     break;
                 // Unknown field numbers are not skipped. AppendExtensionData stores the raw field
                 // on the instance, so those fields stay attached to the message instead of being

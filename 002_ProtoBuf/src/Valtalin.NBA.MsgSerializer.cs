@@ -950,11 +950,10 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 var reinforceToken = ProtoBuf.ProtoReader.StartSubItem(source);
                 var readReinforceItem = Read(reinforceItem, source);
                 ProtoBuf.ProtoReader.EndSubItem(reinforceToken, source);
-                var newReinforceItem = readReinforceItem;
                 // Only a non-null result overwrites the property, so a previously set item is
                 // never cleared by this field.
-                if (null != newReinforceItem)
-                    instance.reinforce_item = newReinforceItem;
+                if (null != readReinforceItem)
+                    instance.reinforce_item = readReinforceItem;
                 continue;
             case 18:
                 if (global::System.Object.ReferenceEquals(null, instance)) {
@@ -967,10 +966,9 @@ public sealed partial class AlvoTra : ProtoBuf.Meta.TypeModel {
                 var moneyToken = ProtoBuf.ProtoReader.StartSubItem(source);
                 var readMoney = Read(money, source);
                 ProtoBuf.ProtoReader.EndSubItem(moneyToken, source);
-                var newMoney = readMoney;
                 // Guarded like field 17, so money stays as it was if the nested Read yields null.
-                if (null != newMoney)
-                    instance.money = newMoney;
+                if (null != readMoney)
+                    instance.money = readMoney;
                 continue;
             // Any other field number is kept verbatim as extension data on the instance. This lets
             // replies that carry fields unknown to this client still decode, and lets those fields
