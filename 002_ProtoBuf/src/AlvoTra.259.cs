@@ -384,7 +384,6 @@ public sealed partial class AlvoTra : TypeModel {
 						// makes replies carrying it fail in this way.
 						default: reader.ThrowEnumException(typeof(the_nine_messages_result.E_PROTO_RESULT), field); break;
 					}
-					tmp11 = tmp11;
 					// The code is stored only after the switch succeeds, so a rejected code never
 					// reaches the object.
 					obj.@result = tmp11;

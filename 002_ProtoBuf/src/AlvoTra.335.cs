@@ -894,7 +894,6 @@ public sealed partial class AlvoTra : TypeModel {
                             source.ThrowEnumException(typeof(the_nine_messages_result.E_PROTO_RESULT), rawValue);
                             break;
                     }
-                    protoResult = protoResult;
                     message.result = protoResult;
                     // The flag is set explicitly because the success code, 0, equals the enum
                     // default. Without the flag, a reply that really carried RESULT_SUCC could not

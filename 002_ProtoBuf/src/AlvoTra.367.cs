@@ -1011,7 +1011,6 @@ public sealed partial class AlvoTra : TypeModel
 					source.ThrowEnumException(typeof(E_PROTO_RESULT), enumValue);
 					break;
 				}
-				x = x;
 				// The result is only written when field 16 is present.
 				instance.result = x;
 				// Because 0 maps to ONGOING, which is also the initial value of x, this flag is

@@ -276,7 +276,6 @@ public sealed partial class AlvoTra : TypeModel
 					_reader.ThrowEnumException(typeof(the_nine_define.E_CHAR_JOB_TYPE), num2);
 					break;
 				}
-				value = value;
 				// Setting both the value and its Specified flag makes a re-serialize emit field 17
 				// again.
 				_value.class_type = value;
@@ -323,7 +322,6 @@ public sealed partial class AlvoTra : TypeModel
 					_reader.ThrowEnumException(typeof(the_nine_define.E_QUEST_TYPE), num3);
 					break;
 				}
-				value2 = value2;
 				_value.quest_type = value2;
 				_value.quest_typeSpecified = true;
 				break;
@@ -422,7 +420,6 @@ public sealed partial class AlvoTra : TypeModel
 					_reader.ThrowEnumException(typeof(the_nine_define.E_GUILD_SEARCH_TYPE), num2);
 					break;
 				}
-				value = value;
 				_value.search_type = value;
 				_value.search_typeSpecified = true;
 				break;
@@ -540,7 +537,6 @@ public sealed partial class AlvoTra : TypeModel
 					_reader.ThrowEnumException(typeof(the_nine_define.E_USER_SEARCH_TYPE), num2);
 					break;
 				}
-				value = value;
 				_value.search_type = value;
 				_value.search_typeSpecified = true;
 				break;
