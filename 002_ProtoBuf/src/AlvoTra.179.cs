@@ -9,7 +9,7 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
         {
             // Only the exact type is accepted. A subclass could hold members that this fixed
             // layout does not write, so it is rejected instead of being partly serialized.
-            if ((object)((object)(((global::the_nine_messages_game_friend.ResSendAllFriendPoint)message))).GetType() != (object)typeof(global::the_nine_messages_game_friend.ResSendAllFriendPoint)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::the_nine_messages_game_friend.ResSendAllFriendPoint), (((global::the_nine_messages_game_friend.ResSendAllFriendPoint)message)).GetType());
+            if ((object)message.GetType() != (object)typeof(global::the_nine_messages_game_friend.ResSendAllFriendPoint)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::the_nine_messages_game_friend.ResSendAllFriendPoint), (((global::the_nine_messages_game_friend.ResSendAllFriendPoint)message)).GetType());
             global::System.Collections.Generic.List<the_nine_messages_game_friend.PbufFriend> friendList = ((global::the_nine_messages_game_friend.ResSendAllFriendPoint)message).friend_list;
             // A null list writes nothing. An empty list also writes nothing, because the loop
             // never runs, so a reader cannot tell a null list from an empty one.
@@ -62,10 +62,9 @@ public sealed partial class AlvoTra : global::ProtoBuf.Meta.TypeModel {
                 // discarded. Field 16 gives tag (16 << 3) | 0 = 128, which is a two-byte varint:
                 // 0x80 0x01.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, (global::ProtoBuf.ProtoWriter)writer);
-                // The round trip through int does not change the value. Each case below writes a
-                // literal wire number, so the value on the wire comes from these literals and not
-                // from the enum's own underlying integer.
-                switch (((global::the_nine_messages_result.E_PROTO_RESULT)(int)result))
+                // Each case below writes a literal wire number, so the value on the wire comes from
+                // these literals and not from the enum's own underlying integer.
+                switch (result)
                 {
                     // The wire numbers are not contiguous. They jump from 14 to 101, 106 to 1001,
                     // 2034 to 2045, and so on. Each enum member must have a case that maps it to

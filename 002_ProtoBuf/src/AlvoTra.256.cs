@@ -952,6 +952,6 @@ public sealed partial class AlvoTra : TypeModel
         // Extension data is written last, after every known field. Fields this client does not
         // recognise are kept and written back out, so they survive a read-then-write round trip.
         // The cast requires the message type to implement IExtensible.
-        ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
+        ProtoWriter.AppendExtensionData((IExtensible)a, b);
     }
 }

@@ -1186,7 +1186,7 @@ public sealed partial class AlvoTra : TypeModel {
 			// The value goes out as a plain Int32 varint, not zigzag. A non-negative id takes one
 			// to five bytes, while a negative one is sign-extended to 64 bits and always costs ten
 			// bytes.
-			ProtoWriter.WriteInt32((int)(int)obj.char_tid, dest);
+			ProtoWriter.WriteInt32((int)obj.char_tid, dest);
 		}
 		// As with the other scalar fields, presence is controlled only by the Specified flag and
 		// not by a zero check.
