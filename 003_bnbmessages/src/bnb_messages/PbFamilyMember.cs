@@ -180,8 +180,7 @@ namespace bnb_messages
       // field stores 0; setting false drops the value so tag 10 is not written.
       set
       {
-        bool flag = value == (this._last_logout_time == null);
-        if (flag)
+        if (value == (this._last_logout_time == null))
           this._last_logout_time = value ? new long?(this.last_logout_time) : new long?();
       }
     }

@@ -90,8 +90,7 @@ namespace bnb_messages
       // stores ST_UNEQUIPPED; false clears the slot so tag 4 is not written.
       set
       {
-        bool flag = value == !this._item_slot.HasValue;
-        if (flag)
+        if (value == !this._item_slot.HasValue)
           this._item_slot = value ? new SlotType?(this.item_slot) : new SlotType?();
       }
     }
@@ -123,8 +122,7 @@ namespace bnb_messages
       }
       set
       {
-        bool flag = value == !this._expires.HasValue;
-        if (flag)
+        if (value == !this._expires.HasValue)
           this._expires = value ? new long?(this.expires) : new long?();
       }
     }
@@ -155,8 +153,7 @@ namespace bnb_messages
       }
       set
       {
-        bool flag = value == !this._previous_item_count.HasValue;
-        if (flag)
+        if (value == !this._previous_item_count.HasValue)
           this._previous_item_count = value ? new int?(this.previous_item_count) : new int?();
       }
     }

@@ -80,8 +80,7 @@ namespace bnb_messages
       // to null so tag 7 is not written.
       set
       {
-        bool flag = value == (this._from_openid == null);
-        if (flag)
+        if (value == (this._from_openid == null))
           this._from_openid = value ? this.from_openid : (string) null;
       }
     }
@@ -156,8 +155,7 @@ namespace bnb_messages
       }
       set
       {
-        bool flag = value == (this._body == null);
-        if (flag)
+        if (value == (this._body == null))
           this._body = value ? this.body : (string) null;
       }
     }
@@ -189,8 +187,7 @@ namespace bnb_messages
       }
       set
       {
-        bool flag = value == !this._item_id.HasValue;
-        if (flag)
+        if (value == !this._item_id.HasValue)
           this._item_id = value ? new int?(this.item_id) : new int?();
       }
     }
@@ -219,8 +216,7 @@ namespace bnb_messages
       // Acts only on a state change; true on an unset count stores 0.
       set
       {
-        bool flag = value == !this._item_count.HasValue;
-        if (flag)
+        if (value == !this._item_count.HasValue)
           this._item_count = value ? new int?(this.item_count) : new int?();
       }
     }
@@ -248,8 +244,7 @@ namespace bnb_messages
       }
       set
       {
-        bool flag = value == !this._item_expires.HasValue;
-        if (flag)
+        if (value == !this._item_expires.HasValue)
           this._item_expires = value ? new long?(this.item_expires) : new long?();
       }
     }
