@@ -69,8 +69,7 @@ namespace bnb_messages
     {
       get
       {
-        SlotType? nullable = this._item_slot;
-        return !nullable.HasValue ? SlotType.ST_UNEQUIPPED : nullable.Value;
+        return this._item_slot ?? SlotType.ST_UNEQUIPPED;
       }
       set
       {
