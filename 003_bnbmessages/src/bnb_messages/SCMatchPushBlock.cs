@@ -36,7 +36,7 @@ namespace bnb_messages
         [ProtoMember(3, IsRequired = false, Name=@"object_id", DataFormat = DataFormat.TwosComplement)]
         public uint object_id
         {
-            get { return _object_id ?? (uint)0; }
+            get { return _object_id ?? 0; }
             set { _object_id = value; }
         }
         [XmlIgnore, Browsable(false)]

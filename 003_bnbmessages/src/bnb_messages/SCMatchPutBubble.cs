@@ -72,7 +72,7 @@ namespace bnb_messages
         [ProtoMember(7, IsRequired = false, Name=@"shadow_id", DataFormat = DataFormat.TwosComplement)]
         public uint shadow_id
         {
-            get { return _shadow_id ?? (uint)0; }
+            get { return _shadow_id ?? 0; }
             set { _shadow_id = value; }
         }
         [XmlIgnore, Browsable(false)]
