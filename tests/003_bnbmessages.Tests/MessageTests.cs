@@ -23,9 +23,9 @@ public class MessageTests
         return Serializer.Deserialize<T>(new MemoryStream(bytes));
     }
 
-    // bnb_messages: every field that was marked ZigZag on a uint is set, beside the nested reward, lists and enums.
+    // bnb_messages: every uint field of both messages is set, beside the nested reward, lists and enums.
     [Fact]
-    public void BnbMessages_MatchResultAndMatchSlot_RoundTripWithEveryMendedField()
+    public void BnbMessages_MatchResultAndMatchSlot_RoundTripWithEveryUintField()
     {
         MatchResult result = new MatchResult { nickname = "p1", user_level = 12, result = MatchResult.MatchResultType.MRT_DRAW,
             result_category = MatchResult.MatchResultCategory.MRC_DRAW, kills = 3, saves = 4, deaths = 5, revives = 6, captures = 7,
