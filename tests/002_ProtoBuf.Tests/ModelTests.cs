@@ -203,6 +203,8 @@ public class ModelTests
         PbufFriendInfo back = (PbufFriendInfo)Decode(Encode(new PbufFriendInfo { name = "Aria", nameSpecified = true, level = 31 }), typeof(PbufFriendInfo));
 
         Assert.Equal(new object[] { "Aria", true, 0, false }, new object[] { back.name, back.nameSpecified, back.level, back.levelSpecified });
+        // A required field is written once it is assigned: a failure does not come back as the zero result, success.
+        Assert.Equal(E_PROTO_RESULT.FAIL_INFO_INVALID, ((ResFriendList)Decode(Encode(new ResFriendList { result = E_PROTO_RESULT.FAIL_INFO_INVALID }), typeof(ResFriendList))).result);
     }
 
     // Field 99 (varint 5) and field 100 (string "z") are known to neither type; a field-less type keeps all it reads.
