@@ -132,12 +132,10 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		Behave.Runtime.Core.Init();
 		this.ActiveCollection = collection;
 		this.ActiveContext = 21;
-		int tResult;
-		this.LastTickedAction = this.LastTicked = this.ActiveID = tResult = 40;
+		this.LastTickedAction = this.LastTicked = this.ActiveID = 40;
 		this.LastTickedDecorator = 41;
 		this.ActiveComponent = -1;
-		bool tResult0;
-		this.TickInit = this.TickActive = tResult0 = false;
+		this.TickInit = this.TickActive = false;
 		this.Init(agent);
 		// The blueprint overload passes false here, because TickAgent already calls the
 		// blueprint's methods by type. Other agents get their forwards found by name through

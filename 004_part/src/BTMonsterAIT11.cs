@@ -30,15 +30,13 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         // These context, ID and decorator values are the idle markers; Reset sets the same values
         // again, so the two places must be changed together.
         ActiveContext = 21;
-        int defaultValue = 40;
-        LastTickedAction = defaultValue;
-        LastTicked = defaultValue;
-        ActiveID = defaultValue;
+        LastTickedAction = 40;
+        LastTicked = 40;
+        ActiveID = 40;
         LastTickedDecorator = 41;
         ActiveComponent = -1;
-        bool defaultBool = false;
-        TickInit = defaultBool;
-        TickActive = defaultBool;
+        TickInit = false;
+        TickActive = false;
         Init(agent);
         // The blueprint constructor passes false because its actions are reached through the type
         // checks in TickAgent; other agents have their matching methods bound by name instead.
@@ -116,9 +114,8 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         Reset3(sender);
         ActiveData = null;
         ActiveAgent = null;
-        int defaultValue = 40;
-        LastTickedAction = defaultValue;
-        LastTicked = defaultValue;
+        LastTickedAction = 40;
+        LastTicked = 40;
         LastTickedDecorator = 41;
         ActiveContext = 21;
     }
@@ -341,9 +338,8 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         sender.ActiveContext = 19;
         // Action 26 is the move-time check; the sequence waits here while it returns Running.
         Behave.Runtime.BehaveResult result = sender.TickAgent(26, init0, sender, string.Empty, 0f);
-        int id = 26;
-        sender.LastTickedAction = id;
-        sender.LastTicked = id;
+        sender.LastTickedAction = 26;
+        sender.LastTicked = 26;
         // init0 stays false only while the action reports Running, so the Init handler runs once
         // at the start of each attempt and not on every tick of a long-running action.
         init0 = !(result == Behave.Runtime.BehaveResult.Running);
@@ -372,9 +368,8 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         sender.ActiveContext = 20;
         // Action 32 picks the next position. It runs only after the move-time check has succeeded.
         Behave.Runtime.BehaveResult result = sender.TickAgent(32, init1, sender, string.Empty, 0f);
-        int id = 32;
-        sender.LastTickedAction = id;
-        sender.LastTicked = id;
+        sender.LastTickedAction = 32;
+        sender.LastTicked = 32;
         // Same rule as the first step: Init fires again only after the action finished with
         // Success or Failure.
         init1 = !(result == Behave.Runtime.BehaveResult.Running);
@@ -434,7 +429,6 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
             // left out of range; it rewinds and reports Success rather than ticking nothing.
             default: { Reset3(sender); return Behave.Runtime.BehaveResult.Success; }
         }
-        int temp;
         switch (result)
         {
             case Behave.Runtime.BehaveResult.Success:
@@ -443,8 +437,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
                     // takes at least three ticks: check time, pick position, run the sub-tree.
                     // Only after the third child succeeds (idx3 reaches 3) does the sequence
                     // report Success and rewind.
-                    temp = ++idx3;
-                    if (temp >= 3)
+                    if (++idx3 >= 3)
                     {
                         Reset3(sender);
                         return Behave.Runtime.BehaveResult.Success;

@@ -49,10 +49,9 @@ public class BTMonsterAIT12 : Tree
 		Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 21;
-		int noneID = 40;
-		LastTickedAction = noneID;
-		LastTicked = noneID;
-		ActiveID = noneID;
+		LastTickedAction = 40;
+		LastTicked = 40;
+		ActiveID = 40;
 		LastTickedDecorator = 41;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
@@ -122,9 +121,8 @@ public class BTMonsterAIT12 : Tree
 		Reset3(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		int noneID = 40;
-		LastTickedAction = noneID;
-		LastTicked = noneID;
+		LastTickedAction = 40;
+		LastTicked = 40;
 		LastTickedDecorator = 41;
 		ActiveContext = 21;
 	}

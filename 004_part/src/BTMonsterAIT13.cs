@@ -37,10 +37,9 @@ public class BTMonsterAIT13 : Tree
 		Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 21;
-		int noneID = 40;
-		LastTickedAction = noneID;
-		LastTicked = noneID;
-		ActiveID = noneID;
+		LastTickedAction = 40;
+		LastTicked = 40;
+		ActiveID = 40;
 		LastTickedDecorator = 41;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
@@ -107,9 +106,8 @@ public class BTMonsterAIT13 : Tree
 		Reset2(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		int noneID = 40;
-		LastTickedAction = noneID;
-		LastTicked = noneID;
+		LastTickedAction = 40;
+		LastTicked = 40;
 		LastTickedDecorator = 41;
 		ActiveContext = 21;
 	}

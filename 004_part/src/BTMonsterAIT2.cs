@@ -138,8 +138,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	private void SetActiveComponent(int id)
 	{
 		ActiveComponent = id;
-		int iter14 = id;
-		switch (iter14)
+		switch (id)
 		{
 			case (int)1:
 				ActiveReferenceTree = ref1;
@@ -207,8 +206,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		TickInit = init;
 		ActiveStringParameter = stringParameter;
 		ActiveFloatParameter = floatParameter;
-		int iter20 = id;
-		switch (iter20)
+		switch (id)
 		{
 			case (int)23:
 				{
@@ -449,8 +447,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		ActiveID = id;
 		ActiveStringParameter = stringParameter;
 		ActiveFloatParameter = floatParameter;
-		int iter23 = id;
-		switch (iter23)
+		switch (id)
 		{
 			case (int)23:
 				if (ARFCanPatrol != null)
@@ -566,8 +563,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	/// </summary>
 	public override System.Boolean SetInitForward(int id, Behave.Runtime.TickForward forward)
 	{
-		int be24 = id;
-		switch (be24)
+		switch (id)
 		{
 			case (int)23:
 				AIFCanPatrol = forward;
@@ -595,8 +591,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	
 	public override System.Boolean SetTickForward(int id, Behave.Runtime.TickForward forward)
 	{
-		int be25 = id;
-		switch (be25)
+		switch (id)
 		{
 			case (int)23:
 				ATFCanPatrol = forward;
@@ -624,8 +619,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	
 	public override System.Boolean SetResetForward(int id, Behave.Runtime.ResetForward forward)
 	{
-		int be26 = id;
-		switch (be26)
+		switch (id)
 		{
 			case (int)23:
 				ARFCanPatrol = forward;

@@ -42,10 +42,9 @@ public class BTMonsterAIT3 : Tree
 		ActiveCollection = collection;
 		ActiveContext = 21;
 
-		int id = 40;
-		LastTickedAction = id;
-		LastTicked = id;
-		ActiveID = id;
+		LastTickedAction = 40;
+		LastTicked = 40;
+		ActiveID = 40;
 		LastTickedDecorator = 41;
 		// -1 marks that no component has been ticked yet. The first Tick4 call sets it to 4.
 		ActiveComponent = -1;	// Init sequence phase
@@ -174,9 +173,8 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 		ActiveData = null;
 		ActiveAgent = null;
 
-		int id = 40;
-		LastTickedAction = id;
-		LastTicked = id;
+		LastTickedAction = 40;
+		LastTicked = 40;
 		LastTickedDecorator = 41;
 		ActiveContext = 21;
 	}

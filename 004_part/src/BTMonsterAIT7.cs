@@ -36,16 +36,13 @@ Tree
 		Core.Init();
 		this.ActiveCollection = collection;
 		ActiveContext = 21;
-		var idleId = 40;
-		LastTickedAction = idleId;
-		var lastId = idleId;
-		LastTicked = lastId;
-		ActiveID = lastId;
+		LastTickedAction = 40;
+		LastTicked = 40;
+		ActiveID = 40;
 		LastTickedDecorator = 41;
 		ActiveComponent = -1;
-		var inactive = false;
-		this.TickInit = inactive;
-		TickActive = inactive;
+		this.TickInit = false;
+		TickActive = false;
 		Init(agent);
 		// The agent is scanned by name for the handler methods only when reflectAgent is true. The
 		// blueprint overload passes false, because TickAgent and ResetAgent already call the
@@ -166,8 +163,7 @@ Tree
 		)
 	{
 		ActiveComponent = id;
-		var componentId = id;
-		switch(componentId)
+		switch(id)
 		{
 		// Component 0 is the nested sub-tree ref0. Any other id clears the active reference tree.
 		case 0:
@@ -236,9 +232,8 @@ Tree
 		ActiveAgent = null;
 		// These are the same context and idle ids the constructor sets, so a reset tree looks
 		// freshly built.
-		var lastId = 40;
-		LastTickedAction = lastId;
-		LastTicked = lastId;
+		LastTickedAction = 40;
+		LastTicked = 40;
 		LastTickedDecorator = 41;
 		ActiveContext = 21;
 	}
@@ -262,8 +257,7 @@ Tree
 		TickInit = init;
 		ActiveStringParameter = stringParameter;
 		ActiveFloatParameter = floatParameter;
-		var actionId = id;
-		switch(actionId)
+		switch(id)
 		{
 		case 26:
 		// CheckMoveTime
@@ -384,8 +378,7 @@ Tree
 		ActiveID = id;
 		ActiveStringParameter = stringParameter;
 		ActiveFloatParameter = floatParameter;
-		var actionId = id;
-		switch(actionId)
+		switch(id)
 		{
 		case 26:
 		// CheckMoveTime
@@ -450,8 +443,7 @@ Tree
 	{
 		// This returns false for ids this tree does not support, and the handler is then not
 		// stored. The same holds for SetTickForward and SetResetForward.
-		var actionId = id;
-		switch(actionId)
+		switch(id)
 		{
 		case 26:
 		// CheckMoveTime
@@ -480,8 +472,7 @@ Tree
 			TickForward forward
 		)
 	{
-		var actionId = id;
-		switch(actionId)
+		switch(id)
 		{
 		case 26:
 		// CheckMoveTime
@@ -510,8 +501,7 @@ Tree
 			ResetForward forward
 		)
 	{
-		var actionId = id;
-		switch(actionId)
+		switch(id)
 		{
 		case 26:
 		// CheckMoveTime

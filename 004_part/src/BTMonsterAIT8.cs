@@ -53,10 +53,9 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
-		int id_ = (int)BLMonsterAI.ActionType.Unknown;
-		LastTickedAction = id_;
-		LastTicked = id_;
-		ActiveID = id_;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
@@ -160,9 +159,8 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 		Reset4(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		int id_ = (int)BLMonsterAI.ActionType.Unknown;
-		LastTickedAction = id_;
-		LastTicked = id_;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}

@@ -394,15 +394,13 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 		    Reset2(sender);
 		    return BehaveResult.Success;
 		}
-		int next;
 		switch (result)
 		{
 		case BehaveResult.Success:
 			// A succeeding child advances idx2 but the sequence yields Running, so each child
 			// costs at least one tick; only when idx2 reaches 2 does the sequence succeed and
 			// reset to 0.
-			idx2 = next = idx2 + 1;
-			if (next >= 2)
+			if (++idx2 >= 2)
 		{
 	Reset2(sender);
 	return BehaveResult.Success;
