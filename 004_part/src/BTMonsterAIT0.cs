@@ -367,9 +367,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFCanPatrol(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitCanPatrolAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCanPatrolAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -381,15 +381,15 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFCanPatrol(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickCanPatrolAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCanPatrolAction(sender);
 						}
 					else
 						{
 							// Fallback for agents that are not the blueprint type and have no
 							// forward set: the agent's own generic Tick handles every action id.
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -402,9 +402,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFCheckDead(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitCheckDeadAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCheckDeadAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -416,13 +416,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFCheckDead(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickCheckDeadAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCheckDeadAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -435,9 +435,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFCheckMoveTime(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitCheckMoveTimeAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCheckMoveTimeAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -449,13 +449,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFCheckMoveTime(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickCheckMoveTimeAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCheckMoveTimeAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -468,9 +468,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFCompletePath(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitCompletePathAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCompletePathAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -482,13 +482,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFCompletePath(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickCompletePathAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCompletePathAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -501,9 +501,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFCompleteSkill(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitCompleteSkillAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCompleteSkillAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -515,13 +515,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFCompleteSkill(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickCompleteSkillAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCompleteSkillAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -534,9 +534,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFDead(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitDeadAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitDeadAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -548,13 +548,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFDead(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickDeadAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickDeadAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -567,9 +567,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFFindPath(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitFindPathAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitFindPathAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -581,13 +581,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFFindPath(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickFindPathAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickFindPathAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -600,9 +600,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFGetNextPosition(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitGetNextPositionAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitGetNextPositionAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -614,13 +614,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFGetNextPosition(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickGetNextPositionAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickGetNextPositionAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -633,9 +633,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFGetTargetPosition(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitGetTargetPositionAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -647,13 +647,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFGetTargetPosition(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickGetTargetPositionAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -666,9 +666,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFGoTo(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitGoToAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -680,13 +680,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFGoTo(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickGoToAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -699,9 +699,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFNextWaypoint(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitNextWaypointAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitNextWaypointAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -713,13 +713,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFNextWaypoint(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickNextWaypointAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickNextWaypointAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -732,9 +732,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFPrepareSkill(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitPrepareSkillAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitPrepareSkillAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -746,13 +746,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFPrepareSkill(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickPrepareSkillAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickPrepareSkillAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -765,9 +765,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFSetDeactive(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitSetDeactiveAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitSetDeactiveAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -779,13 +779,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFSetDeactive(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickSetDeactiveAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickSetDeactiveAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -798,9 +798,9 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 									br7 = this.AIFUseSkill(sender);
 								}
 							else
-							if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).InitUseSkillAction(sender);
+									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitUseSkillAction(sender);
 								}
 							if (br7 == Behave.Runtime.BehaveResult.Failure)
 								{
@@ -812,13 +812,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							br7 = ATFUseSkill(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).TickUseSkillAction(sender);
+							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickUseSkillAction(sender);
 						}
 					else
 						{
-							br7 = ((Behave.Runtime.IAgent)sender.ActiveAgent).Tick(sender);
+							br7 = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -858,13 +858,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFCanPatrol(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetCanPatrolAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetCanPatrolAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -875,13 +875,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFCheckDead(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetCheckDeadAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetCheckDeadAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -892,13 +892,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFCheckMoveTime(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetCheckMoveTimeAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetCheckMoveTimeAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -909,13 +909,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFCompletePath(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetCompletePathAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetCompletePathAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -926,13 +926,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFCompleteSkill(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetCompleteSkillAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetCompleteSkillAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -943,13 +943,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFDead(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetDeadAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetDeadAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -960,13 +960,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFFindPath(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetFindPathAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetFindPathAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -977,13 +977,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFGetNextPosition(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetGetNextPositionAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetGetNextPositionAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -994,13 +994,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFGetTargetPosition(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetGetTargetPositionAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetGetTargetPositionAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -1011,13 +1011,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFGoTo(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetGoToAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetGoToAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -1028,13 +1028,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFNextWaypoint(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetNextWaypointAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetNextWaypointAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -1045,13 +1045,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFPrepareSkill(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetPrepareSkillAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetPrepareSkillAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -1062,13 +1062,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFSetDeactive(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetSetDeactiveAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetSetDeactiveAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -1079,13 +1079,13 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 							this.ARFUseSkill(sender);
 						}
 					else
-					if (((Behave.Runtime.IAgent)sender.ActiveAgent) is BAMonsterAI_DeadBombAgentBlueprint)
+					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							((BAMonsterAI_DeadBombAgentBlueprint)((Behave.Runtime.IAgent)sender.ActiveAgent)).ResetUseSkillAction(sender);
+							((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).ResetUseSkillAction(sender);
 						}
 					else
 						{
-							((Behave.Runtime.IAgent)sender.ActiveAgent).Reset(sender);
+							sender.ActiveAgent.Reset(sender);
 						}
 					break;
 				}
@@ -1436,7 +1436,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		Behave.Runtime.BehaveResult tr0;
 		this.rst0 = true;
 		this.SetActiveComponent(0);
-		tr0 = this.ref0.Tick(sender.ActiveAgent, sender, ((System.Object)(sender.ActiveData)));
+		tr0 = this.ref0.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch (tr0)
 			{
 				case Behave.Runtime.BehaveResult.Success:
@@ -1463,7 +1463,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 			{
 				return;
 			}
-		this.ref0.Reset(sender.ActiveAgent, sender, ((System.Object)(sender.ActiveData)));
+		this.ref0.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		this.rst0 = false;
 	}
 	
@@ -1475,7 +1475,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		Behave.Runtime.BehaveResult tr1;
 		this.rst1 = true;
 		this.SetActiveComponent(1);
-		tr1 = this.ref1.Tick(sender.ActiveAgent, sender, ((System.Object)(sender.ActiveData)));
+		tr1 = this.ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch (tr1)
 			{
 				case Behave.Runtime.BehaveResult.Success:
@@ -1498,7 +1498,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 			{
 				return;
 			}
-		this.ref1.Reset(sender.ActiveAgent, sender, ((System.Object)(sender.ActiveData)));
+		this.ref1.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		this.rst1 = false;
 	}
 	
@@ -1690,7 +1690,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		Behave.Runtime.BehaveResult tr5;
 		this.rst5 = true;
 		this.SetActiveComponent(5);
-		tr5 = this.ref5.Tick(sender.ActiveAgent, sender, ((System.Object)(sender.ActiveData)));
+		tr5 = this.ref5.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch (tr5)
 			{
 				case Behave.Runtime.BehaveResult.Success:
@@ -1713,7 +1713,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 			{
 				return;
 			}
-		this.ref5.Reset(sender.ActiveAgent, sender, ((System.Object)(sender.ActiveData)));
+		this.ref5.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		this.rst5 = false;
 	}
 	
@@ -1762,7 +1762,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		Behave.Runtime.BehaveResult tr9;
 		this.rst7 = true;
 		this.SetActiveComponent(7);
-		tr9 = this.ref7.Tick(sender.ActiveAgent, sender, ((System.Object)(sender.ActiveData)));
+		tr9 = this.ref7.Tick(sender.ActiveAgent, sender, sender.ActiveData);
 		switch (tr9)
 			{
 				case Behave.Runtime.BehaveResult.Success:
@@ -1785,7 +1785,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 			{
 				return;
 			}
-		this.ref7.Reset(sender.ActiveAgent, sender, ((System.Object)(sender.ActiveData)));
+		this.ref7.Reset(sender.ActiveAgent, sender, sender.ActiveData);
 		this.rst7 = false;
 	}
 	

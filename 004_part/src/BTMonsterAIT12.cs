@@ -143,44 +143,44 @@ public class BTMonsterAIT12 : Tree
 		case 37: // PrepareSkillAction
 			if (init) {
 				if (AIFPrepareSkill != null)
-					status = AIFPrepareSkill((Behave.Runtime.Tree)sender);
+					status = AIFPrepareSkill(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
-					status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).InitPrepareSkillAction((Behave.Runtime.Tree)sender);
+					status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).InitPrepareSkillAction(sender);
 				// A failed init skips the tick step, and that Failure ends the whole sequence.
 				if (status == BehaveResult.Failure) break;
 			}
 			if (ATFPrepareSkill != null)
-				status = ATFPrepareSkill((Behave.Runtime.Tree)sender);
+				status = ATFPrepareSkill(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
-				status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).TickPrepareSkillAction((Behave.Runtime.Tree)sender);
+				status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).TickPrepareSkillAction(sender);
 			else status = sender.ActiveAgent.Tick(sender);
 			break;
 		case 39: // UseSkillAction
 			if (init) {
 				if (AIFUseSkill != null)
-					status = AIFUseSkill((Behave.Runtime.Tree)sender);
+					status = AIFUseSkill(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
-					status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).InitUseSkillAction((Behave.Runtime.Tree)sender);
+					status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).InitUseSkillAction(sender);
 				if (status == BehaveResult.Failure) break;
 			}
 			if (ATFUseSkill != null)
-				status = ATFUseSkill((Behave.Runtime.Tree)sender);
+				status = ATFUseSkill(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
-				status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).TickUseSkillAction((Behave.Runtime.Tree)sender);
+				status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).TickUseSkillAction(sender);
 			else status = sender.ActiveAgent.Tick(sender);
 			break;
 		case 28: // CompleteSkillAction
 			if (init) {
 				if (AIFCompleteSkill != null)
-					status = AIFCompleteSkill((Behave.Runtime.Tree)sender);
+					status = AIFCompleteSkill(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
-					status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).InitCompleteSkillAction((Behave.Runtime.Tree)sender);
+					status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).InitCompleteSkillAction(sender);
 				if (status == BehaveResult.Failure) break;
 			}
 			if (ATFCompleteSkill != null)
-				status = ATFCompleteSkill((Behave.Runtime.Tree)sender);
+				status = ATFCompleteSkill(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
-				status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).TickCompleteSkillAction((Behave.Runtime.Tree)sender);
+				status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).TickCompleteSkillAction(sender);
 			else status = sender.ActiveAgent.Tick(sender);
 			break;
 		default:
@@ -209,23 +209,23 @@ public class BTMonsterAIT12 : Tree
 		{
 		case 37: // PrepareSkillAction
 			if (ARFPrepareSkill != null)
-				ARFPrepareSkill((Behave.Runtime.Tree)sender);
+				ARFPrepareSkill(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
-				((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).ResetPrepareSkillAction((Behave.Runtime.Tree)sender);
+				((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).ResetPrepareSkillAction(sender);
 			else sender.ActiveAgent.Reset(sender);
 			break;
 		case 39: // UseSkillAction
 			if (ARFUseSkill != null)
-				ARFUseSkill((Behave.Runtime.Tree)sender);
+				ARFUseSkill(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
-				((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).ResetUseSkillAction((Behave.Runtime.Tree)sender);
+				((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).ResetUseSkillAction(sender);
 			else sender.ActiveAgent.Reset(sender);
 			break;
 		case 28: // CompleteSkillAction
 			if (ARFCompleteSkill != null)
-				ARFCompleteSkill((Behave.Runtime.Tree)sender);
+				ARFCompleteSkill(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
-				((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).ResetCompleteSkillAction((Behave.Runtime.Tree)sender);
+				((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).ResetCompleteSkillAction(sender);
 			else sender.ActiveAgent.Reset(sender);
 			break;
 		}

@@ -127,31 +127,31 @@ public class BTMonsterAIT13 : Tree
 		case 33: // GetTargetPositionAction
 			if (init) {
 				if (AIFGetTargetPosition != null)
-					status = AIFGetTargetPosition((Behave.Runtime.Tree)sender);
+					status = AIFGetTargetPosition(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_MoveAgentBlueprint)
-					status = ((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction((Behave.Runtime.Tree)sender);
+					status = ((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
 				// A failed init skips the tick step and the Failure propagates, so the sequence
 				// resets and GoTo is never reached on that run.
 				if (status == BehaveResult.Failure) break;
 			}
 			if (ATFGetTargetPosition != null)
-				status = ATFGetTargetPosition((Behave.Runtime.Tree)sender);
+				status = ATFGetTargetPosition(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MoveAgentBlueprint)
-				status = ((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction((Behave.Runtime.Tree)sender);
+				status = ((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
 			else status = sender.ActiveAgent.Tick(sender);
 			break;
 		case 34: // GoToAction
 			if (init) {
 				if (AIFGoTo != null)
-					status = AIFGoTo((Behave.Runtime.Tree)sender);
+					status = AIFGoTo(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_MoveAgentBlueprint)
-					status = ((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).InitGoToAction((Behave.Runtime.Tree)sender);
+					status = ((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
 				if (status == BehaveResult.Failure) break;
 			}
 			if (ATFGoTo != null)
-				status = ATFGoTo((Behave.Runtime.Tree)sender);
+				status = ATFGoTo(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MoveAgentBlueprint)
-				status = ((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).TickGoToAction((Behave.Runtime.Tree)sender);
+				status = ((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
 			else status = sender.ActiveAgent.Tick(sender);
 			break;
 		default:
@@ -174,16 +174,16 @@ public class BTMonsterAIT13 : Tree
 		{
 		case 33: // GetTargetPositionAction
 			if (ARFGetTargetPosition != null)
-				ARFGetTargetPosition((Behave.Runtime.Tree)sender);
+				ARFGetTargetPosition(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MoveAgentBlueprint)
-				((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).ResetGetTargetPositionAction((Behave.Runtime.Tree)sender);
+				((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).ResetGetTargetPositionAction(sender);
 			else sender.ActiveAgent.Reset(sender);
 			break;
 		case 34: // GoToAction
 			if (ARFGoTo != null)
-				ARFGoTo((Behave.Runtime.Tree)sender);
+				ARFGoTo(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MoveAgentBlueprint)
-				((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).ResetGoToAction((Behave.Runtime.Tree)sender);
+				((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).ResetGoToAction(sender);
 			else sender.ActiveAgent.Reset(sender);
 			break;
 		}

@@ -140,7 +140,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		ActiveComponent = id;
 		switch (id)
 		{
-			case (int)1:
+			case 1:
 				ActiveReferenceTree = ref1;
 				break;
 			default:
@@ -208,7 +208,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-			case (int)23:
+			case 23:
 				{
 					if (init)
 					{
@@ -244,7 +244,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 						break;
 					}
 				}
-			case (int)27:
+			case 27:
 				{
 					if (init)
 					{
@@ -280,7 +280,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 						break;
 					}
 				}
-			case (int)30:
+			case 30:
 				{
 					if (init)
 					{
@@ -316,7 +316,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 						break;
 					}
 				}
-			case (int)33:
+			case 33:
 				{
 					if (init)
 					{
@@ -352,7 +352,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 						break;
 					}
 				}
-			case (int)34:
+			case 34:
 				{
 					if (init)
 					{
@@ -388,7 +388,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 						break;
 					}
 				}
-			case (int)36:
+			case 36:
 				{
 					if (init)
 					{
@@ -449,7 +449,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-			case (int)23:
+			case 23:
 				if (ARFCanPatrol != null)
 				{
 					ARFCanPatrol(sender);
@@ -466,7 +466,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					}
 				}
 				break;
-			case (int)27:
+			case 27:
 				if (ARFCompletePath != null)
 				{
 					ARFCompletePath(sender);
@@ -483,7 +483,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					}
 				}
 				break;
-			case (int)30:
+			case 30:
 				if (ARFFindPath != null)
 				{
 					ARFFindPath(sender);
@@ -500,7 +500,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					}
 				}
 				break;
-			case (int)33:
+			case 33:
 				if (ARFGetTargetPosition != null)
 				{
 					ARFGetTargetPosition(sender);
@@ -517,7 +517,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					}
 				}
 				break;
-			case (int)34:
+			case 34:
 				if (ARFGoTo != null)
 				{
 					ARFGoTo(sender);
@@ -534,7 +534,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					}
 				}
 				break;
-			case (int)36:
+			case 36:
 				if (ARFNextWaypoint != null)
 				{
 					ARFNextWaypoint(sender);
@@ -565,22 +565,22 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	{
 		switch (id)
 		{
-			case (int)23:
+			case 23:
 				AIFCanPatrol = forward;
 				break;
-			case (int)27:
+			case 27:
 				AIFCompletePath = forward;
 				break;
-			case (int)30:
+			case 30:
 				AIFFindPath = forward;
 				break;
-			case (int)33:
+			case 33:
 				AIFGetTargetPosition = forward;
 				break;
-			case (int)34:
+			case 34:
 				AIFGoTo = forward;
 				break;
-			case (int)36:
+			case 36:
 				AIFNextWaypoint = forward;
 				break;
 			default:
@@ -593,22 +593,22 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	{
 		switch (id)
 		{
-			case (int)23:
+			case 23:
 				ATFCanPatrol = forward;
 				break;
-			case (int)27:
+			case 27:
 				ATFCompletePath = forward;
 				break;
-			case (int)30:
+			case 30:
 				ATFFindPath = forward;
 				break;
-			case (int)33:
+			case 33:
 				ATFGetTargetPosition = forward;
 				break;
-			case (int)34:
+			case 34:
 				ATFGoTo = forward;
 				break;
-			case (int)36:
+			case 36:
 				ATFNextWaypoint = forward;
 				break;
 			default:
@@ -621,22 +621,22 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	{
 		switch (id)
 		{
-			case (int)23:
+			case 23:
 				ARFCanPatrol = forward;
 				break;
-			case (int)27:
+			case 27:
 				ARFCompletePath = forward;
 				break;
-			case (int)30:
+			case 30:
 				ARFFindPath = forward;
 				break;
-			case (int)33:
+			case 33:
 				ARFGetTargetPosition = forward;
 				break;
-			case (int)34:
+			case 34:
 				ARFGoTo = forward;
 				break;
-			case (int)36:
+			case 36:
 				ARFNextWaypoint = forward;
 				break;
 			default:
@@ -793,13 +793,13 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		BehaveResult rval9;
 		switch (idx11)
 		{
-			case (int)0:
+			case 0:
 				rval9 = Tick0(sender);
 				break;
-			case (int)1:
+			case 1:
 				rval9 = Tick1(sender);
 				break;
-			case (int)2:
+			case 2:
 				rval9 = Tick2(sender);
 				break;
 			// If idx11 is ever outside 0..2, the sequence is treated as done. It resets to 0 and

@@ -184,7 +184,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			case BLMonsterAI.ActionType.CanPatrol:
 			if (init)
 			{
-				if ((object)AIFCanPatrol != null) { action = AIFCanPatrol(sender); }
+				if (AIFCanPatrol != null) { action = AIFCanPatrol(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -198,7 +198,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 					break;
 				}
 			}
-			if ((object)ATFCanPatrol != null) { action = ATFCanPatrol(sender); }
+			if (ATFCanPatrol != null) { action = ATFCanPatrol(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -214,7 +214,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			case BLMonsterAI.ActionType.CheckMoveTime:
 			if (init)
 			{
-				if ((object)AIFCheckMoveTime != null) { action = AIFCheckMoveTime(sender); }
+				if (AIFCheckMoveTime != null) { action = AIFCheckMoveTime(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -227,7 +227,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 					break;
 				}
 			}
-			if ((object)ATFCheckMoveTime != null) { action = ATFCheckMoveTime(sender); }
+			if (ATFCheckMoveTime != null) { action = ATFCheckMoveTime(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -243,7 +243,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			case BLMonsterAI.ActionType.CompletePath:
 			if (init)
 			{
-				if ((object)AIFCompletePath != null) { action = AIFCompletePath(sender); }
+				if (AIFCompletePath != null) { action = AIFCompletePath(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -256,7 +256,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 					break;
 				}
 			}
-			if ((object)ATFCompletePath != null) { action = ATFCompletePath(sender); }
+			if (ATFCompletePath != null) { action = ATFCompletePath(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -272,7 +272,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			case BLMonsterAI.ActionType.FindPath:
 			if (init)
 			{
-				if ((object)AIFFindPath != null) { action = AIFFindPath(sender); }
+				if (AIFFindPath != null) { action = AIFFindPath(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -285,7 +285,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 					break;
 				}
 			}
-			if ((object)ATFFindPath != null) { action = ATFFindPath(sender); }
+			if (ATFFindPath != null) { action = ATFFindPath(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -301,7 +301,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			case BLMonsterAI.ActionType.GetNextPosition:
 			if (init)
 			{
-				if ((object)AIFGetNextPosition != null) { action = AIFGetNextPosition(sender); }
+				if (AIFGetNextPosition != null) { action = AIFGetNextPosition(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -314,7 +314,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 					break;
 				}
 			}
-			if ((object)ATFGetNextPosition != null) { action = ATFGetNextPosition(sender); }
+			if (ATFGetNextPosition != null) { action = ATFGetNextPosition(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -330,7 +330,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			case BLMonsterAI.ActionType.GetTargetPosition:
 			if (init)
 			{
-				if ((object)AIFGetTargetPosition != null) { action = AIFGetTargetPosition(sender); }
+				if (AIFGetTargetPosition != null) { action = AIFGetTargetPosition(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -343,7 +343,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 					break;
 				}
 			}
-			if ((object)ATFGetTargetPosition != null) { action = ATFGetTargetPosition(sender); }
+			if (ATFGetTargetPosition != null) { action = ATFGetTargetPosition(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -359,7 +359,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			case BLMonsterAI.ActionType.GoTo:
 			if (init)
 			{
-				if ((object)AIFGoTo != null) { action = AIFGoTo(sender); }
+				if (AIFGoTo != null) { action = AIFGoTo(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -372,7 +372,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 					break;
 				}
 			}
-			if ((object)ATFGoTo != null) { action = ATFGoTo(sender); }
+			if (ATFGoTo != null) { action = ATFGoTo(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -388,7 +388,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			case BLMonsterAI.ActionType.NextWaypoint:
 			if (init)
 			{
-				if ((object)AIFNextWaypoint != null) { action = AIFNextWaypoint(sender); }
+				if (AIFNextWaypoint != null) { action = AIFNextWaypoint(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -401,7 +401,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 					break;
 				}
 			}
-			if ((object)ATFNextWaypoint != null) { action = ATFNextWaypoint(sender); }
+			if (ATFNextWaypoint != null) { action = ATFNextWaypoint(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -440,7 +440,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 		switch ((BLMonsterAI.ActionType)id)
 		{
 			case BLMonsterAI.ActionType.CanPatrol:
-			if ((object)ARFCanPatrol != null) { ARFCanPatrol(sender); }
+			if (ARFCanPatrol != null) { ARFCanPatrol(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -454,7 +454,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			}
 			break;
 			case BLMonsterAI.ActionType.CheckMoveTime:
-			if ((object)ARFCheckMoveTime != null) { ARFCheckMoveTime(sender); }
+			if (ARFCheckMoveTime != null) { ARFCheckMoveTime(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -468,7 +468,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			}
 			break;
 			case BLMonsterAI.ActionType.CompletePath:
-			if ((object)ARFCompletePath != null) { ARFCompletePath(sender); }
+			if (ARFCompletePath != null) { ARFCompletePath(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -482,7 +482,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			}
 			break;
 			case BLMonsterAI.ActionType.FindPath:
-			if ((object)ARFFindPath != null) { ARFFindPath(sender); }
+			if (ARFFindPath != null) { ARFFindPath(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -496,7 +496,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			}
 			break;
 			case BLMonsterAI.ActionType.GetNextPosition:
-			if ((object)ARFGetNextPosition != null) { ARFGetNextPosition(sender); }
+			if (ARFGetNextPosition != null) { ARFGetNextPosition(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -510,7 +510,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			}
 			break;
 			case BLMonsterAI.ActionType.GetTargetPosition:
-			if ((object)ARFGetTargetPosition != null) { ARFGetTargetPosition(sender); }
+			if (ARFGetTargetPosition != null) { ARFGetTargetPosition(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -524,7 +524,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			}
 			break;
 			case BLMonsterAI.ActionType.GoTo:
-			if ((object)ARFGoTo != null) { ARFGoTo(sender); }
+			if (ARFGoTo != null) { ARFGoTo(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
@@ -538,7 +538,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			}
 			break;
 			case BLMonsterAI.ActionType.NextWaypoint:
-			if ((object)ARFNextWaypoint != null) { ARFNextWaypoint(sender); }
+			if (ARFNextWaypoint != null) { ARFNextWaypoint(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
