@@ -67,11 +67,11 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	}
 	
 	private bool init2 = true;
-	private bool rst2 = false;
+	private bool rst1 = false;
 	private BTMonsterAIT14 ref1 = new BTMonsterAIT14();
-	private bool rst5 = false;
-	private bool rst8 = false;
-	private int idx11 = 0;
+	private bool rst2 = false;
+	private bool rst3 = false;
+	private int idx3 = 0;
 	/// <summary>
 	/// Only Core.Init runs here. The collection and active fields keep the defaults of the base
 	/// class.
@@ -160,7 +160,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		ActiveAgent = agent;
 		ActiveData = data;
 		LastTickTime = Behave.Runtime.Resources.Time;
-		Behave.Runtime.BehaveResult rval16 = Tick11(sender);
+		Behave.Runtime.BehaveResult result = Tick3(sender);
 		ActiveData = null;
 		ActiveAgent = null;
 		TickActive = false;
@@ -168,7 +168,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		{
 			Reset(agent, sender, data);
 		}
-		return rval16;
+		return result;
 	}
 	
 	public override void Reset(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, System.Object data)
@@ -183,7 +183,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		ResetRequest = false;
 		ActiveAgent = agent;
 		ActiveData = data;
-		Reset11(sender);
+		Reset3(sender);
 		ActiveData = null;
 		ActiveAgent = null;
 		// These restore the same values the main constructor sets, so a reset tree looks like a
@@ -201,7 +201,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	/// </summary>
 	public override Behave.Runtime.BehaveResult TickAgent(int id, bool init, Behave.Runtime.Tree sender, System.String stringParameter, System.Single floatParameter)
 	{
-		Behave.Runtime.BehaveResult result17 = Behave.Runtime.BehaveResult.Success;
+		Behave.Runtime.BehaveResult result = Behave.Runtime.BehaveResult.Success;
 		ActiveID = id;
 		TickInit = init;
 		ActiveStringParameter = stringParameter;
@@ -214,33 +214,33 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					{
 						if (AIFCanPatrol != null)
 						{
-							result17 = AIFCanPatrol(sender);
+							result = AIFCanPatrol(sender);
 						}
 						else
 						{
 							if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 							{
-								result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitCanPatrolAction(sender);
+								result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitCanPatrolAction(sender);
 							}
 						}
-						if (result17 == Behave.Runtime.BehaveResult.Failure)
+						if (result == Behave.Runtime.BehaveResult.Failure)
 						{
 							break;
 						}
 					}
 					if (ATFCanPatrol != null)
 					{
-						result17 = ATFCanPatrol(sender);
+						result = ATFCanPatrol(sender);
 						break;
 					}
 					if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 					{
-						result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickCanPatrolAction(sender);
+						result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickCanPatrolAction(sender);
 						break;
 					}
 					else
 					{
-						result17 = sender.ActiveAgent.Tick(sender);
+						result = sender.ActiveAgent.Tick(sender);
 						break;
 					}
 				}
@@ -250,33 +250,33 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					{
 						if (AIFCompletePath != null)
 						{
-							result17 = AIFCompletePath(sender);
+							result = AIFCompletePath(sender);
 						}
 						else
 						{
 							if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 							{
-								result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitCompletePathAction(sender);
+								result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitCompletePathAction(sender);
 							}
 						}
-						if (result17 == Behave.Runtime.BehaveResult.Failure)
+						if (result == Behave.Runtime.BehaveResult.Failure)
 						{
 							break;
 						}
 					}
 					if (ATFCompletePath != null)
 					{
-						result17 = ATFCompletePath(sender);
+						result = ATFCompletePath(sender);
 						break;
 					}
 					if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 					{
-						result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickCompletePathAction(sender);
+						result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickCompletePathAction(sender);
 						break;
 					}
 					else
 					{
-						result17 = sender.ActiveAgent.Tick(sender);
+						result = sender.ActiveAgent.Tick(sender);
 						break;
 					}
 				}
@@ -286,33 +286,33 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					{
 						if (AIFFindPath != null)
 						{
-							result17 = AIFFindPath(sender);
+							result = AIFFindPath(sender);
 						}
 						else
 						{
 							if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 							{
-								result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitFindPathAction(sender);
+								result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitFindPathAction(sender);
 							}
 						}
-						if (result17 == Behave.Runtime.BehaveResult.Failure)
+						if (result == Behave.Runtime.BehaveResult.Failure)
 						{
 							break;
 						}
 					}
 					if (ATFFindPath != null)
 					{
-						result17 = ATFFindPath(sender);
+						result = ATFFindPath(sender);
 						break;
 					}
 					if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 					{
-						result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickFindPathAction(sender);
+						result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickFindPathAction(sender);
 						break;
 					}
 					else
 					{
-						result17 = sender.ActiveAgent.Tick(sender);
+						result = sender.ActiveAgent.Tick(sender);
 						break;
 					}
 				}
@@ -322,33 +322,33 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					{
 						if (AIFGetTargetPosition != null)
 						{
-							result17 = AIFGetTargetPosition(sender);
+							result = AIFGetTargetPosition(sender);
 						}
 						else
 						{
 							if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 							{
-								result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
+								result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
 							}
 						}
-						if (result17 == Behave.Runtime.BehaveResult.Failure)
+						if (result == Behave.Runtime.BehaveResult.Failure)
 						{
 							break;
 						}
 					}
 					if (ATFGetTargetPosition != null)
 					{
-						result17 = ATFGetTargetPosition(sender);
+						result = ATFGetTargetPosition(sender);
 						break;
 					}
 					if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 					{
-						result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
+						result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
 						break;
 					}
 					else
 					{
-						result17 = sender.ActiveAgent.Tick(sender);
+						result = sender.ActiveAgent.Tick(sender);
 						break;
 					}
 				}
@@ -358,33 +358,33 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					{
 						if (AIFGoTo != null)
 						{
-							result17 = AIFGoTo(sender);
+							result = AIFGoTo(sender);
 						}
 						else
 						{
 							if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 							{
-								result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
+								result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
 							}
 						}
-						if (result17 == Behave.Runtime.BehaveResult.Failure)
+						if (result == Behave.Runtime.BehaveResult.Failure)
 						{
 							break;
 						}
 					}
 					if (ATFGoTo != null)
 					{
-						result17 = ATFGoTo(sender);
+						result = ATFGoTo(sender);
 						break;
 					}
 					if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 					{
-						result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
+						result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
 						break;
 					}
 					else
 					{
-						result17 = sender.ActiveAgent.Tick(sender);
+						result = sender.ActiveAgent.Tick(sender);
 						break;
 					}
 				}
@@ -394,40 +394,40 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					{
 						if (AIFNextWaypoint != null)
 						{
-							result17 = AIFNextWaypoint(sender);
+							result = AIFNextWaypoint(sender);
 						}
 						else
 						{
 							if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 							{
-								result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitNextWaypointAction(sender);
+								result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).InitNextWaypointAction(sender);
 							}
 						}
-						if (result17 == Behave.Runtime.BehaveResult.Failure)
+						if (result == Behave.Runtime.BehaveResult.Failure)
 						{
 							break;
 						}
 					}
 					if (ATFNextWaypoint != null)
 					{
-						result17 = ATFNextWaypoint(sender);
+						result = ATFNextWaypoint(sender);
 						break;
 					}
 					if (sender.ActiveAgent is BAMonsterAI_GroupLeaderAgentBlueprint)
 					{
-						result17 = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickNextWaypointAction(sender);
+						result = ((BAMonsterAI_GroupLeaderAgentBlueprint)sender.ActiveAgent).TickNextWaypointAction(sender);
 						break;
 					}
 					else
 					{
-						result17 = sender.ActiveAgent.Tick(sender);
+						result = sender.ActiveAgent.Tick(sender);
 						break;
 					}
 				}
 			// An id that is not in sa is logged and reported as Failure.
 			default:
 				Behave.Runtime.Resources.LogError("Tree evaluation error: Invalid ID: " + id);
-				result17 = Behave.Runtime.BehaveResult.Failure;
+				result = Behave.Runtime.BehaveResult.Failure;
 				break;
 		}
 		// The active id and parameters go back to their idle values, 40, empty and 0, after every
@@ -435,7 +435,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		ActiveID = 40;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0f;
-		return result17;
+		return result;
 	}
 	
 	/// <summary>
@@ -690,13 +690,13 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		SetActiveComponent(0);
 		// Action 23 is routed back through sender.TickAgent, not this tree's own method. The
 		// handlers used are therefore the ones on the tree that is running the tick.
-		BehaveResult rval3 = sender.TickAgent(23, init0, sender, string.Empty, 0f);
+		BehaveResult result = sender.TickAgent(23, init0, sender, string.Empty, 0f);
 		sender.LastTickedAction = 23;
 		sender.LastTicked = 23;
 		// Init is passed only on the first tick of an action and on the first tick after it has
 		// finished. While the action returns Running, later ticks call only its tick handler.
-		init0 = (rval3 != Behave.Runtime.BehaveResult.Running);
-		switch (rval3)
+		init0 = (result != Behave.Runtime.BehaveResult.Running);
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset0(sender);
@@ -721,7 +721,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	
 	private BehaveResult Tick1(Behave.Runtime.Tree sender)
 	{
-		rst2 = true;
+		rst1 = true;
 		SetActiveComponent(1);
 		// The shared sub-tree gets the agent and data of the tree that is ticking it, not any of
 		// its own.
@@ -739,25 +739,25 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	
 	private void Reset1(Behave.Runtime.Tree sender)
 	{
-		if (!rst2)
+		if (!rst1)
 		{
 			return;
 		}
 		// The sub-tree is reset with the current active agent and data. During Tick these are set.
 		// When Reset runs they are the values passed to Reset.
 		ref1.Reset(sender.ActiveAgent, sender, sender.ActiveData);
-		rst2 = false;
+		rst1 = false;
 	}
 	
 	private BehaveResult Tick2(Behave.Runtime.Tree sender)
 	{
-		rst5 = true;
+		rst2 = true;
 		SetActiveComponent(2);
-		BehaveResult rval3 = sender.TickAgent(27, init2, sender, string.Empty, 0f);
+		BehaveResult result = sender.TickAgent(27, init2, sender, string.Empty, 0f);
 		sender.LastTickedAction = 27;
 		sender.LastTicked = 27;
-		init2 = (rval3 != Behave.Runtime.BehaveResult.Running);
-		switch (rval3)
+		init2 = (result != Behave.Runtime.BehaveResult.Running);
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				Reset2(sender);
@@ -771,56 +771,56 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	
 	private void Reset2(Behave.Runtime.Tree sender)
 	{
-		if (!rst5)
+		if (!rst2)
 		{
 			return;
 		}
 		init2 = true;
 		sender.ResetAgent(27, sender, string.Empty, 0f);
-		rst5 = false;
+		rst2 = false;
 	}
 	
 	/// <summary>
-	/// Sequence over the three children. idx11 moves forward by at most one child per call, and a
+	/// Sequence over the three children. idx3 moves forward by at most one child per call, and a
 	/// child's Success returns Running unless it was the last one. A full run therefore takes at
 	/// least three ticks: 0 -&gt; 1 -&gt; 2 -&gt; Success. Any Failure resets the sequence, and the
 	/// next tick starts again at child 0.
 	/// </summary>
-	private BehaveResult Tick11(Behave.Runtime.Tree sender)
+	private BehaveResult Tick3(Behave.Runtime.Tree sender)
 	{
-		rst8 = true;
+		rst3 = true;
 		SetActiveComponent(3);
-		BehaveResult rval9;
-		switch (idx11)
+		BehaveResult result;
+		switch (idx3)
 		{
 			case 0:
-				rval9 = Tick0(sender);
+				result = Tick0(sender);
 				break;
 			case 1:
-				rval9 = Tick1(sender);
+				result = Tick1(sender);
 				break;
 			case 2:
-				rval9 = Tick2(sender);
+				result = Tick2(sender);
 				break;
-			// If idx11 is ever outside 0..2, the sequence is treated as done. It resets to 0 and
+			// If idx3 is ever outside 0..2, the sequence is treated as done. It resets to 0 and
 			// reports Success.
 			default:
-				Reset11(sender);
+				Reset3(sender);
 				return Behave.Runtime.BehaveResult.Success;
 		}
-		switch (rval9)
+		switch (result)
 		{
 			case Behave.Runtime.BehaveResult.Success:
 				// The index is increased before the comparison. Success of child 2 makes it 3,
 				// which ends the sequence.
-				if (++idx11 < 3)
+				if (++idx3 < 3)
 				{
 					return Behave.Runtime.BehaveResult.Running;
 				}
-				Reset11(sender);
+				Reset3(sender);
 				return Behave.Runtime.BehaveResult.Success;
 			case Behave.Runtime.BehaveResult.Failure:
-				Reset11(sender);
+				Reset3(sender);
 				return Behave.Runtime.BehaveResult.Failure;
 		}
 		return Behave.Runtime.BehaveResult.Running;
@@ -830,16 +830,16 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	/// The rst flags make every Reset a no-op unless that node has been ticked since its last
 	/// reset. Calling it again is harmless.
 	/// </summary>
-	private void Reset11(Behave.Runtime.Tree sender)
+	private void Reset3(Behave.Runtime.Tree sender)
 	{
-		if (!rst8)
+		if (!rst3)
 		{
 			return;
 		}
-		idx11 = 0;
+		idx3 = 0;
 		Reset0(sender);
 		Reset1(sender);
 		Reset2(sender);
-		rst8 = false;
+		rst3 = false;
 	}
 }
