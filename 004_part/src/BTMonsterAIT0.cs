@@ -301,12 +301,12 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	/// </summary>
 	public override Behave.Runtime.BehaveResult Tick(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, System.Object data)
 	{
-		Behave.Runtime.BehaveResult tr6;
+		Behave.Runtime.BehaveResult result;
 		this.TickActive = true;
 		this.ActiveAgent = agent;
 		this.ActiveData = data;
 		this.LastTickTime = Behave.Runtime.Resources.Time;
-		tr6 = this.Tick10(sender);
+		result = this.Tick10(sender);
 		this.ActiveData = null;
 		this.ActiveAgent = null;
 		this.TickActive = false;
@@ -314,7 +314,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 			{
 				this.Reset(agent, sender, data);
 			}
-		return tr6;
+		return result;
 	}
 	
 	/// <summary>
@@ -344,8 +344,8 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	
 	public override Behave.Runtime.BehaveResult TickAgent(System.Int32 id, System.Boolean init, Behave.Runtime.Tree sender, System.String stringParameter, System.Single floatParameter)
 	{
-		Behave.Runtime.BehaveResult br7;
-		br7 = Behave.Runtime.BehaveResult.Success;
+		Behave.Runtime.BehaveResult result;
+		result = Behave.Runtime.BehaveResult.Success;
 		this.ActiveID = id;
 		this.TickInit = init;
 		this.ActiveStringParameter = stringParameter;
@@ -354,7 +354,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 			{
 				// Each action case follows the same order. If init is set, the Init forward or the
 				// agent's Init method runs first. A Failure from that step breaks out at once, and
-				// the Tick step is skipped. With no forward and an agent of another type, br7
+				// the Tick step is skipped. With no forward and an agent of another type, result
 				// stays at Success and the generic Tick runs.
 				case 23:
 				{
@@ -364,32 +364,32 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFCanPatrol != null)
 								{
-									br7 = this.AIFCanPatrol(sender);
+									result = this.AIFCanPatrol(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCanPatrolAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCanPatrolAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFCanPatrol != null)
 						{
-							br7 = ATFCanPatrol(sender);
+							result = ATFCanPatrol(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCanPatrolAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCanPatrolAction(sender);
 						}
 					else
 						{
 							// Fallback for agents that are not the blueprint type and have no
 							// forward set: the agent's own generic Tick handles every action id.
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -399,30 +399,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFCheckDead != null)
 								{
-									br7 = this.AIFCheckDead(sender);
+									result = this.AIFCheckDead(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCheckDeadAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCheckDeadAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFCheckDead != null)
 						{
-							br7 = ATFCheckDead(sender);
+							result = ATFCheckDead(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCheckDeadAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCheckDeadAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -432,30 +432,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFCheckMoveTime != null)
 								{
-									br7 = this.AIFCheckMoveTime(sender);
+									result = this.AIFCheckMoveTime(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCheckMoveTimeAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCheckMoveTimeAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFCheckMoveTime != null)
 						{
-							br7 = ATFCheckMoveTime(sender);
+							result = ATFCheckMoveTime(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCheckMoveTimeAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCheckMoveTimeAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -465,30 +465,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFCompletePath != null)
 								{
-									br7 = this.AIFCompletePath(sender);
+									result = this.AIFCompletePath(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCompletePathAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCompletePathAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFCompletePath != null)
 						{
-							br7 = ATFCompletePath(sender);
+							result = ATFCompletePath(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCompletePathAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCompletePathAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -498,30 +498,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFCompleteSkill != null)
 								{
-									br7 = this.AIFCompleteSkill(sender);
+									result = this.AIFCompleteSkill(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCompleteSkillAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitCompleteSkillAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFCompleteSkill != null)
 						{
-							br7 = ATFCompleteSkill(sender);
+							result = ATFCompleteSkill(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCompleteSkillAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickCompleteSkillAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -531,30 +531,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFDead != null)
 								{
-									br7 = this.AIFDead(sender);
+									result = this.AIFDead(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitDeadAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitDeadAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFDead != null)
 						{
-							br7 = ATFDead(sender);
+							result = ATFDead(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickDeadAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickDeadAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -564,30 +564,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFFindPath != null)
 								{
-									br7 = this.AIFFindPath(sender);
+									result = this.AIFFindPath(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitFindPathAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitFindPathAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFFindPath != null)
 						{
-							br7 = ATFFindPath(sender);
+							result = ATFFindPath(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickFindPathAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickFindPathAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -597,30 +597,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFGetNextPosition != null)
 								{
-									br7 = this.AIFGetNextPosition(sender);
+									result = this.AIFGetNextPosition(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitGetNextPositionAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitGetNextPositionAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFGetNextPosition != null)
 						{
-							br7 = ATFGetNextPosition(sender);
+							result = ATFGetNextPosition(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickGetNextPositionAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickGetNextPositionAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -630,30 +630,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFGetTargetPosition != null)
 								{
-									br7 = this.AIFGetTargetPosition(sender);
+									result = this.AIFGetTargetPosition(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFGetTargetPosition != null)
 						{
-							br7 = ATFGetTargetPosition(sender);
+							result = ATFGetTargetPosition(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -663,30 +663,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFGoTo != null)
 								{
-									br7 = this.AIFGoTo(sender);
+									result = this.AIFGoTo(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFGoTo != null)
 						{
-							br7 = ATFGoTo(sender);
+							result = ATFGoTo(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -696,30 +696,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFNextWaypoint != null)
 								{
-									br7 = this.AIFNextWaypoint(sender);
+									result = this.AIFNextWaypoint(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitNextWaypointAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitNextWaypointAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFNextWaypoint != null)
 						{
-							br7 = ATFNextWaypoint(sender);
+							result = ATFNextWaypoint(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickNextWaypointAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickNextWaypointAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -729,30 +729,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFPrepareSkill != null)
 								{
-									br7 = this.AIFPrepareSkill(sender);
+									result = this.AIFPrepareSkill(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitPrepareSkillAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitPrepareSkillAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFPrepareSkill != null)
 						{
-							br7 = ATFPrepareSkill(sender);
+							result = ATFPrepareSkill(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickPrepareSkillAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickPrepareSkillAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -762,30 +762,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFSetDeactive != null)
 								{
-									br7 = this.AIFSetDeactive(sender);
+									result = this.AIFSetDeactive(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitSetDeactiveAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitSetDeactiveAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFSetDeactive != null)
 						{
-							br7 = ATFSetDeactive(sender);
+							result = ATFSetDeactive(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickSetDeactiveAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickSetDeactiveAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -795,30 +795,30 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						{
 							if (this.AIFUseSkill != null)
 								{
-									br7 = this.AIFUseSkill(sender);
+									result = this.AIFUseSkill(sender);
 								}
 							else
 							if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 								{
-									br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitUseSkillAction(sender);
+									result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).InitUseSkillAction(sender);
 								}
-							if (br7 == Behave.Runtime.BehaveResult.Failure)
+							if (result == Behave.Runtime.BehaveResult.Failure)
 								{
 									break;
 								}
 						}
 					if (ATFUseSkill != null)
 						{
-							br7 = ATFUseSkill(sender);
+							result = ATFUseSkill(sender);
 						}
 					else
 					if (sender.ActiveAgent is BAMonsterAI_DeadBombAgentBlueprint)
 						{
-							br7 = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickUseSkillAction(sender);
+							result = ((BAMonsterAI_DeadBombAgentBlueprint)sender.ActiveAgent).TickUseSkillAction(sender);
 						}
 					else
 						{
-							br7 = sender.ActiveAgent.Tick(sender);
+							result = sender.ActiveAgent.Tick(sender);
 						}
 					break;
 				}
@@ -827,7 +827,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				default:
 				{
 					Behave.Runtime.Resources.LogError("Tree evaluation error: Invalid ID: " + id, new System.Object[0]);
-					br7 = Behave.Runtime.BehaveResult.Failure;
+					result = Behave.Runtime.BehaveResult.Failure;
 					break;
 				}
 			}
@@ -836,7 +836,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		this.ActiveID = 40;
 		this.ActiveStringParameter = System.String.Empty;
 		this.ActiveFloatParameter = 0;
-		return br7;
+		return result;
 	}
 	
 	/// <summary>
@@ -1433,11 +1433,11 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick0(Behave.Runtime.Tree sender)
 	{
-		Behave.Runtime.BehaveResult tr0;
+		Behave.Runtime.BehaveResult result;
 		this.rst0 = true;
 		this.SetActiveComponent(0);
-		tr0 = this.ref0.Tick(sender.ActiveAgent, sender, sender.ActiveData);
-		switch (tr0)
+		result = this.ref0.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+		switch (result)
 			{
 				case Behave.Runtime.BehaveResult.Success:
 				{
@@ -1447,7 +1447,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				case Behave.Runtime.BehaveResult.Failure:
 				{
 					this.Reset0(sender);
-					return tr0;
+					return result;
 				}
 			}
 		return Behave.Runtime.BehaveResult.Running;
@@ -1472,11 +1472,11 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick1(Behave.Runtime.Tree sender)
 	{
-		Behave.Runtime.BehaveResult tr1;
+		Behave.Runtime.BehaveResult result;
 		this.rst1 = true;
 		this.SetActiveComponent(1);
-		tr1 = this.ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData);
-		switch (tr1)
+		result = this.ref1.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+		switch (result)
 			{
 				case Behave.Runtime.BehaveResult.Success:
 				{
@@ -1486,7 +1486,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				case Behave.Runtime.BehaveResult.Failure:
 				{
 					this.Reset1(sender);
-					return tr1;
+					return result;
 				}
 			}
 		return Behave.Runtime.BehaveResult.Running;
@@ -1509,17 +1509,17 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick2(Behave.Runtime.Tree sender)
 	{
-		Behave.Runtime.BehaveResult tr2;
+		Behave.Runtime.BehaveResult result;
 		this.rst2 = true;
 		this.SetActiveComponent(2);
-		tr2 = sender.TickAgent(38, this.init2, sender, System.String.Empty, 0);
+		result = sender.TickAgent(38, this.init2, sender, System.String.Empty, 0);
 		// Recorded after the call, so the last-ticked markers name this action even when the
 		// action fails.
 		sender.LastTicked = sender.LastTickedAction = 38;
 		// A Success or Failure sets init2 back to true, so the next start of this action runs its
 		// Init step again.
-		this.init2 = tr2 != Behave.Runtime.BehaveResult.Running;
-		switch (tr2)
+		this.init2 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 			{
 				case Behave.Runtime.BehaveResult.Success:
 				{
@@ -1529,7 +1529,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				case Behave.Runtime.BehaveResult.Failure:
 				{
 					this.Reset2(sender);
-					return tr2;
+					return result;
 				}
 			}
 		return Behave.Runtime.BehaveResult.Running;
@@ -1556,19 +1556,19 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick3(Behave.Runtime.Tree sender)
 	{
-		Behave.Runtime.BehaveResult tr3;
+		Behave.Runtime.BehaveResult result;
 		this.rst3 = true;
 		this.SetActiveComponent(3);
 		switch (this.idx3)
 			{
 				case 0:
 				{
-					tr3 = this.Tick1(sender);
+					result = this.Tick1(sender);
 					break;
 				}
 				case 1:
 				{
-					tr3 = this.Tick2(sender);
+					result = this.Tick2(sender);
 					break;
 				}
 				// An index past the last child means the sequence has already finished. It resets
@@ -1579,7 +1579,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 					return Behave.Runtime.BehaveResult.Success;
 				}
 			}
-		switch (tr3)
+		switch (result)
 			{
 				case Behave.Runtime.BehaveResult.Success:
 				{
@@ -1623,19 +1623,19 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick4(Behave.Runtime.Tree sender)
 	{
-		Behave.Runtime.BehaveResult tr4;
+		Behave.Runtime.BehaveResult result;
 		this.rst4 = true;
 		this.SetActiveComponent(4);
 		switch (this.idx4)
 			{
 				case 0:
 				{
-					tr4 = this.Tick0(sender);
+					result = this.Tick0(sender);
 					break;
 				}
 				case 1:
 				{
-					tr4 = this.Tick3(sender);
+					result = this.Tick3(sender);
 					break;
 				}
 				default:
@@ -1644,7 +1644,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 					return Behave.Runtime.BehaveResult.Failure;
 				}
 			}
-		switch (tr4)
+		switch (result)
 			{
 				case Behave.Runtime.BehaveResult.Failure:
 				{
@@ -1661,7 +1661,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				case Behave.Runtime.BehaveResult.Success:
 				{
 					this.Reset4(sender);
-					return tr4;
+					return result;
 				}
 			}
 		return Behave.Runtime.BehaveResult.Running;
@@ -1687,11 +1687,11 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick5(Behave.Runtime.Tree sender)
 	{
-		Behave.Runtime.BehaveResult tr5;
+		Behave.Runtime.BehaveResult result;
 		this.rst5 = true;
 		this.SetActiveComponent(5);
-		tr5 = this.ref5.Tick(sender.ActiveAgent, sender, sender.ActiveData);
-		switch (tr5)
+		result = this.ref5.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+		switch (result)
 			{
 				case Behave.Runtime.BehaveResult.Success:
 				{
@@ -1701,7 +1701,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				case Behave.Runtime.BehaveResult.Failure:
 				{
 					this.Reset5(sender);
-					return tr5;
+					return result;
 				}
 			}
 		return Behave.Runtime.BehaveResult.Running;
@@ -1719,15 +1719,15 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	
 	private Behave.Runtime.BehaveResult Tick6(Behave.Runtime.Tree sender)
 	{
-		Behave.Runtime.BehaveResult tr8;
+		Behave.Runtime.BehaveResult result;
 		this.rst6 = true;
 		this.SetActiveComponent(6);
 		// Same pattern as Tick2, for action 23. init6 is passed so that the Init step runs only on
 		// the first tick of each run.
-		tr8 = sender.TickAgent(23, this.init6, sender, System.String.Empty, 0);
+		result = sender.TickAgent(23, this.init6, sender, System.String.Empty, 0);
 		sender.LastTicked = sender.LastTickedAction = 23;
-		this.init6 = tr8 != Behave.Runtime.BehaveResult.Running;
-		switch (tr8)
+		this.init6 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 			{
 				case Behave.Runtime.BehaveResult.Success:
 				{
@@ -1737,7 +1737,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				case Behave.Runtime.BehaveResult.Failure:
 				{
 					this.Reset6(sender);
-					return tr8;
+					return result;
 				}
 			}
 		return Behave.Runtime.BehaveResult.Running;
@@ -1759,11 +1759,11 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick7(Behave.Runtime.Tree sender)
 	{
-		Behave.Runtime.BehaveResult tr9;
+		Behave.Runtime.BehaveResult result;
 		this.rst7 = true;
 		this.SetActiveComponent(7);
-		tr9 = this.ref7.Tick(sender.ActiveAgent, sender, sender.ActiveData);
-		switch (tr9)
+		result = this.ref7.Tick(sender.ActiveAgent, sender, sender.ActiveData);
+		switch (result)
 			{
 				case Behave.Runtime.BehaveResult.Success:
 				{
@@ -1773,7 +1773,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				case Behave.Runtime.BehaveResult.Failure:
 				{
 					this.Reset7(sender);
-					return tr9;
+					return result;
 				}
 			}
 		return Behave.Runtime.BehaveResult.Running;
@@ -1791,15 +1791,15 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	
 	private Behave.Runtime.BehaveResult Tick8(Behave.Runtime.Tree sender)
 	{
-		Behave.Runtime.BehaveResult tr10;
+		Behave.Runtime.BehaveResult result;
 		this.rst8 = true;
 		this.SetActiveComponent(8);
 		// Same pattern as Tick2, for action 27. init8 is cleared while the action is Running and
 		// set again once it ends.
-		tr10 = sender.TickAgent(27, this.init8, sender, System.String.Empty, 0);
+		result = sender.TickAgent(27, this.init8, sender, System.String.Empty, 0);
 		sender.LastTicked = sender.LastTickedAction = 27;
-		this.init8 = tr10 != Behave.Runtime.BehaveResult.Running;
-		switch (tr10)
+		this.init8 = result != Behave.Runtime.BehaveResult.Running;
+		switch (result)
 			{
 				case Behave.Runtime.BehaveResult.Success:
 				{
@@ -1809,7 +1809,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				case Behave.Runtime.BehaveResult.Failure:
 				{
 					this.Reset8(sender);
-					return tr10;
+					return result;
 				}
 			}
 		return Behave.Runtime.BehaveResult.Running;
@@ -1833,29 +1833,29 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick9(Behave.Runtime.Tree sender)
 	{
-		Behave.Runtime.BehaveResult tr11;
+		Behave.Runtime.BehaveResult result;
 		this.rst9 = true;
 		this.SetActiveComponent(9);
 		switch (this.idx9)
 			{
 				case 0:
 				{
-					tr11 = this.Tick5(sender);
+					result = this.Tick5(sender);
 					break;
 				}
 				case 1:
 				{
-					tr11 = this.Tick6(sender);
+					result = this.Tick6(sender);
 					break;
 				}
 				case 2:
 				{
-					tr11 = this.Tick7(sender);
+					result = this.Tick7(sender);
 					break;
 				}
 				case 3:
 				{
-					tr11 = this.Tick8(sender);
+					result = this.Tick8(sender);
 					break;
 				}
 				default:
@@ -1864,7 +1864,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 					return Behave.Runtime.BehaveResult.Success;
 				}
 			}
-		switch (tr11)
+		switch (result)
 			{
 				case Behave.Runtime.BehaveResult.Success:
 				{
