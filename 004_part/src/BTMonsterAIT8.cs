@@ -174,7 +174,7 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 	/// </summary>
 	public override Behave.Runtime.BehaveResult TickAgent(int id, bool init, Behave.Runtime.Tree sender, string stringParameter, float floatParameter)
 	{
-		BehaveResult action = BehaveResult.Success;
+		BehaveResult result = BehaveResult.Success;
 		ActiveID = id;
 		TickInit = init;
 		ActiveStringParameter = stringParameter;
@@ -184,233 +184,233 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			case BLMonsterAI.ActionType.CanPatrol:
 			if (init)
 			{
-				if (AIFCanPatrol != null) { action = AIFCanPatrol(sender); }
+				if (AIFCanPatrol != null) { result = AIFCanPatrol(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 					{
-						action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitCanPatrolAction(sender);
+						result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitCanPatrolAction(sender);
 					}
 				}
 				// An Init failure ends the action for this tick; the tick handler is not called.
-				if (action == BehaveResult.Failure)
+				if (result == BehaveResult.Failure)
 				{
 					break;
 				}
 			}
-			if (ATFCanPatrol != null) { action = ATFCanPatrol(sender); }
+			if (ATFCanPatrol != null) { result = ATFCanPatrol(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 				{
-					action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickCanPatrolAction(sender);
+					result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickCanPatrolAction(sender);
 				}
 				else
 				{
-					action = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 			}
 			break;
 			case BLMonsterAI.ActionType.CheckMoveTime:
 			if (init)
 			{
-				if (AIFCheckMoveTime != null) { action = AIFCheckMoveTime(sender); }
+				if (AIFCheckMoveTime != null) { result = AIFCheckMoveTime(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 					{
-						action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitCheckMoveTimeAction(sender);
+						result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitCheckMoveTimeAction(sender);
 					}
 				}
-				if (action == BehaveResult.Failure)
+				if (result == BehaveResult.Failure)
 				{
 					break;
 				}
 			}
-			if (ATFCheckMoveTime != null) { action = ATFCheckMoveTime(sender); }
+			if (ATFCheckMoveTime != null) { result = ATFCheckMoveTime(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 				{
-					action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickCheckMoveTimeAction(sender);
+					result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickCheckMoveTimeAction(sender);
 				}
 				else
 				{
-					action = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 			}
 			break;
 			case BLMonsterAI.ActionType.CompletePath:
 			if (init)
 			{
-				if (AIFCompletePath != null) { action = AIFCompletePath(sender); }
+				if (AIFCompletePath != null) { result = AIFCompletePath(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 					{
-						action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitCompletePathAction(sender);
+						result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitCompletePathAction(sender);
 					}
 				}
-				if (action == BehaveResult.Failure)
+				if (result == BehaveResult.Failure)
 				{
 					break;
 				}
 			}
-			if (ATFCompletePath != null) { action = ATFCompletePath(sender); }
+			if (ATFCompletePath != null) { result = ATFCompletePath(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 				{
-					action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickCompletePathAction(sender);
+					result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickCompletePathAction(sender);
 				}
 				else
 				{
-					action = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 			}
 			break;
 			case BLMonsterAI.ActionType.FindPath:
 			if (init)
 			{
-				if (AIFFindPath != null) { action = AIFFindPath(sender); }
+				if (AIFFindPath != null) { result = AIFFindPath(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 					{
-						action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitFindPathAction(sender);
+						result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitFindPathAction(sender);
 					}
 				}
-				if (action == BehaveResult.Failure)
+				if (result == BehaveResult.Failure)
 				{
 					break;
 				}
 			}
-			if (ATFFindPath != null) { action = ATFFindPath(sender); }
+			if (ATFFindPath != null) { result = ATFFindPath(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 				{
-					action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickFindPathAction(sender);
+					result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickFindPathAction(sender);
 				}
 				else
 				{
-					action = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 			}
 			break;
 			case BLMonsterAI.ActionType.GetNextPosition:
 			if (init)
 			{
-				if (AIFGetNextPosition != null) { action = AIFGetNextPosition(sender); }
+				if (AIFGetNextPosition != null) { result = AIFGetNextPosition(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 					{
-						action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitGetNextPositionAction(sender);
+						result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitGetNextPositionAction(sender);
 					}
 				}
-				if (action == BehaveResult.Failure)
+				if (result == BehaveResult.Failure)
 				{
 					break;
 				}
 			}
-			if (ATFGetNextPosition != null) { action = ATFGetNextPosition(sender); }
+			if (ATFGetNextPosition != null) { result = ATFGetNextPosition(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 				{
-					action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickGetNextPositionAction(sender);
+					result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickGetNextPositionAction(sender);
 				}
 				else
 				{
-					action = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 			}
 			break;
 			case BLMonsterAI.ActionType.GetTargetPosition:
 			if (init)
 			{
-				if (AIFGetTargetPosition != null) { action = AIFGetTargetPosition(sender); }
+				if (AIFGetTargetPosition != null) { result = AIFGetTargetPosition(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 					{
-						action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
+						result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
 					}
 				}
-				if (action == BehaveResult.Failure)
+				if (result == BehaveResult.Failure)
 				{
 					break;
 				}
 			}
-			if (ATFGetTargetPosition != null) { action = ATFGetTargetPosition(sender); }
+			if (ATFGetTargetPosition != null) { result = ATFGetTargetPosition(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 				{
-					action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
+					result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
 				}
 				else
 				{
-					action = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 			}
 			break;
 			case BLMonsterAI.ActionType.GoTo:
 			if (init)
 			{
-				if (AIFGoTo != null) { action = AIFGoTo(sender); }
+				if (AIFGoTo != null) { result = AIFGoTo(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 					{
-						action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
+						result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
 					}
 				}
-				if (action == BehaveResult.Failure)
+				if (result == BehaveResult.Failure)
 				{
 					break;
 				}
 			}
-			if (ATFGoTo != null) { action = ATFGoTo(sender); }
+			if (ATFGoTo != null) { result = ATFGoTo(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 				{
-					action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
+					result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
 				}
 				else
 				{
-					action = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 			}
 			break;
 			case BLMonsterAI.ActionType.NextWaypoint:
 			if (init)
 			{
-				if (AIFNextWaypoint != null) { action = AIFNextWaypoint(sender); }
+				if (AIFNextWaypoint != null) { result = AIFNextWaypoint(sender); }
 				else
 				{
 					if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 					{
-						action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitNextWaypointAction(sender);
+						result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).InitNextWaypointAction(sender);
 					}
 				}
-				if (action == BehaveResult.Failure)
+				if (result == BehaveResult.Failure)
 				{
 					break;
 				}
 			}
-			if (ATFNextWaypoint != null) { action = ATFNextWaypoint(sender); }
+			if (ATFNextWaypoint != null) { result = ATFNextWaypoint(sender); }
 			else
 			{
 				if (sender.ActiveAgent as BAMonsterAI_SplitMonsterAgentBlueprint != null)
 				{
-					action = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickNextWaypointAction(sender);
+					result = ((BAMonsterAI_SplitMonsterAgentBlueprint)sender.ActiveAgent).TickNextWaypointAction(sender);
 				}
 				else
 				{
-					action = sender.ActiveAgent.Tick(sender);
+					result = sender.ActiveAgent.Tick(sender);
 				}
 			}
 			break;
@@ -418,14 +418,14 @@ public class BTMonsterAIT8 : Behave.Runtime.Tree
 			// above and rewinds it.
 			default:
 			Behave.Runtime.Resources.LogError("Tree evaluation error: Invalid ID: " + id, new object[0]);
-			action = BehaveResult.Failure;
+			result = BehaveResult.Failure;
 			break;
 		}
 		// Clears the per-call parameters so later code does not see stale values from this action.
 		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0F;
-		return action;
+		return result;
 	}
 
 	/// <summary>
