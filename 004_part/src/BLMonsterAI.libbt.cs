@@ -30,8 +30,8 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     Behave.Runtime.Core.Init(); //make sure core is ready anyway
     ActiveCollection = collection;
     ActiveContext = 21;
-    LastTickedAction = LastTicked = ActiveID = 40;
-    LastTickedDecorator = 41;
+    LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+    LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
     ActiveComponent = -1;
     TickInit = TickActive = false;
     Init(agent);
@@ -50,7 +50,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
   }
 
   //the tree's name is "StateTree/Patrol";
-  readonly static int[] sa = new int[]{30, 33, 34, 36}; //this is the IA
+  readonly static int[] sa = new int[]{(int)BLMonsterAI.ActionType.FindPath, (int)BLMonsterAI.ActionType.GetTargetPosition, (int)BLMonsterAI.ActionType.GoTo, (int)BLMonsterAI.ActionType.NextWaypoint}; //this is the IA
   public override System.Type LibraryActions { get { return typeof(BLMonsterAI.ActionType); } }
   public override int[] SupportedActions { get { return sa; } }
   public override float Frequency { get { return 30; } } //only used for urgent trees
@@ -85,8 +85,8 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     Reset4(sender);
     ActiveData = null;
     ActiveAgent = null;
-    LastTickedAction = LastTicked = ActiveID = 40;
-    LastTickedDecorator = 41;
+    LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+    LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
     ActiveContext = 21;
   }
   public override Behave.Runtime.BehaveResult TickAgent(int id, bool init, Behave.Runtime.Tree sender,
@@ -98,7 +98,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     ActiveFloatParameter = floatParameter;
 
     switch (id) {
-    case 30: //FindPathAction
+    case (int)BLMonsterAI.ActionType.FindPath: //FindPathAction
       if (init) {
         if (AIFFindPath!=null) result = AIFFindPath(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) result = ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).InitFindPathAction(sender);
@@ -108,7 +108,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
       else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) result = ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).TickFindPathAction(sender);
       else result = sender.ActiveAgent.Tick(sender);
       break;
-    case 33: //GetTargetPositionAction
+    case (int)BLMonsterAI.ActionType.GetTargetPosition: //GetTargetPositionAction
       if (init) {
         if (AIFGetTargetPosition!=null) result = AIFGetTargetPosition(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) result = ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
@@ -118,7 +118,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
       else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) result = ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
       else result = sender.ActiveAgent.Tick(sender);
       break;
-    case 34: //GoToAction
+    case (int)BLMonsterAI.ActionType.GoTo: //GoToAction
       if (init) {
         if (AIFGoTo!=null) result = AIFGoTo(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) result = ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
@@ -128,7 +128,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
       else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) result = ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
       else result = sender.ActiveAgent.Tick(sender);
       break;
-    case 36: //NextWaypointAction
+    case (int)BLMonsterAI.ActionType.NextWaypoint: //NextWaypointAction
       if (init) {
         if (AIFNextWaypoint!=null) result = AIFNextWaypoint(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) result = ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).InitNextWaypointAction(sender);
@@ -143,7 +143,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
       result = Behave.Runtime.BehaveResult.Failure;
       break;
     }
-    ActiveID = 40;
+    ActiveID = (int)BLMonsterAI.ActionType.Unknown;
     ActiveStringParameter = string.Empty;
     ActiveFloatParameter = 0;
     return result;
@@ -155,57 +155,57 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     ActiveFloatParameter = floatParameter;
 
     switch (id) {
-    case 30: //FindPathAction
+    case (int)BLMonsterAI.ActionType.FindPath: //FindPathAction
       if (ARFFindPath!=null) ARFFindPath(sender);
       else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).ResetFindPathAction(sender);
       else sender.ActiveAgent.Reset(sender);
       break;
-    case 33: //GetTargetPositionAction
+    case (int)BLMonsterAI.ActionType.GetTargetPosition: //GetTargetPositionAction
       if (ARFGetTargetPosition!=null) ARFGetTargetPosition(sender);
       else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).ResetGetTargetPositionAction(sender);
       else sender.ActiveAgent.Reset(sender);
       break;
-    case 34: //GoToAction
+    case (int)BLMonsterAI.ActionType.GoTo: //GoToAction
       if (ARFGoTo!=null) ARFGoTo(sender);
       else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).ResetGoToAction(sender);
       else sender.ActiveAgent.Reset(sender);
       break;
-    case 36: //NextWaypointAction
+    case (int)BLMonsterAI.ActionType.NextWaypoint: //NextWaypointAction
       if (ARFNextWaypoint!=null) ARFNextWaypoint(sender);
       else if (sender.ActiveAgent is BAMonsterAI_PatrolAgentBlueprint) ((BAMonsterAI_PatrolAgentBlueprint)sender.ActiveAgent).ResetNextWaypointAction(sender);
       else sender.ActiveAgent.Reset(sender);
       break;
     }
-    ActiveID = 40;
+    ActiveID = (int)BLMonsterAI.ActionType.Unknown;
     ActiveStringParameter = string.Empty;
     ActiveFloatParameter = 0;
   }
   public override bool SetInitForward(int id, Behave.Runtime.TickForward forward) {
     switch (id) {
-    case 30: AIFFindPath = forward; break;
-    case 33: AIFGetTargetPosition = forward; break;
-    case 34: AIFGoTo = forward; break;
-    case 36: AIFNextWaypoint = forward; break;
+    case (int)BLMonsterAI.ActionType.FindPath: AIFFindPath = forward; break;
+    case (int)BLMonsterAI.ActionType.GetTargetPosition: AIFGetTargetPosition = forward; break;
+    case (int)BLMonsterAI.ActionType.GoTo: AIFGoTo = forward; break;
+    case (int)BLMonsterAI.ActionType.NextWaypoint: AIFNextWaypoint = forward; break;
     default: return false;
     }
     return true;
   }
   public override bool SetTickForward(int id, Behave.Runtime.TickForward forward) {
     switch (id) {
-    case 30: ATFFindPath = forward; break;
-    case 33: ATFGetTargetPosition = forward; break;
-    case 34: ATFGoTo = forward; break;
-    case 36: ATFNextWaypoint = forward; break;
+    case (int)BLMonsterAI.ActionType.FindPath: ATFFindPath = forward; break;
+    case (int)BLMonsterAI.ActionType.GetTargetPosition: ATFGetTargetPosition = forward; break;
+    case (int)BLMonsterAI.ActionType.GoTo: ATFGoTo = forward; break;
+    case (int)BLMonsterAI.ActionType.NextWaypoint: ATFNextWaypoint = forward; break;
     default: return false;
     }
     return true;
   }
   public override bool SetResetForward(int id, Behave.Runtime.ResetForward forward) {
     switch (id) {
-    case 30: ARFFindPath = forward; break;
-    case 33: ARFGetTargetPosition = forward; break;
-    case 34: ARFGoTo = forward; break;
-    case 36: ARFNextWaypoint = forward; break;
+    case (int)BLMonsterAI.ActionType.FindPath: ARFFindPath = forward; break;
+    case (int)BLMonsterAI.ActionType.GetTargetPosition: ARFGetTargetPosition = forward; break;
+    case (int)BLMonsterAI.ActionType.GoTo: ARFGoTo = forward; break;
+    case (int)BLMonsterAI.ActionType.NextWaypoint: ARFNextWaypoint = forward; break;
     default: return false;
     }
     return true;
@@ -226,10 +226,10 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
   }
   public override void ReflectForwards(object target) {
     if (target == null) return;
-    ReflectForwards(target, 30, "FindPathAction");
-    ReflectForwards(target, 33, "GetTargetPositionAction");
-    ReflectForwards(target, 34, "GoToAction");
-    ReflectForwards(target, 36, "NextWaypointAction");
+    ReflectForwards(target, (int)BLMonsterAI.ActionType.FindPath, "FindPathAction");
+    ReflectForwards(target, (int)BLMonsterAI.ActionType.GetTargetPosition, "GetTargetPositionAction");
+    ReflectForwards(target, (int)BLMonsterAI.ActionType.GoTo, "GoToAction");
+    ReflectForwards(target, (int)BLMonsterAI.ActionType.NextWaypoint, "NextWaypointAction");
   }
 
   Behave.Runtime.BehaveResult Tick0(Behave.Runtime.Tree sender) { //C0 #46
@@ -237,8 +237,8 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     SetActiveComponent(0);
     //ActionNode Task FindPathAction
     var result = Behave.Runtime.BehaveResult.Success;
-    result = sender.TickAgent(30, init0,sender,string.Empty, 0);
-    sender.LastTickedAction = sender.LastTicked = 30;
+    result = sender.TickAgent((int)BLMonsterAI.ActionType.FindPath, init0,sender,string.Empty, 0);
+    sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.FindPath;
     init0 = result != Behave.Runtime.BehaveResult.Running;
     switch (result) {
     case Behave.Runtime.BehaveResult.Running:
@@ -257,7 +257,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     if (!rst0) return;
     init0 = true;
     //Task FindPathAction
-    sender.ResetAgent(30,sender,string.Empty,0);
+    sender.ResetAgent((int)BLMonsterAI.ActionType.FindPath,sender,string.Empty,0);
     rst0 = false;
   }
 
@@ -266,8 +266,8 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     SetActiveComponent(1);
     //ActionNode Task NextWaypointAction
     var result = Behave.Runtime.BehaveResult.Success;
-    result = sender.TickAgent(36, init1,sender,string.Empty, 0);
-    sender.LastTickedAction = sender.LastTicked = 36;
+    result = sender.TickAgent((int)BLMonsterAI.ActionType.NextWaypoint, init1,sender,string.Empty, 0);
+    sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.NextWaypoint;
     init1 = result != Behave.Runtime.BehaveResult.Running;
     switch (result) {
     case Behave.Runtime.BehaveResult.Running:
@@ -286,7 +286,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     if (!rst1) return;
     init1 = true;
     //Task NextWaypointAction
-    sender.ResetAgent(36,sender,string.Empty,0);
+    sender.ResetAgent((int)BLMonsterAI.ActionType.NextWaypoint,sender,string.Empty,0);
     rst1 = false;
   }
 

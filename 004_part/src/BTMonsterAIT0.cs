@@ -132,8 +132,8 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		Behave.Runtime.Core.Init();
 		this.ActiveCollection = collection;
 		this.ActiveContext = 21;
-		this.LastTickedAction = this.LastTicked = this.ActiveID = 40;
-		this.LastTickedDecorator = 41;
+		this.LastTickedAction = this.LastTicked = this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+		this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		this.ActiveComponent = -1;
 		this.TickInit = this.TickActive = false;
 		this.Init(agent);
@@ -188,20 +188,20 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	/// ignored, at run time.
 	/// </summary>
 	private static int[] sa = new int[] {
-			23,
-			24,
-			26,
-			27,
-			28,
-			29,
-			30,
-			32,
-			33,
-			34,
-			36,
-			37,
-			38,
-			39};
+			(int)BLMonsterAI.ActionType.CanPatrol,
+			(int)BLMonsterAI.ActionType.CheckDead,
+			(int)BLMonsterAI.ActionType.CheckMoveTime,
+			(int)BLMonsterAI.ActionType.CompletePath,
+			(int)BLMonsterAI.ActionType.CompleteSkill,
+			(int)BLMonsterAI.ActionType.Dead,
+			(int)BLMonsterAI.ActionType.FindPath,
+			(int)BLMonsterAI.ActionType.GetNextPosition,
+			(int)BLMonsterAI.ActionType.GetTargetPosition,
+			(int)BLMonsterAI.ActionType.GoTo,
+			(int)BLMonsterAI.ActionType.NextWaypoint,
+			(int)BLMonsterAI.ActionType.PrepareSkill,
+			(int)BLMonsterAI.ActionType.SetDeactive,
+			(int)BLMonsterAI.ActionType.UseSkill};
 	
 	/// <summary>
 	/// Enum type for the action ids in the supported list.
@@ -337,8 +337,8 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		this.ActiveAgent = null;
 		// These are the same values the constructor sets, so a reset tree looks exactly like a
 		// newly built one.
-		this.LastTickedAction = this.LastTicked = 40;
-		this.LastTickedDecorator = 41;
+		this.LastTickedAction = this.LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		this.ActiveContext = 21;
 	}
 	
@@ -356,7 +356,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				// agent's Init method runs first. A Failure from that step breaks out at once, and
 				// the Tick step is skipped. With no forward and an agent of another type, result
 				// stays at Success and the generic Tick runs.
-				case 23:
+				case (int)BLMonsterAI.ActionType.CanPatrol:
 				{
 					// The Init step has no generic-agent fallback. Only the Tick step falls back
 					// to IAgent.Tick.
@@ -393,7 +393,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 24:
+				case (int)BLMonsterAI.ActionType.CheckDead:
 				{
 					if (init)
 						{
@@ -426,7 +426,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 26:
+				case (int)BLMonsterAI.ActionType.CheckMoveTime:
 				{
 					if (init)
 						{
@@ -459,7 +459,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 27:
+				case (int)BLMonsterAI.ActionType.CompletePath:
 				{
 					if (init)
 						{
@@ -492,7 +492,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 28:
+				case (int)BLMonsterAI.ActionType.CompleteSkill:
 				{
 					if (init)
 						{
@@ -525,7 +525,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 29:
+				case (int)BLMonsterAI.ActionType.Dead:
 				{
 					if (init)
 						{
@@ -558,7 +558,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 30:
+				case (int)BLMonsterAI.ActionType.FindPath:
 				{
 					if (init)
 						{
@@ -591,7 +591,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 32:
+				case (int)BLMonsterAI.ActionType.GetNextPosition:
 				{
 					if (init)
 						{
@@ -624,7 +624,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 33:
+				case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				{
 					if (init)
 						{
@@ -657,7 +657,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 34:
+				case (int)BLMonsterAI.ActionType.GoTo:
 				{
 					if (init)
 						{
@@ -690,7 +690,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 36:
+				case (int)BLMonsterAI.ActionType.NextWaypoint:
 				{
 					if (init)
 						{
@@ -723,7 +723,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 37:
+				case (int)BLMonsterAI.ActionType.PrepareSkill:
 				{
 					if (init)
 						{
@@ -756,7 +756,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 38:
+				case (int)BLMonsterAI.ActionType.SetDeactive:
 				{
 					if (init)
 						{
@@ -789,7 +789,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 39:
+				case (int)BLMonsterAI.ActionType.UseSkill:
 				{
 					if (init)
 						{
@@ -833,7 +833,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 			}
 		// The active id and parameters are restored after every dispatch, so code running between
 		// actions never sees a stale string or float parameter.
-		this.ActiveID = 40;
+		this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		this.ActiveStringParameter = System.String.Empty;
 		this.ActiveFloatParameter = 0;
 		return result;
@@ -851,7 +851,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		this.ActiveFloatParameter = floatParameter;
 		switch (id)
 			{
-				case 23:
+				case (int)BLMonsterAI.ActionType.CanPatrol:
 				{
 					if (this.ARFCanPatrol != null)
 						{
@@ -868,7 +868,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 24:
+				case (int)BLMonsterAI.ActionType.CheckDead:
 				{
 					if (this.ARFCheckDead != null)
 						{
@@ -885,7 +885,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 26:
+				case (int)BLMonsterAI.ActionType.CheckMoveTime:
 				{
 					if (this.ARFCheckMoveTime != null)
 						{
@@ -902,7 +902,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 27:
+				case (int)BLMonsterAI.ActionType.CompletePath:
 				{
 					if (this.ARFCompletePath != null)
 						{
@@ -919,7 +919,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 28:
+				case (int)BLMonsterAI.ActionType.CompleteSkill:
 				{
 					if (this.ARFCompleteSkill != null)
 						{
@@ -936,7 +936,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 29:
+				case (int)BLMonsterAI.ActionType.Dead:
 				{
 					if (this.ARFDead != null)
 						{
@@ -953,7 +953,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 30:
+				case (int)BLMonsterAI.ActionType.FindPath:
 				{
 					if (this.ARFFindPath != null)
 						{
@@ -970,7 +970,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 32:
+				case (int)BLMonsterAI.ActionType.GetNextPosition:
 				{
 					if (this.ARFGetNextPosition != null)
 						{
@@ -987,7 +987,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 33:
+				case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				{
 					if (this.ARFGetTargetPosition != null)
 						{
@@ -1004,7 +1004,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 34:
+				case (int)BLMonsterAI.ActionType.GoTo:
 				{
 					if (this.ARFGoTo != null)
 						{
@@ -1021,7 +1021,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 36:
+				case (int)BLMonsterAI.ActionType.NextWaypoint:
 				{
 					if (this.ARFNextWaypoint != null)
 						{
@@ -1038,7 +1038,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 37:
+				case (int)BLMonsterAI.ActionType.PrepareSkill:
 				{
 					if (this.ARFPrepareSkill != null)
 						{
@@ -1055,7 +1055,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 38:
+				case (int)BLMonsterAI.ActionType.SetDeactive:
 				{
 					if (this.ARFSetDeactive != null)
 						{
@@ -1072,7 +1072,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 						}
 					break;
 				}
-				case 39:
+				case (int)BLMonsterAI.ActionType.UseSkill:
 				{
 					if (this.ARFUseSkill != null)
 						{
@@ -1091,7 +1091,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				}
 			}
 		// Restored here for the same reason as in TickAgent.
-		this.ActiveID = 40;
+		this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		this.ActiveStringParameter = System.String.Empty;
 		this.ActiveFloatParameter = 0;
 	}
@@ -1104,72 +1104,72 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	{
 		switch (id)
 			{
-				case 23:
+				case (int)BLMonsterAI.ActionType.CanPatrol:
 				{
 					this.AIFCanPatrol = forward;
 					break;
 				}
-				case 24:
+				case (int)BLMonsterAI.ActionType.CheckDead:
 				{
 					this.AIFCheckDead = forward;
 					break;
 				}
-				case 26:
+				case (int)BLMonsterAI.ActionType.CheckMoveTime:
 				{
 					this.AIFCheckMoveTime = forward;
 					break;
 				}
-				case 27:
+				case (int)BLMonsterAI.ActionType.CompletePath:
 				{
 					this.AIFCompletePath = forward;
 					break;
 				}
-				case 28:
+				case (int)BLMonsterAI.ActionType.CompleteSkill:
 				{
 					this.AIFCompleteSkill = forward;
 					break;
 				}
-				case 29:
+				case (int)BLMonsterAI.ActionType.Dead:
 				{
 					this.AIFDead = forward;
 					break;
 				}
-				case 30:
+				case (int)BLMonsterAI.ActionType.FindPath:
 				{
 					this.AIFFindPath = forward;
 					break;
 				}
-				case 32:
+				case (int)BLMonsterAI.ActionType.GetNextPosition:
 				{
 					this.AIFGetNextPosition = forward;
 					break;
 				}
-				case 33:
+				case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				{
 					this.AIFGetTargetPosition = forward;
 					break;
 				}
-				case 34:
+				case (int)BLMonsterAI.ActionType.GoTo:
 				{
 					this.AIFGoTo = forward;
 					break;
 				}
-				case 36:
+				case (int)BLMonsterAI.ActionType.NextWaypoint:
 				{
 					this.AIFNextWaypoint = forward;
 					break;
 				}
-				case 37:
+				case (int)BLMonsterAI.ActionType.PrepareSkill:
 				{
 					this.AIFPrepareSkill = forward;
 					break;
 				}
-				case 38:
+				case (int)BLMonsterAI.ActionType.SetDeactive:
 				{
 					this.AIFSetDeactive = forward;
 					break;
 				}
-				case 39:
+				case (int)BLMonsterAI.ActionType.UseSkill:
 				{
 					this.AIFUseSkill = forward;
 					break;
@@ -1189,72 +1189,72 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	{
 		switch (id)
 			{
-				case 23:
+				case (int)BLMonsterAI.ActionType.CanPatrol:
 				{
 					this.ATFCanPatrol = forward;
 					break;
 				}
-				case 24:
+				case (int)BLMonsterAI.ActionType.CheckDead:
 				{
 					this.ATFCheckDead = forward;
 					break;
 				}
-				case 26:
+				case (int)BLMonsterAI.ActionType.CheckMoveTime:
 				{
 					this.ATFCheckMoveTime = forward;
 					break;
 				}
-				case 27:
+				case (int)BLMonsterAI.ActionType.CompletePath:
 				{
 					this.ATFCompletePath = forward;
 					break;
 				}
-				case 28:
+				case (int)BLMonsterAI.ActionType.CompleteSkill:
 				{
 					this.ATFCompleteSkill = forward;
 					break;
 				}
-				case 29:
+				case (int)BLMonsterAI.ActionType.Dead:
 				{
 					this.ATFDead = forward;
 					break;
 				}
-				case 30:
+				case (int)BLMonsterAI.ActionType.FindPath:
 				{
 					this.ATFFindPath = forward;
 					break;
 				}
-				case 32:
+				case (int)BLMonsterAI.ActionType.GetNextPosition:
 				{
 					this.ATFGetNextPosition = forward;
 					break;
 				}
-				case 33:
+				case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				{
 					this.ATFGetTargetPosition = forward;
 					break;
 				}
-				case 34:
+				case (int)BLMonsterAI.ActionType.GoTo:
 				{
 					this.ATFGoTo = forward;
 					break;
 				}
-				case 36:
+				case (int)BLMonsterAI.ActionType.NextWaypoint:
 				{
 					this.ATFNextWaypoint = forward;
 					break;
 				}
-				case 37:
+				case (int)BLMonsterAI.ActionType.PrepareSkill:
 				{
 					this.ATFPrepareSkill = forward;
 					break;
 				}
-				case 38:
+				case (int)BLMonsterAI.ActionType.SetDeactive:
 				{
 					this.ATFSetDeactive = forward;
 					break;
 				}
-				case 39:
+				case (int)BLMonsterAI.ActionType.UseSkill:
 				{
 					this.ATFUseSkill = forward;
 					break;
@@ -1274,72 +1274,72 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	{
 		switch (id)
 			{
-				case 23:
+				case (int)BLMonsterAI.ActionType.CanPatrol:
 				{
 					this.ARFCanPatrol = forward;
 					break;
 				}
-				case 24:
+				case (int)BLMonsterAI.ActionType.CheckDead:
 				{
 					this.ARFCheckDead = forward;
 					break;
 				}
-				case 26:
+				case (int)BLMonsterAI.ActionType.CheckMoveTime:
 				{
 					this.ARFCheckMoveTime = forward;
 					break;
 				}
-				case 27:
+				case (int)BLMonsterAI.ActionType.CompletePath:
 				{
 					this.ARFCompletePath = forward;
 					break;
 				}
-				case 28:
+				case (int)BLMonsterAI.ActionType.CompleteSkill:
 				{
 					this.ARFCompleteSkill = forward;
 					break;
 				}
-				case 29:
+				case (int)BLMonsterAI.ActionType.Dead:
 				{
 					this.ARFDead = forward;
 					break;
 				}
-				case 30:
+				case (int)BLMonsterAI.ActionType.FindPath:
 				{
 					this.ARFFindPath = forward;
 					break;
 				}
-				case 32:
+				case (int)BLMonsterAI.ActionType.GetNextPosition:
 				{
 					this.ARFGetNextPosition = forward;
 					break;
 				}
-				case 33:
+				case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				{
 					this.ARFGetTargetPosition = forward;
 					break;
 				}
-				case 34:
+				case (int)BLMonsterAI.ActionType.GoTo:
 				{
 					this.ARFGoTo = forward;
 					break;
 				}
-				case 36:
+				case (int)BLMonsterAI.ActionType.NextWaypoint:
 				{
 					this.ARFNextWaypoint = forward;
 					break;
 				}
-				case 37:
+				case (int)BLMonsterAI.ActionType.PrepareSkill:
 				{
 					this.ARFPrepareSkill = forward;
 					break;
 				}
-				case 38:
+				case (int)BLMonsterAI.ActionType.SetDeactive:
 				{
 					this.ARFSetDeactive = forward;
 					break;
 				}
-				case 39:
+				case (int)BLMonsterAI.ActionType.UseSkill:
 				{
 					this.ARFUseSkill = forward;
 					break;
@@ -1410,20 +1410,20 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 	{
 		if (target != null)
 			{
-				base.ReflectForwards(target, 23, "CanPatrolAction");
-				base.ReflectForwards(target, 24, "CheckDeadAction");
-				base.ReflectForwards(target, 26, "CheckMoveTimeAction");
-				base.ReflectForwards(target, 27, "CompletePathAction");
-				base.ReflectForwards(target, 28, "CompleteSkillAction");
-				base.ReflectForwards(target, 29, "DeadAction");
-				base.ReflectForwards(target, 30, "FindPathAction");
-				base.ReflectForwards(target, 32, "GetNextPositionAction");
-				base.ReflectForwards(target, 33, "GetTargetPositionAction");
-				base.ReflectForwards(target, 34, "GoToAction");
-				base.ReflectForwards(target, 36, "NextWaypointAction");
-				base.ReflectForwards(target, 37, "PrepareSkillAction");
-				base.ReflectForwards(target, 38, "SetDeactiveAction");
-				base.ReflectForwards(target, 39, "UseSkillAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CanPatrol, "CanPatrolAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CheckDead, "CheckDeadAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CheckMoveTime, "CheckMoveTimeAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CompletePath, "CompletePathAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CompleteSkill, "CompleteSkillAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.Dead, "DeadAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.FindPath, "FindPathAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetNextPosition, "GetNextPositionAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetTargetPosition, "GetTargetPositionAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GoTo, "GoToAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.NextWaypoint, "NextWaypointAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.PrepareSkill, "PrepareSkillAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.SetDeactive, "SetDeactiveAction");
+				base.ReflectForwards(target, (int)BLMonsterAI.ActionType.UseSkill, "UseSkillAction");
 			}
 	}
 	
@@ -1512,10 +1512,10 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		Behave.Runtime.BehaveResult result;
 		this.rst2 = true;
 		this.SetActiveComponent(2);
-		result = sender.TickAgent(38, this.init2, sender, System.String.Empty, 0);
+		result = sender.TickAgent((int)BLMonsterAI.ActionType.SetDeactive, this.init2, sender, System.String.Empty, 0);
 		// Recorded after the call, so the last-ticked markers name this action even when the
 		// action fails.
-		sender.LastTicked = sender.LastTickedAction = 38;
+		sender.LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.SetDeactive;
 		// A Success or Failure sets init2 back to true, so the next start of this action runs its
 		// Init step again.
 		this.init2 = result != Behave.Runtime.BehaveResult.Running;
@@ -1545,7 +1545,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				return;
 			}
 		this.init2 = true;
-		sender.ResetAgent(38, sender, System.String.Empty, 0);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.SetDeactive, sender, System.String.Empty, 0);
 		this.rst2 = false;
 	}
 	
@@ -1724,8 +1724,8 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		this.SetActiveComponent(6);
 		// Same pattern as Tick2, for action 23. init6 is passed so that the Init step runs only on
 		// the first tick of each run.
-		result = sender.TickAgent(23, this.init6, sender, System.String.Empty, 0);
-		sender.LastTicked = sender.LastTickedAction = 23;
+		result = sender.TickAgent((int)BLMonsterAI.ActionType.CanPatrol, this.init6, sender, System.String.Empty, 0);
+		sender.LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.CanPatrol;
 		this.init6 = result != Behave.Runtime.BehaveResult.Running;
 		switch (result)
 			{
@@ -1750,7 +1750,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				return;
 			}
 		this.init6 = true;
-		sender.ResetAgent(23, sender, System.String.Empty, 0);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CanPatrol, sender, System.String.Empty, 0);
 		this.rst6 = false;
 	}
 	
@@ -1796,8 +1796,8 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		this.SetActiveComponent(8);
 		// Same pattern as Tick2, for action 27. init8 is cleared while the action is Running and
 		// set again once it ends.
-		result = sender.TickAgent(27, this.init8, sender, System.String.Empty, 0);
-		sender.LastTicked = sender.LastTickedAction = 27;
+		result = sender.TickAgent((int)BLMonsterAI.ActionType.CompletePath, this.init8, sender, System.String.Empty, 0);
+		sender.LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.CompletePath;
 		this.init8 = result != Behave.Runtime.BehaveResult.Running;
 		switch (result)
 			{
@@ -1822,7 +1822,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 				return;
 			}
 		this.init8 = true;
-		sender.ResetAgent(27, sender, System.String.Empty, 0);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CompletePath, sender, System.String.Empty, 0);
 		this.rst8 = false;
 	}
 	

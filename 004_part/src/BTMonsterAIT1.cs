@@ -25,8 +25,8 @@ public class BTMonsterAIT1 : Tree
 		ActiveCollection = collection;
 		// 40, 41 and 21 act as idle markers. Reset restores the same values, so they must stay
 		// identical in both places.
-		LastTickedAction = LastTicked = ActiveID = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveContext = 21;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
@@ -67,9 +67,9 @@ public class BTMonsterAIT1 : Tree
 	/// Set*Forward methods. 33 has handlers here but is not ticked by this tree's own sequence.
 	/// </summary>
 	static int[] sa = new int[] {
-		31,
-		33,
-		34
+		(int)BLMonsterAI.ActionType.GetFollowPosition,
+		(int)BLMonsterAI.ActionType.GetTargetPosition,
+		(int)BLMonsterAI.ActionType.GoTo
 	};
 
 	public override System.Type LibraryActions { get { return typeof(BLMonsterAI.ActionType); } }
@@ -132,8 +132,8 @@ public class BTMonsterAIT1 : Tree
 		Reset2(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		LastTickedAction = LastTicked = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveContext = 21;
 	}
 
@@ -147,7 +147,7 @@ public class BTMonsterAIT1 : Tree
 
 		switch (id)
 		{
-		case 31:
+		case (int)BLMonsterAI.ActionType.GetFollowPosition:
 		{
 			// On the init tick the Init handler runs first, and a Failure from it skips the Tick
 			// handler entirely. A registered callback takes precedence over the agent's own
@@ -169,7 +169,7 @@ public class BTMonsterAIT1 : Tree
 				result = sender.ActiveAgent.Tick(sender);
 		}
 		break;
-		case 33:
+		case (int)BLMonsterAI.ActionType.GetTargetPosition:
 		{
 			if (init)
 			{
@@ -188,7 +188,7 @@ public class BTMonsterAIT1 : Tree
 				result = sender.ActiveAgent.Tick(sender);
 		}
 		break;
-		case 34:
+		case (int)BLMonsterAI.ActionType.GoTo:
 		{
 			if (init)
 			{
@@ -214,7 +214,7 @@ public class BTMonsterAIT1 : Tree
 		}
 		// 40 is the same idle ID that the constructor and Reset store, so ActiveID holds 31, 33 or
 		// 34 only while one of those actions is being handled.
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0;
 		return result;
@@ -228,7 +228,7 @@ public class BTMonsterAIT1 : Tree
 
 		switch (id)
 		{
-		case 31:
+		case (int)BLMonsterAI.ActionType.GetFollowPosition:
 			if (ARFGetFollowPosition != null)
 				ARFGetFollowPosition(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_FollowMonsterAgentBlueprint)
@@ -236,7 +236,7 @@ public class BTMonsterAIT1 : Tree
 			else
 				sender.ActiveAgent.Reset(sender);
 			break;
-		case 33:
+		case (int)BLMonsterAI.ActionType.GetTargetPosition:
 			if (ARFGetTargetPosition != null)
 				ARFGetTargetPosition(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_FollowMonsterAgentBlueprint)
@@ -244,7 +244,7 @@ public class BTMonsterAIT1 : Tree
 			else
 				sender.ActiveAgent.Reset(sender);
 			break;
-		case 34:
+		case (int)BLMonsterAI.ActionType.GoTo:
 			if (ARFGoTo != null)
 				ARFGoTo(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_FollowMonsterAgentBlueprint)
@@ -253,7 +253,7 @@ public class BTMonsterAIT1 : Tree
 				sender.ActiveAgent.Reset(sender);
 			break;
 		}
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0;
 	}
@@ -263,9 +263,9 @@ public class BTMonsterAIT1 : Tree
 	{
 		switch (id)
 		{
-		case 31: AIFGetFollowPosition = forward; break;
-		case 33: AIFGetTargetPosition = forward; break;
-		case 34: AIFGoTo = forward; break;
+		case (int)BLMonsterAI.ActionType.GetFollowPosition: AIFGetFollowPosition = forward; break;
+		case (int)BLMonsterAI.ActionType.GetTargetPosition: AIFGetTargetPosition = forward; break;
+		case (int)BLMonsterAI.ActionType.GoTo: AIFGoTo = forward; break;
 		default: return false;
 		}
 		return true;
@@ -276,9 +276,9 @@ public class BTMonsterAIT1 : Tree
 	{
 		switch (id)
 		{
-		case 31: ATFGetFollowPosition = forward; break;
-		case 33: ATFGetTargetPosition = forward; break;
-		case 34: ATFGoTo = forward; break;
+		case (int)BLMonsterAI.ActionType.GetFollowPosition: ATFGetFollowPosition = forward; break;
+		case (int)BLMonsterAI.ActionType.GetTargetPosition: ATFGetTargetPosition = forward; break;
+		case (int)BLMonsterAI.ActionType.GoTo: ATFGoTo = forward; break;
 		default: return false;
 		}
 		return true;
@@ -289,9 +289,9 @@ public class BTMonsterAIT1 : Tree
 	{
 		switch (id)
 		{
-		case 31: ARFGetFollowPosition = forward; break;
-		case 33: ARFGetTargetPosition = forward; break;
-		case 34: ARFGoTo = forward; break;
+		case (int)BLMonsterAI.ActionType.GetFollowPosition: ARFGetFollowPosition = forward; break;
+		case (int)BLMonsterAI.ActionType.GetTargetPosition: ARFGetTargetPosition = forward; break;
+		case (int)BLMonsterAI.ActionType.GoTo: ARFGoTo = forward; break;
 		default: return false;
 		}
 		return true;
@@ -316,17 +316,17 @@ public class BTMonsterAIT1 : Tree
 	{
 		// A null target leaves every forward unchanged.
 		if (target == null) return;
-		base.ReflectForwards(target, 31, "GetFollowPositionAction");
-		base.ReflectForwards(target, 33, "GetTargetPositionAction");
-		base.ReflectForwards(target, 34, "GoToAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetFollowPosition, "GetFollowPositionAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetTargetPosition, "GetTargetPositionAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GoTo, "GoToAction");
 	}
 
 	private BehaveResult Tick0(Tree sender)
 	{
 		rst0 = true;
 		SetActiveComponent(0);
-		var result = sender.TickAgent(31, init0, sender, string.Empty, 0);
-		LastTicked = sender.LastTickedAction = 31;
+		var result = sender.TickAgent((int)BLMonsterAI.ActionType.GetFollowPosition, init0, sender, string.Empty, 0);
+		LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.GetFollowPosition;
 		// init0 stays false only while the action reports Running, so the Init callback runs again
 		// on the first tick after any success or failure.
 		init0 = result != BehaveResult.Running;
@@ -344,7 +344,7 @@ public class BTMonsterAIT1 : Tree
 		// action 31.
 		if (!rst0) return;
 		init0 = true;
-		sender.ResetAgent(31, sender, string.Empty, 0);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.GetFollowPosition, sender, string.Empty, 0);
 		rst0 = false;
 	}
 	

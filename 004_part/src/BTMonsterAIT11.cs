@@ -30,10 +30,10 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         // These context, ID and decorator values are the idle markers; Reset sets the same values
         // again, so the two places must be changed together.
         ActiveContext = 21;
-        LastTickedAction = 40;
-        LastTicked = 40;
-        ActiveID = 40;
-        LastTickedDecorator = 41;
+        LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+        LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+        ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+        LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
         ActiveComponent = -1;
         TickInit = false;
         TickActive = false;
@@ -61,7 +61,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
     /// IDs of the actions this tree dispatches in TickAgent; the list must stay in step with the
     /// switch cases and the forward setters.
     /// </summary>
-    private static int[] sa = new int[] { 26, 32, 33, 34 };
+    private static int[] sa = new int[] { (int)BLMonsterAI.ActionType.CheckMoveTime, (int)BLMonsterAI.ActionType.GetNextPosition, (int)BLMonsterAI.ActionType.GetTargetPosition, (int)BLMonsterAI.ActionType.GoTo };
     public override System.Type LibraryActions { get { return typeof(BLMonsterAI.ActionType); } }
     public override int[] SupportedActions { get { return sa; } }
     public override float Frequency { get { return 30f; } }
@@ -114,9 +114,9 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         Reset3(sender);
         ActiveData = null;
         ActiveAgent = null;
-        LastTickedAction = 40;
-        LastTicked = 40;
-        LastTickedDecorator = 41;
+        LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+        LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+        LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
         ActiveContext = 21;
     }
 
@@ -129,7 +129,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         ActiveFloatParameter = floatParameter;
         switch (id)
         {
-            case 26:
+            case (int)BLMonsterAI.ActionType.CheckMoveTime:
                 // On the first tick of an attempt the Init handler runs before the Tick handler in
                 // the same call; an Init failure skips the Tick handler and is returned directly.
                 if (init)
@@ -148,7 +148,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
                 else if (sender.ActiveAgent is BAMonsterAI_IdleAgentBlueprint) result = ((BAMonsterAI_IdleAgentBlueprint)sender.ActiveAgent).TickCheckMoveTimeAction(sender);
                 else result = sender.ActiveAgent.Tick(sender);
                 break;
-            case 32:
+            case (int)BLMonsterAI.ActionType.GetNextPosition:
                 if (init)
                 {
                     if (AIFGetNextPosition != null)
@@ -162,7 +162,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
                 else if (sender.ActiveAgent is BAMonsterAI_IdleAgentBlueprint) result = ((BAMonsterAI_IdleAgentBlueprint)sender.ActiveAgent).TickGetNextPositionAction(sender);
                 else result = sender.ActiveAgent.Tick(sender);
                 break;
-            case 33:
+            case (int)BLMonsterAI.ActionType.GetTargetPosition:
                 if (init)
                 {
                     if (AIFGetTargetPosition != null)
@@ -176,7 +176,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
                 else if (sender.ActiveAgent is BAMonsterAI_IdleAgentBlueprint) result = ((BAMonsterAI_IdleAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
                 else result = sender.ActiveAgent.Tick(sender);
                 break;
-            case 34:
+            case (int)BLMonsterAI.ActionType.GoTo:
                 if (init)
                 {
                     if (AIFGoTo != null)
@@ -202,7 +202,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         }
         // Restores the idle values after each dispatch so a later action does not see this call's
         // ID or parameters.
-        ActiveID = 40;
+        ActiveID = (int)BLMonsterAI.ActionType.Unknown;
         ActiveStringParameter = string.Empty;
         ActiveFloatParameter = 0f;
         return result;
@@ -216,7 +216,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         ActiveFloatParameter = floatParameter;
         switch (id)
         {
-            case 26:
+            case (int)BLMonsterAI.ActionType.CheckMoveTime:
                 {
                     if (ARFCheckMoveTime != null)
                         ARFCheckMoveTime(sender);
@@ -225,7 +225,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
                     break;
                 }
 
-            case 32:
+            case (int)BLMonsterAI.ActionType.GetNextPosition:
                 {
                     if (ARFGetNextPosition != null)
                         ARFGetNextPosition(sender);
@@ -234,7 +234,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
                     break;
                 }
 
-            case 33:
+            case (int)BLMonsterAI.ActionType.GetTargetPosition:
                 {
                     if (ARFGetTargetPosition != null)
                         ARFGetTargetPosition(sender);
@@ -243,7 +243,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
                     break;
                 }
 
-            case 34:
+            case (int)BLMonsterAI.ActionType.GoTo:
                 {
                     if (ARFGoTo != null)
                         ARFGoTo(sender);
@@ -253,7 +253,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
                 }
 
         }
-        ActiveID = 40;
+        ActiveID = (int)BLMonsterAI.ActionType.Unknown;
         ActiveStringParameter = string.Empty;
         ActiveFloatParameter = 0f;
     }
@@ -262,10 +262,10 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
     {
         switch (id)
         {
-            case 26: AIFCheckMoveTime = forward; break;
-            case 32: AIFGetNextPosition = forward; break;
-            case 33: AIFGetTargetPosition = forward; break;
-            case 34: AIFGoTo = forward; break;
+            case (int)BLMonsterAI.ActionType.CheckMoveTime: AIFCheckMoveTime = forward; break;
+            case (int)BLMonsterAI.ActionType.GetNextPosition: AIFGetNextPosition = forward; break;
+            case (int)BLMonsterAI.ActionType.GetTargetPosition: AIFGetTargetPosition = forward; break;
+            case (int)BLMonsterAI.ActionType.GoTo: AIFGoTo = forward; break;
             // Returns false for IDs this tree does not use, so the caller can tell that the
             // delegate was not stored.
             default: return false;
@@ -277,10 +277,10 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
     {
         switch (id)
         {
-            case 26: ATFCheckMoveTime = forward; break;
-            case 32: ATFGetNextPosition = forward; break;
-            case 33: ATFGetTargetPosition = forward; break;
-            case 34: ATFGoTo = forward; break;
+            case (int)BLMonsterAI.ActionType.CheckMoveTime: ATFCheckMoveTime = forward; break;
+            case (int)BLMonsterAI.ActionType.GetNextPosition: ATFGetNextPosition = forward; break;
+            case (int)BLMonsterAI.ActionType.GetTargetPosition: ATFGetTargetPosition = forward; break;
+            case (int)BLMonsterAI.ActionType.GoTo: ATFGoTo = forward; break;
             default: return false;
         }
         return true;
@@ -290,10 +290,10 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
     {
         switch (id)
         {
-            case 26: ARFCheckMoveTime = forward; break;
-            case 32: ARFGetNextPosition = forward; break;
-            case 33: ARFGetTargetPosition = forward; break;
-            case 34: ARFGoTo = forward; break;
+            case (int)BLMonsterAI.ActionType.CheckMoveTime: ARFCheckMoveTime = forward; break;
+            case (int)BLMonsterAI.ActionType.GetNextPosition: ARFGetNextPosition = forward; break;
+            case (int)BLMonsterAI.ActionType.GetTargetPosition: ARFGetTargetPosition = forward; break;
+            case (int)BLMonsterAI.ActionType.GoTo: ARFGoTo = forward; break;
             default: return false;
         }
         return true;
@@ -325,10 +325,10 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
             return;
         // Binds handlers by name suffix for each supported action ID; the names must match the
         // blueprint's Init, Tick and Reset method names.
-        base.ReflectForwards(target, 26, "CheckMoveTimeAction");
-        base.ReflectForwards(target, 32, "GetNextPositionAction");
-        base.ReflectForwards(target, 33, "GetTargetPositionAction");
-        base.ReflectForwards(target, 34, "GoToAction");
+        base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CheckMoveTime, "CheckMoveTimeAction");
+        base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetNextPosition, "GetNextPositionAction");
+        base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetTargetPosition, "GetTargetPositionAction");
+        base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GoTo, "GoToAction");
     }
 
     private Behave.Runtime.BehaveResult Tick0(Behave.Runtime.Tree sender)
@@ -337,9 +337,9 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         SetActiveComponent(0);
         sender.ActiveContext = 19;
         // Action 26 is the move-time check; the sequence waits here while it returns Running.
-        Behave.Runtime.BehaveResult result = sender.TickAgent(26, init0, sender, string.Empty, 0f);
-        sender.LastTickedAction = 26;
-        sender.LastTicked = 26;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.CheckMoveTime, init0, sender, string.Empty, 0f);
+        sender.LastTickedAction = (int)BLMonsterAI.ActionType.CheckMoveTime;
+        sender.LastTicked = (int)BLMonsterAI.ActionType.CheckMoveTime;
         // init0 stays false only while the action reports Running, so the Init handler runs once
         // at the start of each attempt and not on every tick of a long-running action.
         init0 = !(result == Behave.Runtime.BehaveResult.Running);
@@ -357,7 +357,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         // parent does not send reset calls to actions that never started.
         if (!rst0) return;
         init0 = true;
-        sender.ResetAgent(26, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLMonsterAI.ActionType.CheckMoveTime, sender, string.Empty, 0f);
         rst0 = false;
     }
 
@@ -367,9 +367,9 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         SetActiveComponent(1);
         sender.ActiveContext = 20;
         // Action 32 picks the next position. It runs only after the move-time check has succeeded.
-        Behave.Runtime.BehaveResult result = sender.TickAgent(32, init1, sender, string.Empty, 0f);
-        sender.LastTickedAction = 32;
-        sender.LastTicked = 32;
+        Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.GetNextPosition, init1, sender, string.Empty, 0f);
+        sender.LastTickedAction = (int)BLMonsterAI.ActionType.GetNextPosition;
+        sender.LastTicked = (int)BLMonsterAI.ActionType.GetNextPosition;
         // Same rule as the first step: Init fires again only after the action finished with
         // Success or Failure.
         init1 = !(result == Behave.Runtime.BehaveResult.Running);
@@ -385,7 +385,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
     {
         if (!rst1) return;
         init1 = true;
-        sender.ResetAgent(32, sender, string.Empty, 0f);
+        sender.ResetAgent((int)BLMonsterAI.ActionType.GetNextPosition, sender, string.Empty, 0f);
         rst1 = false;
     }
 

@@ -49,10 +49,10 @@ public class BTMonsterAIT12 : Tree
 		Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 21;
-		LastTickedAction = 40;
-		LastTicked = 40;
-		ActiveID = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
 		Init(agent);
@@ -74,7 +74,7 @@ public class BTMonsterAIT12 : Tree
 	}
 	
 	// Action IDs.
-	static private int[] sa = new int[] {28,37,39};
+	static private int[] sa = new int[] {(int)BLMonsterAI.ActionType.CompleteSkill,(int)BLMonsterAI.ActionType.PrepareSkill,(int)BLMonsterAI.ActionType.UseSkill};
 	public override Type LibraryActions { get { return typeof(BLMonsterAI.ActionType); } }
 	public override int[] SupportedActions { get { return sa; } }
 	public override float Frequency { get { return 30.0f; } }
@@ -121,9 +121,9 @@ public class BTMonsterAIT12 : Tree
 		Reset3(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		LastTickedAction = 40;
-		LastTicked = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveContext = 21;
 	}
 	
@@ -140,7 +140,7 @@ public class BTMonsterAIT12 : Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-		case 37: // PrepareSkillAction
+		case (int)BLMonsterAI.ActionType.PrepareSkill: // PrepareSkillAction
 			if (init) {
 				if (AIFPrepareSkill != null)
 					status = AIFPrepareSkill(sender);
@@ -155,7 +155,7 @@ public class BTMonsterAIT12 : Tree
 				status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).TickPrepareSkillAction(sender);
 			else status = sender.ActiveAgent.Tick(sender);
 			break;
-		case 39: // UseSkillAction
+		case (int)BLMonsterAI.ActionType.UseSkill: // UseSkillAction
 			if (init) {
 				if (AIFUseSkill != null)
 					status = AIFUseSkill(sender);
@@ -169,7 +169,7 @@ public class BTMonsterAIT12 : Tree
 				status = ((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).TickUseSkillAction(sender);
 			else status = sender.ActiveAgent.Tick(sender);
 			break;
-		case 28: // CompleteSkillAction
+		case (int)BLMonsterAI.ActionType.CompleteSkill: // CompleteSkillAction
 			if (init) {
 				if (AIFCompleteSkill != null)
 					status = AIFCompleteSkill(sender);
@@ -192,7 +192,7 @@ public class BTMonsterAIT12 : Tree
 		}
 		// Active ID and parameters go back to the none value after every call so that no later
 		// code sees stale action state.
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0.0f;
 		return status;
@@ -207,21 +207,21 @@ public class BTMonsterAIT12 : Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-		case 37: // PrepareSkillAction
+		case (int)BLMonsterAI.ActionType.PrepareSkill: // PrepareSkillAction
 			if (ARFPrepareSkill != null)
 				ARFPrepareSkill(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
 				((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).ResetPrepareSkillAction(sender);
 			else sender.ActiveAgent.Reset(sender);
 			break;
-		case 39: // UseSkillAction
+		case (int)BLMonsterAI.ActionType.UseSkill: // UseSkillAction
 			if (ARFUseSkill != null)
 				ARFUseSkill(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
 				((BAMonsterAI_MonsterSkillAgentBlueprint)sender.ActiveAgent).ResetUseSkillAction(sender);
 			else sender.ActiveAgent.Reset(sender);
 			break;
-		case 28: // CompleteSkillAction
+		case (int)BLMonsterAI.ActionType.CompleteSkill: // CompleteSkillAction
 			if (ARFCompleteSkill != null)
 				ARFCompleteSkill(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MonsterSkillAgentBlueprint)
@@ -229,7 +229,7 @@ public class BTMonsterAIT12 : Tree
 			else sender.ActiveAgent.Reset(sender);
 			break;
 		}
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0.0f;
 	}
@@ -241,9 +241,9 @@ public class BTMonsterAIT12 : Tree
 	{
 		switch (id)
 		{
-		case 37: AIFPrepareSkill = forward; break;
-		case 39: AIFUseSkill = forward; break;
-		case 28: AIFCompleteSkill = forward; break;
+		case (int)BLMonsterAI.ActionType.PrepareSkill: AIFPrepareSkill = forward; break;
+		case (int)BLMonsterAI.ActionType.UseSkill: AIFUseSkill = forward; break;
+		case (int)BLMonsterAI.ActionType.CompleteSkill: AIFCompleteSkill = forward; break;
 		default: return false;
 		}
 		return true;
@@ -253,9 +253,9 @@ public class BTMonsterAIT12 : Tree
 	{
 		switch (id)
 		{
-		case 37: ATFPrepareSkill = forward; break;
-		case 39: ATFUseSkill = forward; break;
-		case 28: ATFCompleteSkill = forward; break;
+		case (int)BLMonsterAI.ActionType.PrepareSkill: ATFPrepareSkill = forward; break;
+		case (int)BLMonsterAI.ActionType.UseSkill: ATFUseSkill = forward; break;
+		case (int)BLMonsterAI.ActionType.CompleteSkill: ATFCompleteSkill = forward; break;
 		default: return false;
 		}
 		return true;
@@ -265,9 +265,9 @@ public class BTMonsterAIT12 : Tree
 	{
 		switch (id)
 		{
-		case 37: ARFPrepareSkill = forward; break;
-		case 39: ARFUseSkill = forward; break;
-		case 28: ARFCompleteSkill = forward; break;
+		case (int)BLMonsterAI.ActionType.PrepareSkill: ARFPrepareSkill = forward; break;
+		case (int)BLMonsterAI.ActionType.UseSkill: ARFUseSkill = forward; break;
+		case (int)BLMonsterAI.ActionType.CompleteSkill: ARFCompleteSkill = forward; break;
 		default: return false;
 		}
 		return true;
@@ -294,9 +294,9 @@ public class BTMonsterAIT12 : Tree
 	{
 		// A null target leaves every forward unset, so all actions go to the agent.
 		if (target == null) return;
-		ReflectForwards(target, 28, "CompleteSkillAction");
-		ReflectForwards(target, 37, "PrepareSkillAction");
-		ReflectForwards(target, 39, "UseSkillAction");
+		ReflectForwards(target, (int)BLMonsterAI.ActionType.CompleteSkill, "CompleteSkillAction");
+		ReflectForwards(target, (int)BLMonsterAI.ActionType.PrepareSkill, "PrepareSkillAction");
+		ReflectForwards(target, (int)BLMonsterAI.ActionType.UseSkill, "UseSkillAction");
 	}
 	
 	//###############################
@@ -306,8 +306,8 @@ public class BTMonsterAIT12 : Tree
 	{
 		rst0 = true;
 		SetActiveComponent(0);
-		BehaveResult r = sender.TickAgent(37, init0, sender, string.Empty, 0.0f);
-		sender.LastTicked = sender.LastTickedAction = 37; // 37 = PrepareSkillAction
+		BehaveResult r = sender.TickAgent((int)BLMonsterAI.ActionType.PrepareSkill, init0, sender, string.Empty, 0.0f);
+		sender.LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.PrepareSkill; // 37 = PrepareSkillAction
 		// init0 is true again after any final result, so the next run calls init; while Running it
 		// stays false and only the tick step repeats.
 		init0 = r != BehaveResult.Running ? true : false;
@@ -322,15 +322,15 @@ public class BTMonsterAIT12 : Tree
 	{
 		if (!rst0) return;
 		init0 = true;
-		sender.ResetAgent(37, sender, string.Empty, 0.0f); // 37 = PrepareSkillAction
+		sender.ResetAgent((int)BLMonsterAI.ActionType.PrepareSkill, sender, string.Empty, 0.0f); // 37 = PrepareSkillAction
 		rst0 = false;
 	}
 	private BehaveResult Tick1(Tree sender) // Sequencer 2
 	{
 		rst1 = true;
 		SetActiveComponent(1);
-		BehaveResult r = sender.TickAgent(39, init1, sender, string.Empty, 0.0f);
-		sender.LastTicked = sender.LastTickedAction = 39; // 39 = UseSkillAction
+		BehaveResult r = sender.TickAgent((int)BLMonsterAI.ActionType.UseSkill, init1, sender, string.Empty, 0.0f);
+		sender.LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.UseSkill; // 39 = UseSkillAction
 		init1 = r != BehaveResult.Running ? true : false;
 		switch (r)
 		{
@@ -343,15 +343,15 @@ public class BTMonsterAIT12 : Tree
 	{
 		if (!rst1) return;
 		init1 = true;
-		sender.ResetAgent(39, sender, string.Empty, 0.0f); // 39 = UseSkillAction
+		sender.ResetAgent((int)BLMonsterAI.ActionType.UseSkill, sender, string.Empty, 0.0f); // 39 = UseSkillAction
 		rst1 = false;
 	}
 	private BehaveResult Tick2(Tree sender) // Sequencer 3
 	{
 		rst2 = true;
 		SetActiveComponent(2);
-		BehaveResult r = sender.TickAgent(28, init2, sender, string.Empty, 0.0f);
-		sender.LastTicked = sender.LastTickedAction = 28; // 28 = CompleteSkillAction
+		BehaveResult r = sender.TickAgent((int)BLMonsterAI.ActionType.CompleteSkill, init2, sender, string.Empty, 0.0f);
+		sender.LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.CompleteSkill; // 28 = CompleteSkillAction
 		init2 = r != BehaveResult.Running ? true : false;
 		switch (r)
 		{
@@ -364,7 +364,7 @@ public class BTMonsterAIT12 : Tree
 	{
 		if (!rst2) return;
 		init2 = true;
-		sender.ResetAgent(28, sender, string.Empty, 0.0f); // 28 = CompleteSkillAction
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CompleteSkill, sender, string.Empty, 0.0f); // 28 = CompleteSkillAction
 		rst2 = false;
 	}
 	private BehaveResult Tick3(Tree sender) // Sequencer 4

@@ -37,10 +37,10 @@ public class BTMonsterAIT13 : Tree
 		Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 21;
-		LastTickedAction = 40;
-		LastTicked = 40;
-		ActiveID = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
 		Init(agent);
@@ -63,7 +63,7 @@ public class BTMonsterAIT13 : Tree
 	}
 	
 	// Action IDs.
-	static private int[] sa = new int[] {33,34};
+	static private int[] sa = new int[] {(int)BLMonsterAI.ActionType.GetTargetPosition,(int)BLMonsterAI.ActionType.GoTo};
 	public override Type LibraryActions { get { return typeof(BLMonsterAI.ActionType); } }
 	public override int[] SupportedActions { get { return sa; } }
 	public override float Frequency { get { return 30.0f; } }
@@ -106,9 +106,9 @@ public class BTMonsterAIT13 : Tree
 		Reset2(sender);
 		ActiveData = null;
 		ActiveAgent = null;
-		LastTickedAction = 40;
-		LastTicked = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveContext = 21;
 	}
 	
@@ -124,7 +124,7 @@ public class BTMonsterAIT13 : Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-		case 33: // GetTargetPositionAction
+		case (int)BLMonsterAI.ActionType.GetTargetPosition: // GetTargetPositionAction
 			if (init) {
 				if (AIFGetTargetPosition != null)
 					status = AIFGetTargetPosition(sender);
@@ -140,7 +140,7 @@ public class BTMonsterAIT13 : Tree
 				status = ((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
 			else status = sender.ActiveAgent.Tick(sender);
 			break;
-		case 34: // GoToAction
+		case (int)BLMonsterAI.ActionType.GoTo: // GoToAction
 			if (init) {
 				if (AIFGoTo != null)
 					status = AIFGoTo(sender);
@@ -160,7 +160,7 @@ public class BTMonsterAIT13 : Tree
 			status = BehaveResult.Failure;
 			break;
 		}
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0.0f;
 		return status;
@@ -172,14 +172,14 @@ public class BTMonsterAIT13 : Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-		case 33: // GetTargetPositionAction
+		case (int)BLMonsterAI.ActionType.GetTargetPosition: // GetTargetPositionAction
 			if (ARFGetTargetPosition != null)
 				ARFGetTargetPosition(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MoveAgentBlueprint)
 				((BAMonsterAI_MoveAgentBlueprint)sender.ActiveAgent).ResetGetTargetPositionAction(sender);
 			else sender.ActiveAgent.Reset(sender);
 			break;
-		case 34: // GoToAction
+		case (int)BLMonsterAI.ActionType.GoTo: // GoToAction
 			if (ARFGoTo != null)
 				ARFGoTo(sender);
 			else if (sender.ActiveAgent is BAMonsterAI_MoveAgentBlueprint)
@@ -187,7 +187,7 @@ public class BTMonsterAIT13 : Tree
 			else sender.ActiveAgent.Reset(sender);
 			break;
 		}
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0.0f;
 	}
@@ -195,8 +195,8 @@ public class BTMonsterAIT13 : Tree
 	{
 		switch (id)
 		{
-		case 33: AIFGetTargetPosition = forward; break;
-		case 34: AIFGoTo = forward; break;
+		case (int)BLMonsterAI.ActionType.GetTargetPosition: AIFGetTargetPosition = forward; break;
+		case (int)BLMonsterAI.ActionType.GoTo: AIFGoTo = forward; break;
 		default: return false;
 		}
 		return true;
@@ -206,8 +206,8 @@ public class BTMonsterAIT13 : Tree
 	{
 		switch (id)
 		{
-		case 33: ATFGetTargetPosition = forward; break;
-		case 34: ATFGoTo = forward; break;
+		case (int)BLMonsterAI.ActionType.GetTargetPosition: ATFGetTargetPosition = forward; break;
+		case (int)BLMonsterAI.ActionType.GoTo: ATFGoTo = forward; break;
 		default: return false;
 		}
 		return true;
@@ -217,8 +217,8 @@ public class BTMonsterAIT13 : Tree
 	{
 		switch (id)
 		{
-		case 33: ARFGetTargetPosition = forward; break;
-		case 34: ARFGoTo = forward; break;
+		case (int)BLMonsterAI.ActionType.GetTargetPosition: ARFGetTargetPosition = forward; break;
+		case (int)BLMonsterAI.ActionType.GoTo: ARFGoTo = forward; break;
 		default: return false;
 		}
 		return true;
@@ -240,8 +240,8 @@ public class BTMonsterAIT13 : Tree
 	public override void ReflectForwards(object target)
 	{
 		if (target == null) return;
-		ReflectForwards(target, 33, "GetTargetPositionAction");
-		ReflectForwards(target, 34, "GoToAction");
+		ReflectForwards(target, (int)BLMonsterAI.ActionType.GetTargetPosition, "GetTargetPositionAction");
+		ReflectForwards(target, (int)BLMonsterAI.ActionType.GoTo, "GoToAction");
 	}
 	
 	//###############################
@@ -251,8 +251,8 @@ public class BTMonsterAIT13 : Tree
 	{
 		rst0 = true;
 		SetActiveComponent(0);
-		BehaveResult r = sender.TickAgent(33, init0, sender, string.Empty, 0.0f);
-		sender.LastTicked = sender.LastTickedAction = 33; // 33 = GetTargetPositionAction
+		BehaveResult r = sender.TickAgent((int)BLMonsterAI.ActionType.GetTargetPosition, init0, sender, string.Empty, 0.0f);
+		sender.LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.GetTargetPosition; // 33 = GetTargetPositionAction
 		// The init flag becomes true once the action succeeds or fails, so a fresh start calls
 		// init again; it stays false while the action is still Running.
 		init0 = r != BehaveResult.Running ? true : false;
@@ -267,15 +267,15 @@ public class BTMonsterAIT13 : Tree
 	{
 		if (!rst0) return;
 		init0 = true;
-		sender.ResetAgent(33, sender, string.Empty, 0.0f); // 33 = GetTargetPositionAction
+		sender.ResetAgent((int)BLMonsterAI.ActionType.GetTargetPosition, sender, string.Empty, 0.0f); // 33 = GetTargetPositionAction
 		rst0 = false;
 	}
 	private BehaveResult Tick1(Tree sender) // Sequencer 2
 	{
 		rst1 = true;
 		SetActiveComponent(1);
-		BehaveResult r = sender.TickAgent(34, init1, sender, string.Empty, 0.0f);
-		sender.LastTicked = sender.LastTickedAction = 34; // 34 = GoToAction
+		BehaveResult r = sender.TickAgent((int)BLMonsterAI.ActionType.GoTo, init1, sender, string.Empty, 0.0f);
+		sender.LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.GoTo; // 34 = GoToAction
 		init1 = r != BehaveResult.Running ? true : false;
 		switch (r)
 		{
@@ -288,7 +288,7 @@ public class BTMonsterAIT13 : Tree
 	{
 		if (!rst1) return;
 		init1 = true;
-		sender.ResetAgent(34, sender, string.Empty, 0.0f); // 34 = GoToAction
+		sender.ResetAgent((int)BLMonsterAI.ActionType.GoTo, sender, string.Empty, 0.0f); // 34 = GoToAction
 		rst1 = false;
 	}
 	private BehaveResult Tick2(Tree sender) // Sequencer 3

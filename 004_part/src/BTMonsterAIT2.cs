@@ -34,10 +34,10 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 21;
-		LastTickedAction = 40;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = LastTickedAction;
 		ActiveID = LastTickedAction;
-		LastTickedDecorator = 41;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveComponent = -1;
 		TickInit = false;
 		TickActive = false;
@@ -85,7 +85,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	/// The ids of the six actions this tree supports. They must match the case labels in TickAgent,
 	/// ResetAgent and the Set*Forward methods.
 	/// </summary>
-	private static System.Int32[] sa = new System.Int32[]{23, 27, 30, 33, 34, 36};
+	private static System.Int32[] sa = new System.Int32[]{(int)BLMonsterAI.ActionType.CanPatrol, (int)BLMonsterAI.ActionType.CompletePath, (int)BLMonsterAI.ActionType.FindPath, (int)BLMonsterAI.ActionType.GetTargetPosition, (int)BLMonsterAI.ActionType.GoTo, (int)BLMonsterAI.ActionType.NextWaypoint};
 	
 	public override System.Type LibraryActions
 	{
@@ -188,9 +188,9 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		ActiveAgent = null;
 		// These restore the same values the main constructor sets, so a reset tree looks like a
 		// freshly built one.
-		LastTickedAction = 40;
-		LastTicked = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveContext = 21;
 	}
 	
@@ -208,7 +208,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				{
 					if (init)
 					{
@@ -244,7 +244,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 						break;
 					}
 				}
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				{
 					if (init)
 					{
@@ -280,7 +280,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 						break;
 					}
 				}
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				{
 					if (init)
 					{
@@ -316,7 +316,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 						break;
 					}
 				}
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				{
 					if (init)
 					{
@@ -352,7 +352,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 						break;
 					}
 				}
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				{
 					if (init)
 					{
@@ -388,7 +388,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 						break;
 					}
 				}
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				{
 					if (init)
 					{
@@ -432,7 +432,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		}
 		// The active id and parameters go back to their idle values, 40, empty and 0, after every
 		// action call.
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0f;
 		return result;
@@ -449,7 +449,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				if (ARFCanPatrol != null)
 				{
 					ARFCanPatrol(sender);
@@ -466,7 +466,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					}
 				}
 				break;
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				if (ARFCompletePath != null)
 				{
 					ARFCompletePath(sender);
@@ -483,7 +483,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					}
 				}
 				break;
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				if (ARFFindPath != null)
 				{
 					ARFFindPath(sender);
@@ -500,7 +500,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					}
 				}
 				break;
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				if (ARFGetTargetPosition != null)
 				{
 					ARFGetTargetPosition(sender);
@@ -517,7 +517,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					}
 				}
 				break;
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				if (ARFGoTo != null)
 				{
 					ARFGoTo(sender);
@@ -534,7 +534,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 					}
 				}
 				break;
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				if (ARFNextWaypoint != null)
 				{
 					ARFNextWaypoint(sender);
@@ -553,7 +553,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 			default:
 				break;
 		}
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0f;
 	}
@@ -565,22 +565,22 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	{
 		switch (id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				AIFCanPatrol = forward;
 				break;
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				AIFCompletePath = forward;
 				break;
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				AIFFindPath = forward;
 				break;
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				AIFGetTargetPosition = forward;
 				break;
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				AIFGoTo = forward;
 				break;
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				AIFNextWaypoint = forward;
 				break;
 			default:
@@ -593,22 +593,22 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	{
 		switch (id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				ATFCanPatrol = forward;
 				break;
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				ATFCompletePath = forward;
 				break;
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				ATFFindPath = forward;
 				break;
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				ATFGetTargetPosition = forward;
 				break;
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				ATFGoTo = forward;
 				break;
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				ATFNextWaypoint = forward;
 				break;
 			default:
@@ -621,22 +621,22 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	{
 		switch (id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				ARFCanPatrol = forward;
 				break;
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				ARFCompletePath = forward;
 				break;
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				ARFFindPath = forward;
 				break;
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				ARFGetTargetPosition = forward;
 				break;
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				ARFGoTo = forward;
 				break;
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				ARFNextWaypoint = forward;
 				break;
 			default:
@@ -675,12 +675,12 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		// With a null target nothing is bound, and the fallbacks in TickAgent stay in effect.
 		if (target != null)
 		{
-			ReflectForwards(target, 23, "CanPatrolAction");
-			ReflectForwards(target, 27, "CompletePathAction");
-			ReflectForwards(target, 30, "FindPathAction");
-			ReflectForwards(target, 33, "GetTargetPositionAction");
-			ReflectForwards(target, 34, "GoToAction");
-			ReflectForwards(target, 36, "NextWaypointAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.CanPatrol, "CanPatrolAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.CompletePath, "CompletePathAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.FindPath, "FindPathAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.GetTargetPosition, "GetTargetPositionAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.GoTo, "GoToAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.NextWaypoint, "NextWaypointAction");
 		}
 	}
 	
@@ -690,9 +690,9 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		SetActiveComponent(0);
 		// Action 23 is routed back through sender.TickAgent, not this tree's own method. The
 		// handlers used are therefore the ones on the tree that is running the tick.
-		BehaveResult result = sender.TickAgent(23, init0, sender, string.Empty, 0f);
-		sender.LastTickedAction = 23;
-		sender.LastTicked = 23;
+		BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.CanPatrol, init0, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLMonsterAI.ActionType.CanPatrol;
+		sender.LastTicked = (int)BLMonsterAI.ActionType.CanPatrol;
 		// Init is passed only on the first tick of an action and on the first tick after it has
 		// finished. While the action returns Running, later ticks call only its tick handler.
 		init0 = (result != Behave.Runtime.BehaveResult.Running);
@@ -715,7 +715,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 			return;
 		}
 		init0 = true;
-		sender.ResetAgent(23, sender, string.Empty, 0f);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CanPatrol, sender, string.Empty, 0f);
 		rst0 = false;
 	}
 	
@@ -753,9 +753,9 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	{
 		rst2 = true;
 		SetActiveComponent(2);
-		BehaveResult result = sender.TickAgent(27, init2, sender, string.Empty, 0f);
-		sender.LastTickedAction = 27;
-		sender.LastTicked = 27;
+		BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.CompletePath, init2, sender, string.Empty, 0f);
+		sender.LastTickedAction = (int)BLMonsterAI.ActionType.CompletePath;
+		sender.LastTicked = (int)BLMonsterAI.ActionType.CompletePath;
 		init2 = (result != Behave.Runtime.BehaveResult.Running);
 		switch (result)
 		{
@@ -776,7 +776,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 			return;
 		}
 		init2 = true;
-		sender.ResetAgent(27, sender, string.Empty, 0f);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CompletePath, sender, string.Empty, 0f);
 		rst2 = false;
 	}
 	

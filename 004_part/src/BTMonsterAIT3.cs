@@ -42,10 +42,10 @@ public class BTMonsterAIT3 : Tree
 		ActiveCollection = collection;
 		ActiveContext = 21;
 
-		LastTickedAction = 40;
-		LastTicked = 40;
-		ActiveID = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		// -1 marks that no component has been ticked yet. The first Tick4 call sets it to 4.
 		ActiveComponent = -1;	// Init sequence phase
                 
@@ -84,7 +84,7 @@ BTMonsterAIT12 ref2 = new BTMonsterAIT12();
 	/// The action ids this tree dispatches. The cases in TickAgent, ResetAgent and the three
 	/// SetForward methods must list exactly these ids.
 	/// </summary>
-	private static int[] sa = new int[] { 23, 27, 28, 30, 33, 34, 36, 37, 39 };
+	private static int[] sa = new int[] { (int)BLMonsterAI.ActionType.CanPatrol, (int)BLMonsterAI.ActionType.CompletePath, (int)BLMonsterAI.ActionType.CompleteSkill, (int)BLMonsterAI.ActionType.FindPath, (int)BLMonsterAI.ActionType.GetTargetPosition, (int)BLMonsterAI.ActionType.GoTo, (int)BLMonsterAI.ActionType.NextWaypoint, (int)BLMonsterAI.ActionType.PrepareSkill, (int)BLMonsterAI.ActionType.UseSkill };
 	#region Properties
 public override System.Type LibraryActions { get { return typeof(BLMonsterAI.ActionType); } }
 	public override int[] SupportedActions { get { return sa; } }
@@ -173,9 +173,9 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 		ActiveData = null;
 		ActiveAgent = null;
 
-		LastTickedAction = 40;
-		LastTicked = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveContext = 21;
 	}
 	#endregion
@@ -199,7 +199,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 
 		switch(id)
 		{
-			case 23:		// CanPatrolAction
+			case (int)BLMonsterAI.ActionType.CanPatrol:		// CanPatrolAction
 				// Only run init before the first tick sequence execution
 				if(init)
 				{
@@ -231,7 +231,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 				}
 				break;
 
-			case 27:		// CompletePathAction
+			case (int)BLMonsterAI.ActionType.CompletePath:		// CompletePathAction
 				// Only run init before the first tick sequence execution
 				if(init)
 				{
@@ -263,7 +263,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 				}
 				break;
 
-			case 28:		// CompleteSkillAction
+			case (int)BLMonsterAI.ActionType.CompleteSkill:		// CompleteSkillAction
 				// Only run init before the first tick sequence execution
 				if(init)
 				{
@@ -295,7 +295,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 				}
 				break;
 
-			case 30:		// FindPathAction
+			case (int)BLMonsterAI.ActionType.FindPath:		// FindPathAction
 				// Only run init before the first tick sequence execution
 				if(init)
 				{
@@ -327,7 +327,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 				}
 				break;
 
-			case 33:		// GetTargetPositionAction
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:		// GetTargetPositionAction
 				// Only run init before the first tick sequence execution
 				if(init)
 				{
@@ -359,7 +359,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 				}
 				break;
 
-			case 34:		// GoToAction
+			case (int)BLMonsterAI.ActionType.GoTo:		// GoToAction
 				// Only run init before the first tick sequence execution
 				if(init)
 				{
@@ -391,7 +391,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 				}
 				break;
 
-			case 36:		// NextWaypointAction
+			case (int)BLMonsterAI.ActionType.NextWaypoint:		// NextWaypointAction
 				// Only run init before the first tick sequence execution
 				if(init)
 				{
@@ -423,7 +423,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 				}
 				break;
 
-			case 37:		// PrepareSkillAction
+			case (int)BLMonsterAI.ActionType.PrepareSkill:		// PrepareSkillAction
 				// Only run init before the first tick sequence execution
 				if(init)
 				{
@@ -455,7 +455,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 				}
 				break;
 
-			case 39:		// UseSkillAction
+			case (int)BLMonsterAI.ActionType.UseSkill:		// UseSkillAction
 				// Only run init before the first tick sequence execution
 				if(init)
 				{
@@ -494,7 +494,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 		}
 
 		// clear init state
-		ActiveID 		= 40;		// Root task ID
+		ActiveID 		= (int)BLMonsterAI.ActionType.Unknown;		// Root task ID
 		ActiveStringParameter	= string.Empty;
 		ActiveFloatParameter 	= 0.0f;
 
@@ -513,7 +513,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 		// fails on an unknown id.
 		switch(id)
 		{
-			case 23:		// CanPatrolAction
+			case (int)BLMonsterAI.ActionType.CanPatrol:		// CanPatrolAction
 				if(ARFCanPatrol != null)
 				{
 					ARFCanPatrol(sender);
@@ -528,7 +528,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 
 				break;
 
-			case 27:		// CompletePathAction
+			case (int)BLMonsterAI.ActionType.CompletePath:		// CompletePathAction
 				if(ARFCompletePath != null)
 				{
 					ARFCompletePath(sender);
@@ -543,7 +543,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 
 				break;
 
-			case 28:		// CompleteSkillAction
+			case (int)BLMonsterAI.ActionType.CompleteSkill:		// CompleteSkillAction
 				if(ARFCompleteSkill != null)
 				{
 					ARFCompleteSkill(sender);
@@ -558,7 +558,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 
 				break;
 
-			case 30:		// FindPathAction
+			case (int)BLMonsterAI.ActionType.FindPath:		// FindPathAction
 				if(ARFFindPath != null)
 				{
 					ARFFindPath(sender);
@@ -573,7 +573,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 
 				break;
 
-			case 33:		// GetTargetPositionAction
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:		// GetTargetPositionAction
 				if(ARFGetTargetPosition != null)
 				{
 					ARFGetTargetPosition(sender);
@@ -588,7 +588,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 
 				break;
 
-			case 34:		// GoToAction
+			case (int)BLMonsterAI.ActionType.GoTo:		// GoToAction
 				if(ARFGoTo != null)
 				{
 					ARFGoTo(sender);
@@ -603,7 +603,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 
 				break;
 
-			case 36:		// NextWaypointAction
+			case (int)BLMonsterAI.ActionType.NextWaypoint:		// NextWaypointAction
 				if(ARFNextWaypoint != null)
 				{
 					ARFNextWaypoint(sender);
@@ -618,7 +618,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 
 				break;
 
-			case 37:		// PrepareSkillAction
+			case (int)BLMonsterAI.ActionType.PrepareSkill:		// PrepareSkillAction
 				if(ARFPrepareSkill != null)
 				{
 					ARFPrepareSkill(sender);
@@ -633,7 +633,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 
 				break;
 
-			case 39:		// UseSkillAction
+			case (int)BLMonsterAI.ActionType.UseSkill:		// UseSkillAction
 				if(ARFUseSkill != null)
 				{
 					ARFUseSkill(sender);
@@ -651,7 +651,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 		}
 
 		// clear init state
-		ActiveID 		= 40;		// Root task ID
+		ActiveID 		= (int)BLMonsterAI.ActionType.Unknown;		// Root task ID
 		ActiveStringParameter	= string.Empty;
 		ActiveFloatParameter 	= 0.0f;
 	}
@@ -668,39 +668,39 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 	{
 		switch(id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				AIFCanPatrol = forward; 		// CanPatrolAction
 				break;
 
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				AIFCompletePath = forward; 		// CompletePathAction
 				break;
 
-			case 28:
+			case (int)BLMonsterAI.ActionType.CompleteSkill:
 				AIFCompleteSkill = forward; 		// CompleteSkillAction
 				break;
 
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				AIFFindPath = forward; 		// FindPathAction
 				break;
 
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				AIFGetTargetPosition = forward; 		// GetTargetPositionAction
 				break;
 
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				AIFGoTo = forward; 		// GoToAction
 				break;
 
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				AIFNextWaypoint = forward; 		// NextWaypointAction
 				break;
 
-			case 37:
+			case (int)BLMonsterAI.ActionType.PrepareSkill:
 				AIFPrepareSkill = forward; 		// PrepareSkillAction
 				break;
 
-			case 39:
+			case (int)BLMonsterAI.ActionType.UseSkill:
 				AIFUseSkill = forward; 		// UseSkillAction
 				break;
 
@@ -717,39 +717,39 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 	{
 		switch(id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				ATFCanPatrol = forward; 		// CanPatrolAction
 				break;
 
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				ATFCompletePath = forward; 		// CompletePathAction
 				break;
 
-			case 28:
+			case (int)BLMonsterAI.ActionType.CompleteSkill:
 				ATFCompleteSkill = forward; 		// CompleteSkillAction
 				break;
 
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				ATFFindPath = forward; 		// FindPathAction
 				break;
 
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				ATFGetTargetPosition = forward; 		// GetTargetPositionAction
 				break;
 
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				ATFGoTo = forward; 		// GoToAction
 				break;
 
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				ATFNextWaypoint = forward; 		// NextWaypointAction
 				break;
 
-			case 37:
+			case (int)BLMonsterAI.ActionType.PrepareSkill:
 				ATFPrepareSkill = forward; 		// PrepareSkillAction
 				break;
 
-			case 39:
+			case (int)BLMonsterAI.ActionType.UseSkill:
 				ATFUseSkill = forward; 		// UseSkillAction
 				break;
 
@@ -766,39 +766,39 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 	{
 		switch(id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				ARFCanPatrol = forward; 		// CanPatrolAction
 				break;
 
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				ARFCompletePath = forward; 		// CompletePathAction
 				break;
 
-			case 28:
+			case (int)BLMonsterAI.ActionType.CompleteSkill:
 				ARFCompleteSkill = forward; 		// CompleteSkillAction
 				break;
 
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				ARFFindPath = forward; 		// FindPathAction
 				break;
 
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				ARFGetTargetPosition = forward; 		// GetTargetPositionAction
 				break;
 
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				ARFGoTo = forward; 		// GoToAction
 				break;
 
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				ARFNextWaypoint = forward; 		// NextWaypointAction
 				break;
 
-			case 37:
+			case (int)BLMonsterAI.ActionType.PrepareSkill:
 				ARFPrepareSkill = forward; 		// PrepareSkillAction
 				break;
 
-			case 39:
+			case (int)BLMonsterAI.ActionType.UseSkill:
 				ARFUseSkill = forward; 		// UseSkillAction
 				break;
 
@@ -858,15 +858,15 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 			return;	// invalid object!
 		}
 
-		base.ReflectForwards(target, 23, "CanPatrolAction");
-		base.ReflectForwards(target, 27, "CompletePathAction");
-		base.ReflectForwards(target, 28, "CompleteSkillAction");
-		base.ReflectForwards(target, 30, "FindPathAction");
-		base.ReflectForwards(target, 33, "GetTargetPositionAction");
-		base.ReflectForwards(target, 34, "GoToAction");
-		base.ReflectForwards(target, 36, "NextWaypointAction");
-		base.ReflectForwards(target, 37, "PrepareSkillAction");
-		base.ReflectForwards(target, 39, "UseSkillAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CanPatrol, "CanPatrolAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CompletePath, "CompletePathAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CompleteSkill, "CompleteSkillAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.FindPath, "FindPathAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetTargetPosition, "GetTargetPositionAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GoTo, "GoToAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.NextWaypoint, "NextWaypointAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.PrepareSkill, "PrepareSkillAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.UseSkill, "UseSkillAction");
 	}
 	#endregion
 	#endregion
@@ -876,8 +876,8 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 	{
 		rst0 = true;
 		SetActiveComponent(0);
-		BehaveResult treeStatus = sender.TickAgent(23, init0, sender, string.Empty, 0.0f);
-		sender.LastTicked = sender.LastTickedAction = 23;
+		BehaveResult treeStatus = sender.TickAgent((int)BLMonsterAI.ActionType.CanPatrol, init0, sender, string.Empty, 0.0f);
+		sender.LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.CanPatrol;
 		// init0 stays false only while the action keeps returning Running, so the Init handler for
 		// id 23 runs on the first tick of a run and not again until Success, Failure or a reset.
 		init0 = treeStatus != BehaveResult.Running;
@@ -904,7 +904,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 	{
 		if(!rst0) return;
 		init0 = true;
-		sender.ResetAgent(23, sender, string.Empty, 0.0f);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CanPatrol, sender, string.Empty, 0.0f);
 		rst0 = false;
 	}
 	private BehaveResult Tick1(Tree sender)
@@ -963,8 +963,8 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 	{
 		rst3 = true;
 		SetActiveComponent(3);
-		BehaveResult treeStatus = sender.TickAgent(27, init3, sender, string.Empty, 0.0f);
-		sender.LastTicked = sender.LastTickedAction = 27;
+		BehaveResult treeStatus = sender.TickAgent((int)BLMonsterAI.ActionType.CompletePath, init3, sender, string.Empty, 0.0f);
+		sender.LastTicked = sender.LastTickedAction = (int)BLMonsterAI.ActionType.CompletePath;
 		// Same rule as init0: the CompletePath Init handler runs again only after the action stops
 		// returning Running or is reset.
 		init3 = treeStatus != BehaveResult.Running;
@@ -987,7 +987,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 	{
 		if(!rst3) return;
 		init3 = true;
-		sender.ResetAgent(27, sender, string.Empty, 0.0f);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CompletePath, sender, string.Empty, 0.0f);
 		rst3 = false;
 	}
 	#endregion

@@ -57,11 +57,11 @@ public class BTMonsterAIT4 : Tree
 	/// the three Set*Forward methods.
 	/// </summary>
 	static int[] sa = {
-		23, 25, 
-		26, 27, 
-		30, 32, 
-		33, 34, 
-		36, };
+		(int)BLMonsterAI.ActionType.CanPatrol, (int)BLMonsterAI.ActionType.CheckLinkMonster, 
+		(int)BLMonsterAI.ActionType.CheckMoveTime, (int)BLMonsterAI.ActionType.CompletePath, 
+		(int)BLMonsterAI.ActionType.FindPath, (int)BLMonsterAI.ActionType.GetNextPosition, 
+		(int)BLMonsterAI.ActionType.GetTargetPosition, (int)BLMonsterAI.ActionType.GoTo, 
+		(int)BLMonsterAI.ActionType.NextWaypoint, };
 	
 	
 	/// <summary>
@@ -109,8 +109,8 @@ public class BTMonsterAIT4 : Tree
 		ActiveData = null;
 		ActiveAgent = null;
 		// These are the same idle values the constructor sets.
-		LastTickedAction = LastTicked = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveContext = 21;
 	}
 	
@@ -128,7 +128,7 @@ public class BTMonsterAIT4 : Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				// CanPatrolAction
 				if (init)
 				{
@@ -143,7 +143,7 @@ public class BTMonsterAIT4 : Tree
 					r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).TickCanPatrolAction(sender);
 				else r = sender.ActiveAgent.Tick(sender);
 				break;
-			case 25:
+			case (int)BLMonsterAI.ActionType.CheckLinkMonster:
 				// CheckLinkMonsterAction
 				if (init)
 				{
@@ -157,7 +157,7 @@ public class BTMonsterAIT4 : Tree
 					r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).TickCheckLinkMonsterAction(sender);
 				else r = sender.ActiveAgent.Tick(sender);
 				break;
-			case 26:
+			case (int)BLMonsterAI.ActionType.CheckMoveTime:
 				// CheckMoveTimeAction
 				if (init)
 				{
@@ -171,7 +171,7 @@ public class BTMonsterAIT4 : Tree
 					r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).TickCheckMoveTimeAction(sender);
 				else r = sender.ActiveAgent.Tick(sender);
 				break;
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				// CompletePathAction
 				if (init)
 				{
@@ -185,7 +185,7 @@ public class BTMonsterAIT4 : Tree
 					r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).TickCompletePathAction(sender);
 				else r = sender.ActiveAgent.Tick(sender);
 				break;
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				// FindPathAction
 				if (init)
 				{
@@ -199,7 +199,7 @@ public class BTMonsterAIT4 : Tree
 					r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).TickFindPathAction(sender);
 				else r = sender.ActiveAgent.Tick(sender);
 				break;
-			case 32:
+			case (int)BLMonsterAI.ActionType.GetNextPosition:
 				// GetNextPositionAction
 				if (init)
 				{
@@ -213,7 +213,7 @@ public class BTMonsterAIT4 : Tree
 					r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).TickGetNextPositionAction(sender);
 				else r = sender.ActiveAgent.Tick(sender);
 				break;
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				// GetTargetPositionAction
 				if (init)
 				{
@@ -227,7 +227,7 @@ public class BTMonsterAIT4 : Tree
 					r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).TickGetTargetPositionAction(sender);
 				else r = sender.ActiveAgent.Tick(sender);
 				break;
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				// GoToAction
 				if (init)
 				{
@@ -241,7 +241,7 @@ public class BTMonsterAIT4 : Tree
 					r = ((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).TickGoToAction(sender);
 				else r = sender.ActiveAgent.Tick(sender);
 				break;
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				// NextWaypointAction
 				if (init)
 				{
@@ -263,7 +263,7 @@ public class BTMonsterAIT4 : Tree
 		}
 		// The per-call values are put back to idle so that nothing outside this call reads a stale
 		// action id or parameter.
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0.0f;
 		return r;
@@ -279,63 +279,63 @@ public class BTMonsterAIT4 : Tree
 		ActiveFloatParameter = floatParameter;
 		switch (id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				// CanPatrolAction
 				if (ARFCanPatrol != null) ARFCanPatrol(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 					((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).ResetCanPatrolAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 25:
+			case (int)BLMonsterAI.ActionType.CheckLinkMonster:
 				// CheckLinkMonsterAction
 				if (ARFCheckLinkMonster != null) ARFCheckLinkMonster(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 					((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).ResetCheckLinkMonsterAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 26:
+			case (int)BLMonsterAI.ActionType.CheckMoveTime:
 				// CheckMoveTimeAction
 				if (ARFCheckMoveTime != null) ARFCheckMoveTime(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 					((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).ResetCheckMoveTimeAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				// CompletePathAction
 				if (ARFCompletePath != null) ARFCompletePath(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 					((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).ResetCompletePathAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				// FindPathAction
 				if (ARFFindPath != null) ARFFindPath(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 					((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).ResetFindPathAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 32:
+			case (int)BLMonsterAI.ActionType.GetNextPosition:
 				// GetNextPositionAction
 				if (ARFGetNextPosition != null) ARFGetNextPosition(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 					((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).ResetGetNextPositionAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				// GetTargetPositionAction
 				if (ARFGetTargetPosition != null) ARFGetTargetPosition(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 					((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).ResetGetTargetPositionAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				// GoToAction
 				if (ARFGoTo != null) ARFGoTo(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
 					((BAMonsterAI_LinkMonsterAgentBlueprint) sender.ActiveAgent).ResetGoToAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				// NextWaypointAction
 				if (ARFNextWaypoint != null) ARFNextWaypoint(sender);
 				else if (sender.ActiveAgent is BAMonsterAI_LinkMonsterAgentBlueprint)
@@ -343,7 +343,7 @@ public class BTMonsterAIT4 : Tree
 				else sender.ActiveAgent.Reset(sender);
 				break;
 		}
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0.0f;
 	}
@@ -356,15 +356,15 @@ public class BTMonsterAIT4 : Tree
 	{
 		switch (id)
 		{
-			case 23: AIFCanPatrol = forward; break;
-			case 25: AIFCheckLinkMonster = forward; break;
-			case 26: AIFCheckMoveTime = forward; break;
-			case 27: AIFCompletePath = forward; break;
-			case 30: AIFFindPath = forward; break;
-			case 32: AIFGetNextPosition = forward; break;
-			case 33: AIFGetTargetPosition = forward; break;
-			case 34: AIFGoTo = forward; break;
-			case 36: AIFNextWaypoint = forward; break;
+			case (int)BLMonsterAI.ActionType.CanPatrol: AIFCanPatrol = forward; break;
+			case (int)BLMonsterAI.ActionType.CheckLinkMonster: AIFCheckLinkMonster = forward; break;
+			case (int)BLMonsterAI.ActionType.CheckMoveTime: AIFCheckMoveTime = forward; break;
+			case (int)BLMonsterAI.ActionType.CompletePath: AIFCompletePath = forward; break;
+			case (int)BLMonsterAI.ActionType.FindPath: AIFFindPath = forward; break;
+			case (int)BLMonsterAI.ActionType.GetNextPosition: AIFGetNextPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GetTargetPosition: AIFGetTargetPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GoTo: AIFGoTo = forward; break;
+			case (int)BLMonsterAI.ActionType.NextWaypoint: AIFNextWaypoint = forward; break;
 			default: return false;
 		}
 		return true;
@@ -374,15 +374,15 @@ public class BTMonsterAIT4 : Tree
 	{
 		switch (id)
 		{
-			case 23: ATFCanPatrol = forward; break;
-			case 25: ATFCheckLinkMonster = forward; break;
-			case 26: ATFCheckMoveTime = forward; break;
-			case 27: ATFCompletePath = forward; break;
-			case 30: ATFFindPath = forward; break;
-			case 32: ATFGetNextPosition = forward; break;
-			case 33: ATFGetTargetPosition = forward; break;
-			case 34: ATFGoTo = forward; break;
-			case 36: ATFNextWaypoint = forward; break;
+			case (int)BLMonsterAI.ActionType.CanPatrol: ATFCanPatrol = forward; break;
+			case (int)BLMonsterAI.ActionType.CheckLinkMonster: ATFCheckLinkMonster = forward; break;
+			case (int)BLMonsterAI.ActionType.CheckMoveTime: ATFCheckMoveTime = forward; break;
+			case (int)BLMonsterAI.ActionType.CompletePath: ATFCompletePath = forward; break;
+			case (int)BLMonsterAI.ActionType.FindPath: ATFFindPath = forward; break;
+			case (int)BLMonsterAI.ActionType.GetNextPosition: ATFGetNextPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GetTargetPosition: ATFGetTargetPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GoTo: ATFGoTo = forward; break;
+			case (int)BLMonsterAI.ActionType.NextWaypoint: ATFNextWaypoint = forward; break;
 			default: return false;
 		}
 		return true;
@@ -392,15 +392,15 @@ public class BTMonsterAIT4 : Tree
 	{
 		switch (id)
 		{
-			case 23: ARFCanPatrol = forward; break;
-			case 25: ARFCheckLinkMonster = forward; break;
-			case 26: ARFCheckMoveTime = forward; break;
-			case 27: ARFCompletePath = forward; break;
-			case 30: ARFFindPath = forward; break;
-			case 32: ARFGetNextPosition = forward; break;
-			case 33: ARFGetTargetPosition = forward; break;
-			case 34: ARFGoTo = forward; break;
-			case 36: ARFNextWaypoint = forward; break;
+			case (int)BLMonsterAI.ActionType.CanPatrol: ARFCanPatrol = forward; break;
+			case (int)BLMonsterAI.ActionType.CheckLinkMonster: ARFCheckLinkMonster = forward; break;
+			case (int)BLMonsterAI.ActionType.CheckMoveTime: ARFCheckMoveTime = forward; break;
+			case (int)BLMonsterAI.ActionType.CompletePath: ARFCompletePath = forward; break;
+			case (int)BLMonsterAI.ActionType.FindPath: ARFFindPath = forward; break;
+			case (int)BLMonsterAI.ActionType.GetNextPosition: ARFGetNextPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GetTargetPosition: ARFGetTargetPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GoTo: ARFGoTo = forward; break;
+			case (int)BLMonsterAI.ActionType.NextWaypoint: ARFNextWaypoint = forward; break;
 			default: return false;
 		}
 		return true;
@@ -448,15 +448,15 @@ public class BTMonsterAIT4 : Tree
 	{
 		if (target != null)
 		{
-			ReflectForwards(target, 23, "CanPatrolAction");
-			ReflectForwards(target, 25, "CheckLinkMonsterAction");
-			ReflectForwards(target, 26, "CheckMoveTimeAction");
-			ReflectForwards(target, 27, "CompletePathAction");
-			ReflectForwards(target, 30, "FindPathAction");
-			ReflectForwards(target, 32, "GetNextPositionAction");
-			ReflectForwards(target, 33, "GetTargetPositionAction");
-			ReflectForwards(target, 34, "GoToAction");
-			ReflectForwards(target, 36, "NextWaypointAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.CanPatrol, "CanPatrolAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.CheckLinkMonster, "CheckLinkMonsterAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.CheckMoveTime, "CheckMoveTimeAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.CompletePath, "CompletePathAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.FindPath, "FindPathAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.GetNextPosition, "GetNextPositionAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.GetTargetPosition, "GetTargetPositionAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.GoTo, "GoToAction");
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.NextWaypoint, "NextWaypointAction");
 		}
 	}
 
@@ -469,8 +469,8 @@ public class BTMonsterAIT4 : Tree
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
 		ActiveContext = 21;
-		LastTickedAction = ActiveID = LastTicked = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = ActiveID = LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
 		base.Init(agent);
@@ -502,8 +502,8 @@ public class BTMonsterAIT4 : Tree
 	{
 		rst0 = true;
 		SetActiveComponent(0);
-		BehaveResult r = sender.TickAgent(25, init0, sender, string.Empty, 0);
-		sender.LastTickedAction = sender.LastTicked = 25;
+		BehaveResult r = sender.TickAgent((int)BLMonsterAI.ActionType.CheckLinkMonster, init0, sender, string.Empty, 0);
+		sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.CheckLinkMonster;
 		// Running keeps init0 false, so the next tick calls only the tick handler. Success or
 		// Failure is followed by Reset0, which sets it back to true.
 		init0 = (r != BehaveResult.Running);
@@ -523,7 +523,7 @@ public class BTMonsterAIT4 : Tree
 	{
 		if (!rst0) return;
 		init0 = true;
-		sender.ResetAgent(25, sender, string.Empty, 0);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CheckLinkMonster, sender, string.Empty, 0);
 		rst0 = false;
 	}
 
@@ -561,8 +561,8 @@ public class BTMonsterAIT4 : Tree
 	{
 		rst2 = true;
 		SetActiveComponent(2);
-		BehaveResult r = sender.TickAgent(25, init2, sender, string.Empty, 0);
-		sender.LastTickedAction = sender.LastTicked = 25;
+		BehaveResult r = sender.TickAgent((int)BLMonsterAI.ActionType.CheckLinkMonster, init2, sender, string.Empty, 0);
+		sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.CheckLinkMonster;
 		init2 = (r != BehaveResult.Running);
 		switch (r)
 		{
@@ -576,7 +576,7 @@ public class BTMonsterAIT4 : Tree
 	{
 		if (!rst2) return;
 		init2 = true;
-		sender.ResetAgent(25, sender, string.Empty, 0);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CheckLinkMonster, sender, string.Empty, 0);
 		rst2 = false;
 	}
 
@@ -671,8 +671,8 @@ public class BTMonsterAIT4 : Tree
 	{
 		rst5 = true;
 		SetActiveComponent(5);
-		BehaveResult r = sender.TickAgent(23, init5, sender, string.Empty, 0);
-		sender.LastTickedAction = sender.LastTicked = 23;
+		BehaveResult r = sender.TickAgent((int)BLMonsterAI.ActionType.CanPatrol, init5, sender, string.Empty, 0);
+		sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.CanPatrol;
 		init5 = (r != BehaveResult.Running);
 		switch (r)
 		{
@@ -687,7 +687,7 @@ public class BTMonsterAIT4 : Tree
 	{
 		if (!rst5) return;
 		init5 = true;
-		sender.ResetAgent(23, sender, string.Empty, 0);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CanPatrol, sender, string.Empty, 0);
 		rst5 = false;
 	}
 
@@ -719,8 +719,8 @@ public class BTMonsterAIT4 : Tree
 	{
 		rst7 = true;
 		SetActiveComponent(7);
-		BehaveResult r = sender.TickAgent(27, init7, sender, string.Empty, 0);
-		sender.LastTickedAction = sender.LastTicked = 27;
+		BehaveResult r = sender.TickAgent((int)BLMonsterAI.ActionType.CompletePath, init7, sender, string.Empty, 0);
+		sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.CompletePath;
 		init7 = (r != BehaveResult.Running);
 		switch (r)
 		{
@@ -734,7 +734,7 @@ public class BTMonsterAIT4 : Tree
 	{
 		if (!rst7) return;
 		init7 = true;
-		sender.ResetAgent(27, sender, string.Empty, 0);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CompletePath, sender, string.Empty, 0);
 		rst7 = false;
 	}
 	int idx8 = 0;

@@ -51,8 +51,8 @@ public class BTMonsterAIT5 : Tree
     ActiveContext = 21;
     // These starting values must match the ones Reset restores, so a freshly built tree and a
     // reset tree begin in the same state.
-    LastTickedAction = LastTicked = ActiveID = 40;
-    LastTickedDecorator = 41;
+    LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+    LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
     ActiveComponent = -1;
     TickInit = TickActive = false;
     Init(agent);
@@ -79,7 +79,7 @@ public class BTMonsterAIT5 : Tree
   /// Action IDs this tree handles. The list must stay in step with the cases in TickAgent,
   /// ResetAgent and the Set*Forward methods.
   /// </summary>
-  private static int[] sa = { 23, 26, 27, 30, 32, 33, 34, 35, 36 };
+  private static int[] sa = { (int)BLMonsterAI.ActionType.CanPatrol, (int)BLMonsterAI.ActionType.CheckMoveTime, (int)BLMonsterAI.ActionType.CompletePath, (int)BLMonsterAI.ActionType.FindPath, (int)BLMonsterAI.ActionType.GetNextPosition, (int)BLMonsterAI.ActionType.GetTargetPosition, (int)BLMonsterAI.ActionType.GoTo, (int)BLMonsterAI.ActionType.Hit, (int)BLMonsterAI.ActionType.NextWaypoint };
   public override Type LibraryActions { get { return typeof(BLMonsterAI.ActionType); } }
   public override int[] SupportedActions { get { return sa; } }
   public override float Frequency { get { return 30; } }
@@ -140,8 +140,8 @@ public class BTMonsterAIT5 : Tree
     Reset6(sender);
     ActiveData = null;
     ActiveAgent = null;
-    LastTickedAction = LastTicked = ActiveID = 40;
-    LastTickedDecorator = 41;
+    LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+    LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
     ActiveContext = 21;
   }
 
@@ -159,7 +159,7 @@ public class BTMonsterAIT5 : Tree
     ActiveFloatParameter = floatParameter;
     switch (id)
     {
-      case 23:
+      case (int)BLMonsterAI.ActionType.CanPatrol:
       {
         if (init)
         {
@@ -175,7 +175,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 26:
+      case (int)BLMonsterAI.ActionType.CheckMoveTime:
       {
         if (init)
         {
@@ -189,7 +189,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 27:
+      case (int)BLMonsterAI.ActionType.CompletePath:
       {
         if (init)
         {
@@ -203,7 +203,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 30:
+      case (int)BLMonsterAI.ActionType.FindPath:
       {
         if (init)
         {
@@ -217,7 +217,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 32:
+      case (int)BLMonsterAI.ActionType.GetNextPosition:
       {
         if (init)
         {
@@ -231,7 +231,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 33:
+      case (int)BLMonsterAI.ActionType.GetTargetPosition:
       {
         if (init)
         {
@@ -245,7 +245,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 34:
+      case (int)BLMonsterAI.ActionType.GoTo:
       {
         if (init)
         {
@@ -259,7 +259,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 35:
+      case (int)BLMonsterAI.ActionType.Hit:
       {
         if (init)
         {
@@ -273,7 +273,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 36:
+      case (int)BLMonsterAI.ActionType.NextWaypoint:
       {
         if (init)
         {
@@ -297,7 +297,7 @@ public class BTMonsterAIT5 : Tree
     }
     // Restores the idle ID and clears the per-call parameters, so nothing leaks into the next
     // action call.
-    ActiveID = 40;
+    ActiveID = (int)BLMonsterAI.ActionType.Unknown;
     ActiveStringParameter = string.Empty;
     ActiveFloatParameter = 0f;
     return result;
@@ -314,7 +314,7 @@ public class BTMonsterAIT5 : Tree
     ActiveFloatParameter = floatParameter;
     switch (id)
     {
-      case 23:
+      case (int)BLMonsterAI.ActionType.CanPatrol:
       {
         if (ARFCanPatrol != null) ARFCanPatrol(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).ResetCanPatrolAction(sender);
@@ -322,7 +322,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 26:
+      case (int)BLMonsterAI.ActionType.CheckMoveTime:
       {
         if (ARFCheckMoveTime != null) ARFCheckMoveTime(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).ResetCheckMoveTimeAction(sender);
@@ -330,7 +330,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 27:
+      case (int)BLMonsterAI.ActionType.CompletePath:
       {
         if (ARFCompletePath != null) ARFCompletePath(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).ResetCompletePathAction(sender);
@@ -338,7 +338,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 30:
+      case (int)BLMonsterAI.ActionType.FindPath:
       {
         if (ARFFindPath != null) ARFFindPath(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).ResetFindPathAction(sender);
@@ -346,7 +346,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 32:
+      case (int)BLMonsterAI.ActionType.GetNextPosition:
       {
         if (ARFGetNextPosition != null) ARFGetNextPosition(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).ResetGetNextPositionAction(sender);
@@ -354,7 +354,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 33:
+      case (int)BLMonsterAI.ActionType.GetTargetPosition:
       {
         if (ARFGetTargetPosition != null) ARFGetTargetPosition(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).ResetGetTargetPositionAction(sender);
@@ -362,7 +362,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 34:
+      case (int)BLMonsterAI.ActionType.GoTo:
       {
         if (ARFGoTo != null) ARFGoTo(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).ResetGoToAction(sender);
@@ -370,7 +370,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 35:
+      case (int)BLMonsterAI.ActionType.Hit:
       {
         if (ARFHit != null) ARFHit(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).ResetHitAction(sender);
@@ -378,7 +378,7 @@ public class BTMonsterAIT5 : Tree
         break;
       }
 
-      case 36:
+      case (int)BLMonsterAI.ActionType.NextWaypoint:
       {
         if (ARFNextWaypoint != null) ARFNextWaypoint(sender);
         else if (sender.ActiveAgent is BAMonsterAI_PatrolMonsterAgentBlueprint) ((BAMonsterAI_PatrolMonsterAgentBlueprint)sender.ActiveAgent).ResetNextWaypointAction(sender);
@@ -387,7 +387,7 @@ public class BTMonsterAIT5 : Tree
       }
 
     }
-    ActiveID = 40;
+    ActiveID = (int)BLMonsterAI.ActionType.Unknown;
     ActiveStringParameter = string.Empty;
     ActiveFloatParameter = 0f;
   }
@@ -400,55 +400,55 @@ public class BTMonsterAIT5 : Tree
   {
     switch (id)
     {
-      case 23:
+      case (int)BLMonsterAI.ActionType.CanPatrol:
       {
         AIFCanPatrol = forward;
         break;
       }
 
-      case 26:
+      case (int)BLMonsterAI.ActionType.CheckMoveTime:
       {
         AIFCheckMoveTime = forward;
         break;
       }
 
-      case 27:
+      case (int)BLMonsterAI.ActionType.CompletePath:
       {
         AIFCompletePath = forward;
         break;
       }
 
-      case 30:
+      case (int)BLMonsterAI.ActionType.FindPath:
       {
         AIFFindPath = forward;
         break;
       }
 
-      case 32:
+      case (int)BLMonsterAI.ActionType.GetNextPosition:
       {
         AIFGetNextPosition = forward;
         break;
       }
 
-      case 33:
+      case (int)BLMonsterAI.ActionType.GetTargetPosition:
       {
         AIFGetTargetPosition = forward;
         break;
       }
 
-      case 34:
+      case (int)BLMonsterAI.ActionType.GoTo:
       {
         AIFGoTo = forward;
         break;
       }
 
-      case 35:
+      case (int)BLMonsterAI.ActionType.Hit:
       {
         AIFHit = forward;
         break;
       }
 
-      case 36:
+      case (int)BLMonsterAI.ActionType.NextWaypoint:
       {
         AIFNextWaypoint = forward;
         break;
@@ -463,55 +463,55 @@ public class BTMonsterAIT5 : Tree
   {
     switch (id)
     {
-      case 23:
+      case (int)BLMonsterAI.ActionType.CanPatrol:
       {
         ATFCanPatrol = forward;
         break;
       }
 
-      case 26:
+      case (int)BLMonsterAI.ActionType.CheckMoveTime:
       {
         ATFCheckMoveTime = forward;
         break;
       }
 
-      case 27:
+      case (int)BLMonsterAI.ActionType.CompletePath:
       {
         ATFCompletePath = forward;
         break;
       }
 
-      case 30:
+      case (int)BLMonsterAI.ActionType.FindPath:
       {
         ATFFindPath = forward;
         break;
       }
 
-      case 32:
+      case (int)BLMonsterAI.ActionType.GetNextPosition:
       {
         ATFGetNextPosition = forward;
         break;
       }
 
-      case 33:
+      case (int)BLMonsterAI.ActionType.GetTargetPosition:
       {
         ATFGetTargetPosition = forward;
         break;
       }
 
-      case 34:
+      case (int)BLMonsterAI.ActionType.GoTo:
       {
         ATFGoTo = forward;
         break;
       }
 
-      case 35:
+      case (int)BLMonsterAI.ActionType.Hit:
       {
         ATFHit = forward;
         break;
       }
 
-      case 36:
+      case (int)BLMonsterAI.ActionType.NextWaypoint:
       {
         ATFNextWaypoint = forward;
         break;
@@ -526,55 +526,55 @@ public class BTMonsterAIT5 : Tree
   {
     switch (id)
     {
-      case 23:
+      case (int)BLMonsterAI.ActionType.CanPatrol:
       {
         ARFCanPatrol = forward;
         break;
       }
 
-      case 26:
+      case (int)BLMonsterAI.ActionType.CheckMoveTime:
       {
         ARFCheckMoveTime = forward;
         break;
       }
 
-      case 27:
+      case (int)BLMonsterAI.ActionType.CompletePath:
       {
         ARFCompletePath = forward;
         break;
       }
 
-      case 30:
+      case (int)BLMonsterAI.ActionType.FindPath:
       {
         ARFFindPath = forward;
         break;
       }
 
-      case 32:
+      case (int)BLMonsterAI.ActionType.GetNextPosition:
       {
         ARFGetNextPosition = forward;
         break;
       }
 
-      case 33:
+      case (int)BLMonsterAI.ActionType.GetTargetPosition:
       {
         ARFGetTargetPosition = forward;
         break;
       }
 
-      case 34:
+      case (int)BLMonsterAI.ActionType.GoTo:
       {
         ARFGoTo = forward;
         break;
       }
 
-      case 35:
+      case (int)BLMonsterAI.ActionType.Hit:
       {
         ARFHit = forward;
         break;
       }
 
-      case 36:
+      case (int)BLMonsterAI.ActionType.NextWaypoint:
       {
         ARFNextWaypoint = forward;
         break;
@@ -628,15 +628,15 @@ public class BTMonsterAIT5 : Tree
   {
     if (target != null)
     {
-      base.ReflectForwards(target, 23, "CanPatrolAction");
-      base.ReflectForwards(target, 26, "CheckMoveTimeAction");
-      base.ReflectForwards(target, 27, "CompletePathAction");
-      base.ReflectForwards(target, 30, "FindPathAction");
-      base.ReflectForwards(target, 32, "GetNextPositionAction");
-      base.ReflectForwards(target, 33, "GetTargetPositionAction");
-      base.ReflectForwards(target, 34, "GoToAction");
-      base.ReflectForwards(target, 35, "HitAction");
-      base.ReflectForwards(target, 36, "NextWaypointAction");
+      base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CanPatrol, "CanPatrolAction");
+      base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CheckMoveTime, "CheckMoveTimeAction");
+      base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CompletePath, "CompletePathAction");
+      base.ReflectForwards(target, (int)BLMonsterAI.ActionType.FindPath, "FindPathAction");
+      base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetNextPosition, "GetNextPositionAction");
+      base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetTargetPosition, "GetTargetPositionAction");
+      base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GoTo, "GoToAction");
+      base.ReflectForwards(target, (int)BLMonsterAI.ActionType.Hit, "HitAction");
+      base.ReflectForwards(target, (int)BLMonsterAI.ActionType.NextWaypoint, "NextWaypointAction");
     }
   }
 
@@ -695,8 +695,8 @@ public class BTMonsterAIT5 : Tree
   {
     rst2 = true;
     SetActiveComponent(2);
-    var result = sender.TickAgent(23, init2, sender, string.Empty, 0f);
-    sender.LastTickedAction = sender.LastTicked = 23;
+    var result = sender.TickAgent((int)BLMonsterAI.ActionType.CanPatrol, init2, sender, string.Empty, 0f);
+    sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.CanPatrol;
     // A finished result (Success or Failure) re-arms init so the next run starts with Init again.
     init2 = result != BehaveResult.Running;
     switch (result)
@@ -715,7 +715,7 @@ public class BTMonsterAIT5 : Tree
   {
     if (!rst2) return;
     init2 = true;
-    sender.ResetAgent(23, sender, string.Empty, 0f);
+    sender.ResetAgent((int)BLMonsterAI.ActionType.CanPatrol, sender, string.Empty, 0f);
     rst2 = false;
   }
 
@@ -745,8 +745,8 @@ public class BTMonsterAIT5 : Tree
   {
     rst4 = true;
     SetActiveComponent(4);
-    var result = sender.TickAgent(27, init4, sender, string.Empty, 0f);
-    sender.LastTickedAction = sender.LastTicked = 27;
+    var result = sender.TickAgent((int)BLMonsterAI.ActionType.CompletePath, init4, sender, string.Empty, 0f);
+    sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.CompletePath;
     init4 = result != BehaveResult.Running;
     switch (result)
     {
@@ -760,7 +760,7 @@ public class BTMonsterAIT5 : Tree
   {
     if (!rst4) return;
     init4 = true;
-    sender.ResetAgent(27, sender, string.Empty, 0f);
+    sender.ResetAgent((int)BLMonsterAI.ActionType.CompletePath, sender, string.Empty, 0f);
     rst4 = false;
   }
 

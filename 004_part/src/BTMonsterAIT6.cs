@@ -53,8 +53,8 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		// 21 is also the value Reset restores, so a freshly built tree and a reset tree start in
 		// the same context.
 		ActiveContext = 21;
-		LastTickedAction = LastTicked = ActiveID = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
 		Init(agent);
@@ -100,7 +100,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 	/// Set*Forward methods and ReflectForwards, so adding or removing an id means changing all of
 	/// them together.
 	/// </summary>
-	static int[] sa = new int[] {23,26,27,28,30,32,33,34,36,37,39}
+	static int[] sa = new int[] {(int)BLMonsterAI.ActionType.CanPatrol,(int)BLMonsterAI.ActionType.CheckMoveTime,(int)BLMonsterAI.ActionType.CompletePath,(int)BLMonsterAI.ActionType.CompleteSkill,(int)BLMonsterAI.ActionType.FindPath,(int)BLMonsterAI.ActionType.GetNextPosition,(int)BLMonsterAI.ActionType.GetTargetPosition,(int)BLMonsterAI.ActionType.GoTo,(int)BLMonsterAI.ActionType.NextWaypoint,(int)BLMonsterAI.ActionType.PrepareSkill,(int)BLMonsterAI.ActionType.UseSkill}
 	;
 	public override System.Type LibraryActions { get { return typeof(BLMonsterAI.ActionType); } }
 	public override int[] SupportedActions { get { return sa; } }
@@ -163,8 +163,8 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		ActiveAgent = null;
 		// Tracking ids and the context go back to the values the constructor sets, so a reset tree
 		// looks freshly built.
-		LastTickedAction = LastTicked = ActiveID = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveContext = 21;
 	}
 	
@@ -183,7 +183,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		ActiveFloatParameter = floatParameter;
 		switch(id)
 		{
-			case 23:
+			case (int)BLMonsterAI.ActionType.CanPatrol:
 				// When init is true and the Init step returns Failure, the Tick step is skipped
 				// and Failure is returned. With no init delegate and an agent of another type,
 				// result keeps its starting value Success and the Tick step still runs.
@@ -196,7 +196,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).TickCanPatrolAction(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case 26:
+			case (int)BLMonsterAI.ActionType.CheckMoveTime:
 				if(init) {
 					if(AIFCheckMoveTime != null) result = AIFCheckMoveTime(sender);
 					else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).InitCheckMoveTimeAction(sender);
@@ -206,7 +206,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).TickCheckMoveTimeAction(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case 27:
+			case (int)BLMonsterAI.ActionType.CompletePath:
 				if(init) {
 					if(AIFCompletePath != null) result = AIFCompletePath(sender);
 					else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).InitCompletePathAction(sender);
@@ -216,7 +216,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).TickCompletePathAction(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case 28:
+			case (int)BLMonsterAI.ActionType.CompleteSkill:
 				if(init) {
 					if(AIFCompleteSkill != null) result = AIFCompleteSkill(sender);
 					else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).InitCompleteSkillAction(sender);
@@ -226,7 +226,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).TickCompleteSkillAction(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case 30:
+			case (int)BLMonsterAI.ActionType.FindPath:
 				if(init) {
 					if(AIFFindPath != null) result = AIFFindPath(sender);
 					else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).InitFindPathAction(sender);
@@ -236,7 +236,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).TickFindPathAction(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case 32:
+			case (int)BLMonsterAI.ActionType.GetNextPosition:
 				if(init) {
 					if(AIFGetNextPosition != null) result = AIFGetNextPosition(sender);
 					else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).InitGetNextPositionAction(sender);
@@ -246,7 +246,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).TickGetNextPositionAction(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case 33:
+			case (int)BLMonsterAI.ActionType.GetTargetPosition:
 				if(init) {
 					if(AIFGetTargetPosition != null) result = AIFGetTargetPosition(sender);
 					else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).InitGetTargetPositionAction(sender);
@@ -256,7 +256,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).TickGetTargetPositionAction(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case 34:
+			case (int)BLMonsterAI.ActionType.GoTo:
 				if(init) {
 					if(AIFGoTo != null) result = AIFGoTo(sender);
 					else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).InitGoToAction(sender);
@@ -266,7 +266,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).TickGoToAction(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case 36:
+			case (int)BLMonsterAI.ActionType.NextWaypoint:
 				if(init) {
 					if(AIFNextWaypoint != null) result = AIFNextWaypoint(sender);
 					else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).InitNextWaypointAction(sender);
@@ -276,7 +276,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).TickNextWaypointAction(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case 37:
+			case (int)BLMonsterAI.ActionType.PrepareSkill:
 				if(init) {
 					if(AIFPrepareSkill != null) result = AIFPrepareSkill(sender);
 					else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).InitPrepareSkillAction(sender);
@@ -286,7 +286,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).TickPrepareSkillAction(sender);
 				else result = sender.ActiveAgent.Tick(sender);
 				break;
-			case 39:
+			case (int)BLMonsterAI.ActionType.UseSkill:
 				if(init) {
 					if(AIFUseSkill != null) result = AIFUseSkill(sender);
 					else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) result = ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).InitUseSkillAction(sender);
@@ -303,7 +303,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		}
 		// After each dispatch ActiveID is set to 40, an id with no case here, and the parameters
 		// are cleared, so values from one action never reach the next.
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0.000000f;
 		return result;
@@ -320,63 +320,63 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		ActiveFloatParameter = floatParameter;
 		switch(id)
 		{
-			case 23: 
+			case (int)BLMonsterAI.ActionType.CanPatrol: 
 				if(ARFCanPatrol != null) ARFCanPatrol(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetCanPatrolAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 26: 
+			case (int)BLMonsterAI.ActionType.CheckMoveTime: 
 				if(ARFCheckMoveTime != null) ARFCheckMoveTime(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetCheckMoveTimeAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 27: 
+			case (int)BLMonsterAI.ActionType.CompletePath: 
 				if(ARFCompletePath != null) ARFCompletePath(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetCompletePathAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 28: 
+			case (int)BLMonsterAI.ActionType.CompleteSkill: 
 				if(ARFCompleteSkill != null) ARFCompleteSkill(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetCompleteSkillAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 30: 
+			case (int)BLMonsterAI.ActionType.FindPath: 
 				if(ARFFindPath != null) ARFFindPath(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetFindPathAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 32: 
+			case (int)BLMonsterAI.ActionType.GetNextPosition: 
 				if(ARFGetNextPosition != null) ARFGetNextPosition(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetGetNextPositionAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 33: 
+			case (int)BLMonsterAI.ActionType.GetTargetPosition: 
 				if(ARFGetTargetPosition != null) ARFGetTargetPosition(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetGetTargetPositionAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 34: 
+			case (int)BLMonsterAI.ActionType.GoTo: 
 				if(ARFGoTo != null) ARFGoTo(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetGoToAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 36: 
+			case (int)BLMonsterAI.ActionType.NextWaypoint: 
 				if(ARFNextWaypoint != null) ARFNextWaypoint(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetNextWaypointAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 37: 
+			case (int)BLMonsterAI.ActionType.PrepareSkill: 
 				if(ARFPrepareSkill != null) ARFPrepareSkill(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetPrepareSkillAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
-			case 39: 
+			case (int)BLMonsterAI.ActionType.UseSkill: 
 				if(ARFUseSkill != null) ARFUseSkill(sender);
 				else if(sender.ActiveAgent is BAMonsterAI_PetrificationMonsterAgentBlueprint) ((BAMonsterAI_PetrificationMonsterAgentBlueprint)sender.ActiveAgent).ResetUseSkillAction(sender);
 				else sender.ActiveAgent.Reset(sender);
 				break;
 		}
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = string.Empty;
 		ActiveFloatParameter = 0.000000f;
 	}
@@ -388,17 +388,17 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 	{
 		switch(id)
 		{
-			case 23: AIFCanPatrol = forward; break;
-			case 26: AIFCheckMoveTime = forward; break;
-			case 27: AIFCompletePath = forward; break;
-			case 28: AIFCompleteSkill = forward; break;
-			case 30: AIFFindPath = forward; break;
-			case 32: AIFGetNextPosition = forward; break;
-			case 33: AIFGetTargetPosition = forward; break;
-			case 34: AIFGoTo = forward; break;
-			case 36: AIFNextWaypoint = forward; break;
-			case 37: AIFPrepareSkill = forward; break;
-			case 39: AIFUseSkill = forward; break;
+			case (int)BLMonsterAI.ActionType.CanPatrol: AIFCanPatrol = forward; break;
+			case (int)BLMonsterAI.ActionType.CheckMoveTime: AIFCheckMoveTime = forward; break;
+			case (int)BLMonsterAI.ActionType.CompletePath: AIFCompletePath = forward; break;
+			case (int)BLMonsterAI.ActionType.CompleteSkill: AIFCompleteSkill = forward; break;
+			case (int)BLMonsterAI.ActionType.FindPath: AIFFindPath = forward; break;
+			case (int)BLMonsterAI.ActionType.GetNextPosition: AIFGetNextPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GetTargetPosition: AIFGetTargetPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GoTo: AIFGoTo = forward; break;
+			case (int)BLMonsterAI.ActionType.NextWaypoint: AIFNextWaypoint = forward; break;
+			case (int)BLMonsterAI.ActionType.PrepareSkill: AIFPrepareSkill = forward; break;
+			case (int)BLMonsterAI.ActionType.UseSkill: AIFUseSkill = forward; break;
 			default: return false;
 		}
 		return true;
@@ -407,17 +407,17 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 	{
 		switch(id)
 		{
-			case 23: ATFCanPatrol = forward; break;
-			case 26: ATFCheckMoveTime = forward; break;
-			case 27: ATFCompletePath = forward; break;
-			case 28: ATFCompleteSkill = forward; break;
-			case 30: ATFFindPath = forward; break;
-			case 32: ATFGetNextPosition = forward; break;
-			case 33: ATFGetTargetPosition = forward; break;
-			case 34: ATFGoTo = forward; break;
-			case 36: ATFNextWaypoint = forward; break;
-			case 37: ATFPrepareSkill = forward; break;
-			case 39: ATFUseSkill = forward; break;
+			case (int)BLMonsterAI.ActionType.CanPatrol: ATFCanPatrol = forward; break;
+			case (int)BLMonsterAI.ActionType.CheckMoveTime: ATFCheckMoveTime = forward; break;
+			case (int)BLMonsterAI.ActionType.CompletePath: ATFCompletePath = forward; break;
+			case (int)BLMonsterAI.ActionType.CompleteSkill: ATFCompleteSkill = forward; break;
+			case (int)BLMonsterAI.ActionType.FindPath: ATFFindPath = forward; break;
+			case (int)BLMonsterAI.ActionType.GetNextPosition: ATFGetNextPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GetTargetPosition: ATFGetTargetPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GoTo: ATFGoTo = forward; break;
+			case (int)BLMonsterAI.ActionType.NextWaypoint: ATFNextWaypoint = forward; break;
+			case (int)BLMonsterAI.ActionType.PrepareSkill: ATFPrepareSkill = forward; break;
+			case (int)BLMonsterAI.ActionType.UseSkill: ATFUseSkill = forward; break;
 			default: return false;
 		}
 		return true;
@@ -426,17 +426,17 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 	{
 		switch(id)
 		{
-			case 23: ARFCanPatrol = forward; break;
-			case 26: ARFCheckMoveTime = forward; break;
-			case 27: ARFCompletePath = forward; break;
-			case 28: ARFCompleteSkill = forward; break;
-			case 30: ARFFindPath = forward; break;
-			case 32: ARFGetNextPosition = forward; break;
-			case 33: ARFGetTargetPosition = forward; break;
-			case 34: ARFGoTo = forward; break;
-			case 36: ARFNextWaypoint = forward; break;
-			case 37: ARFPrepareSkill = forward; break;
-			case 39: ARFUseSkill = forward; break;
+			case (int)BLMonsterAI.ActionType.CanPatrol: ARFCanPatrol = forward; break;
+			case (int)BLMonsterAI.ActionType.CheckMoveTime: ARFCheckMoveTime = forward; break;
+			case (int)BLMonsterAI.ActionType.CompletePath: ARFCompletePath = forward; break;
+			case (int)BLMonsterAI.ActionType.CompleteSkill: ARFCompleteSkill = forward; break;
+			case (int)BLMonsterAI.ActionType.FindPath: ARFFindPath = forward; break;
+			case (int)BLMonsterAI.ActionType.GetNextPosition: ARFGetNextPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GetTargetPosition: ARFGetTargetPosition = forward; break;
+			case (int)BLMonsterAI.ActionType.GoTo: ARFGoTo = forward; break;
+			case (int)BLMonsterAI.ActionType.NextWaypoint: ARFNextWaypoint = forward; break;
+			case (int)BLMonsterAI.ActionType.PrepareSkill: ARFPrepareSkill = forward; break;
+			case (int)BLMonsterAI.ActionType.UseSkill: ARFUseSkill = forward; break;
 			default: return false;
 		}
 		return true;
@@ -488,17 +488,17 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 	public override void ReflectForwards(object target) 
 	{
 		if(target == null) return;
-		base.ReflectForwards(target, 23, "CanPatrolAction");
-		base.ReflectForwards(target, 26, "CheckMoveTimeAction");
-		base.ReflectForwards(target, 27, "CompletePathAction");
-		base.ReflectForwards(target, 28, "CompleteSkillAction");
-		base.ReflectForwards(target, 30, "FindPathAction");
-		base.ReflectForwards(target, 32, "GetNextPositionAction");
-		base.ReflectForwards(target, 33, "GetTargetPositionAction");
-		base.ReflectForwards(target, 34, "GoToAction");
-		base.ReflectForwards(target, 36, "NextWaypointAction");
-		base.ReflectForwards(target, 37, "PrepareSkillAction");
-		base.ReflectForwards(target, 39, "UseSkillAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CanPatrol, "CanPatrolAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CheckMoveTime, "CheckMoveTimeAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CompletePath, "CompletePathAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.CompleteSkill, "CompleteSkillAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.FindPath, "FindPathAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetNextPosition, "GetNextPositionAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GetTargetPosition, "GetTargetPositionAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.GoTo, "GoToAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.NextWaypoint, "NextWaypointAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.PrepareSkill, "PrepareSkillAction");
+		base.ReflectForwards(target, (int)BLMonsterAI.ActionType.UseSkill, "UseSkillAction");
 	}
 	
 	/// <summary>
@@ -534,9 +534,9 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 	{
 		rst1 = true;
 		SetActiveComponent(1);
-		Behave.Runtime.BehaveResult result = sender.TickAgent(23, init1, sender, string.Empty, 0.000000f);
+		Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.CanPatrol, init1, sender, string.Empty, 0.000000f);
 		// The last ticked action is recorded on sender, not on this instance.
-		sender.LastTicked = sender.LastTickedAction =  23;
+		sender.LastTicked = sender.LastTickedAction =  (int)BLMonsterAI.ActionType.CanPatrol;
 		// init1 stays false only while the action reports Running, so the Init step of action 23
 		// runs once on entry and not again on each later tick of the same run.
 		init1 = !(result == Behave.Runtime.BehaveResult.Running);
@@ -553,7 +553,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		// Setting init1 here makes an interrupted action start with its Init step the next time it
 		// is ticked.
 		init1 = true;
-		sender.ResetAgent(23, sender, string.Empty, 0.000000f);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CanPatrol, sender, string.Empty, 0.000000f);
 		rst1 = false;
 	}
 	private Behave.Runtime.BehaveResult Tick2(Behave.Runtime.Tree sender)
@@ -603,8 +603,8 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 	{
 		rst4 = true;
 		SetActiveComponent(4);
-		Behave.Runtime.BehaveResult result = sender.TickAgent(27, init4, sender, string.Empty, 0.000000f);
-		sender.LastTicked = sender.LastTickedAction =  27;
+		Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.CompletePath, init4, sender, string.Empty, 0.000000f);
+		sender.LastTicked = sender.LastTickedAction =  (int)BLMonsterAI.ActionType.CompletePath;
 		// Same rule as init1: the Init step of action 27 runs only on the first tick after
 		// Success, Failure or a reset.
 		init4 = !(result == Behave.Runtime.BehaveResult.Running);
@@ -621,7 +621,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		// Setting init4 here makes an interrupted action start with its Init step the next time it
 		// is ticked.
 		init4 = true;
-		sender.ResetAgent(27, sender, string.Empty, 0.000000f);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CompletePath, sender, string.Empty, 0.000000f);
 		rst4 = false;
 	}
 	private bool rst4 = false;

@@ -36,10 +36,10 @@ Tree
 		Core.Init();
 		this.ActiveCollection = collection;
 		ActiveContext = 21;
-		LastTickedAction = 40;
-		LastTicked = 40;
-		ActiveID = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveComponent = -1;
 		this.TickInit = false;
 		TickActive = false;
@@ -97,7 +97,7 @@ Tree
 	/// These ids must match the case labels in TickAgent, ResetAgent and the Set*Forward methods.
 	/// An id added here without a case fails with an error when ticked.
 	/// </summary>
-	static int[] sa = new int[]{26,32,33,34};
+	static int[] sa = new int[]{(int)BLMonsterAI.ActionType.CheckMoveTime,(int)BLMonsterAI.ActionType.GetNextPosition,(int)BLMonsterAI.ActionType.GetTargetPosition,(int)BLMonsterAI.ActionType.GoTo};
 
 	public override
 	Type
@@ -232,9 +232,9 @@ Tree
 		ActiveAgent = null;
 		// These are the same context and idle ids the constructor sets, so a reset tree looks
 		// freshly built.
-		LastTickedAction = 40;
-		LastTicked = 40;
-		LastTickedDecorator = 41;
+		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
+		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveContext = 21;
 	}
 
@@ -259,7 +259,7 @@ Tree
 		ActiveFloatParameter = floatParameter;
 		switch(id)
 		{
-		case 26:
+		case (int)BLMonsterAI.ActionType.CheckMoveTime:
 		// CheckMoveTime
 		if(init)
 		{
@@ -284,7 +284,7 @@ Tree
 					);
 		}
 		break;
-		case 32:
+		case (int)BLMonsterAI.ActionType.GetNextPosition:
 		// GetNextPosition
 		if(init)
 		{
@@ -305,7 +305,7 @@ Tree
 					);
 		}
 		break;
-		case 33:
+		case (int)BLMonsterAI.ActionType.GetTargetPosition:
 		// GetTargetPosition
 		if(init)
 		{
@@ -326,7 +326,7 @@ Tree
 					);
 		}
 		break;
-		case 34:
+		case (int)BLMonsterAI.ActionType.GoTo:
 		// GoTo
 		if(init)
 		{
@@ -356,7 +356,7 @@ Tree
 		}
 		// The active id and parameters are restored after every action, so nothing from this
 		// action leaks into the next one.
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = String.Empty;
 		ActiveFloatParameter = 0f;
 		return result;
@@ -380,7 +380,7 @@ Tree
 		ActiveFloatParameter = floatParameter;
 		switch(id)
 		{
-		case 26:
+		case (int)BLMonsterAI.ActionType.CheckMoveTime:
 		// CheckMoveTime
 		if(ARFCheckMoveTime != null)
 			ARFCheckMoveTime(sender);
@@ -391,7 +391,7 @@ Tree
 					sender
 				);
 		break;
-		case 32:
+		case (int)BLMonsterAI.ActionType.GetNextPosition:
 		// GetNextPosition
 		if(ARFGetNextPosition != null)
 			ARFGetNextPosition(sender);
@@ -402,7 +402,7 @@ Tree
 					sender
 				);
 		break;
-		case 33:
+		case (int)BLMonsterAI.ActionType.GetTargetPosition:
 		// GetTargetPosition
 		if(ARFGetTargetPosition != null)
 			ARFGetTargetPosition(sender);
@@ -413,7 +413,7 @@ Tree
 					sender
 				);
 		break;
-		case 34:
+		case (int)BLMonsterAI.ActionType.GoTo:
 		// GoTo
 		if(ARFGoTo != null)
 			ARFGoTo(sender);
@@ -425,7 +425,7 @@ Tree
 				);
 		break;
 		}
-		ActiveID = 40;
+		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveStringParameter = String.Empty;
 		ActiveFloatParameter = 0f;
 	}
@@ -445,19 +445,19 @@ Tree
 		// stored. The same holds for SetTickForward and SetResetForward.
 		switch(id)
 		{
-		case 26:
+		case (int)BLMonsterAI.ActionType.CheckMoveTime:
 		// CheckMoveTime
 		AIFCheckMoveTime = forward;
 		return true;
-		case 32:
+		case (int)BLMonsterAI.ActionType.GetNextPosition:
 		// GetNextPosition
 		AIFGetNextPosition = forward;
 		return true;
-		case 33:
+		case (int)BLMonsterAI.ActionType.GetTargetPosition:
 		// GetTargetPosition
 		AIFGetTargetPosition = forward;
 		return true;
-		case 34:
+		case (int)BLMonsterAI.ActionType.GoTo:
 		// GoTo
 		AIFGoTo = forward;
 		return true;
@@ -474,19 +474,19 @@ Tree
 	{
 		switch(id)
 		{
-		case 26:
+		case (int)BLMonsterAI.ActionType.CheckMoveTime:
 		// CheckMoveTime
 		ATFCheckMoveTime = forward;
 		return true;
-		case 32:
+		case (int)BLMonsterAI.ActionType.GetNextPosition:
 		// GetNextPosition
 		ATFGetNextPosition = forward;
 		return true;
-		case 33:
+		case (int)BLMonsterAI.ActionType.GetTargetPosition:
 		// GetTargetPosition
 		ATFGetTargetPosition = forward;
 		return true;
-		case 34:
+		case (int)BLMonsterAI.ActionType.GoTo:
 		// GoTo
 		ATFGoTo = forward;
 		return true;
@@ -503,19 +503,19 @@ Tree
 	{
 		switch(id)
 		{
-		case 26:
+		case (int)BLMonsterAI.ActionType.CheckMoveTime:
 		// CheckMoveTime
 		ARFCheckMoveTime = forward;
 		return true;
-		case 32:
+		case (int)BLMonsterAI.ActionType.GetNextPosition:
 		// GetNextPosition
 		ARFGetNextPosition = forward;
 		return true;
-		case 33:
+		case (int)BLMonsterAI.ActionType.GetTargetPosition:
 		// GetTargetPosition
 		ARFGetTargetPosition = forward;
 		return true;
-		case 34:
+		case (int)BLMonsterAI.ActionType.GoTo:
 		// GoTo
 		ARFGoTo = forward;
 		return true;
@@ -600,22 +600,22 @@ Tree
 		{
 			base.ReflectForwards(
 					target,
-					26,
+					(int)BLMonsterAI.ActionType.CheckMoveTime,
 					"CheckMoveTimeAction"
 				);
 			base.ReflectForwards(
 					target,
-					32,
+					(int)BLMonsterAI.ActionType.GetNextPosition,
 					"GetNextPositionAction"
 				);
 			base.ReflectForwards(
 					target,
-					33,
+					(int)BLMonsterAI.ActionType.GetTargetPosition,
 					"GetTargetPositionAction"
 				);
 			base.ReflectForwards(
 					target,
-					34,
+					(int)BLMonsterAI.ActionType.GoTo,
 					"GoToAction"
 				);
 		}

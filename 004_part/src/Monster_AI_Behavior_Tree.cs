@@ -17,8 +17,8 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 		Behave.Runtime.Core.Init();
 		this.ActiveCollection = collection;
 		this.ActiveContext = 21;
-		this.LastTickedAction = this.LastTicked = this.ActiveID = 40;
-		this.LastTickedDecorator = 41;
+		this.LastTickedAction = this.LastTicked = this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+		this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		this.ActiveComponent = -1;
 		this.TickInit = this.TickActive = false;
 		this.Init(agent);
@@ -50,8 +50,8 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 		/// Ids of the actions dispatched by TickAgent; must match its case labels.
 		/// </summary>
 		private static int[] sa = new int[] {
-		24, //action:CheckDead
-		29, //action:Dead
+		(int)BLMonsterAI.ActionType.CheckDead, //action:CheckDead
+		(int)BLMonsterAI.ActionType.Dead, //action:Dead
 		};
 	public override System.Type LibraryActions { get { return typeof(BLMonsterAI.ActionType); } }
 	public override int[] SupportedActions { get { return sa; } }
@@ -103,8 +103,8 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 			this.ActiveAgent = null;
 			// These idle values match the ones the constructor sets, so a reset tree looks newly
 			// built.
-			this.LastTickedAction = this.LastTicked = 40;
-			this.LastTickedDecorator = 41;
+			this.LastTickedAction = this.LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+			this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 			this.ActiveContext = 21;
 		}
 	}
@@ -120,7 +120,7 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 
 		switch(id)
 		{
-		case 24: //action:CheckDead
+		case (int)BLMonsterAI.ActionType.CheckDead: //action:CheckDead
 			// Resolution order for each stage: a forward delegate on the tree first, then the
 			// typed agent blueprint. The init stage has no generic fallback, so with neither it
 			// keeps Success and goes on to the tick stage.
@@ -155,7 +155,7 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 				}
 			}
 			break;
-		case 29: //action:Dead
+		case (int)BLMonsterAI.ActionType.Dead: //action:Dead
 			if (init) //init stage
 			{
 				if (AIFDead != null)
@@ -193,7 +193,7 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 
 		// ActiveID and the parameters go back to their idle values after each call, so they
 		// describe only the action currently being dispatched.
-		this.ActiveID = 40;
+		this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		this.ActiveStringParameter = string.Empty;
 		this.ActiveFloatParameter = 0f;
 		return result;
@@ -207,7 +207,7 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 		// Ids without a case are ignored here, unlike TickAgent, which logs them.
 		switch(id)
 		{
-		case 24: //action:CheckDead
+		case (int)BLMonsterAI.ActionType.CheckDead: //action:CheckDead
 			if (ARFCheckDead != null)
 			{
 				ARFCheckDead(sender);
@@ -221,7 +221,7 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 				sender.ActiveAgent.Reset(sender);
 			}
 			break;
-		case 29: //action:Dead
+		case (int)BLMonsterAI.ActionType.Dead: //action:Dead
 			if (ARFDead != null)
 			{
 				ARFDead(sender);
@@ -237,7 +237,7 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 			break;
 		}
 
-		this.ActiveID = 40;
+		this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		this.ActiveStringParameter = string.Empty;
 		this.ActiveFloatParameter = 0f;
 	}
@@ -249,10 +249,10 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 	{
 		switch(id)
 		{
-		case 24: //action:CheckDead
+		case (int)BLMonsterAI.ActionType.CheckDead: //action:CheckDead
 			AIFCheckDead = forward;
 			break;
-		case 29: //action:Dead
+		case (int)BLMonsterAI.ActionType.Dead: //action:Dead
 			AIFDead = forward;
 			break;
 		default: return false;
@@ -263,10 +263,10 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 	{
 		switch(id)
 		{
-		case 24: //action:CheckDead
+		case (int)BLMonsterAI.ActionType.CheckDead: //action:CheckDead
 			ATFCheckDead = forward;
 			break;
-		case 29: //action:Dead
+		case (int)BLMonsterAI.ActionType.Dead: //action:Dead
 			ATFDead = forward;
 			break;
 		default: return false;
@@ -277,10 +277,10 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 	{
 		switch(id)
 		{
-		case 24: //action:CheckDead
+		case (int)BLMonsterAI.ActionType.CheckDead: //action:CheckDead
 			ARFCheckDead = forward;
 			break;
-		case 29: //action:Dead
+		case (int)BLMonsterAI.ActionType.Dead: //action:Dead
 			ARFDead = forward;
 			break;
 		default: return false;
@@ -305,8 +305,8 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 		// A null target leaves every forward unset, so dispatch falls back to the agent.
 		if (target != null)
 		{
-			ReflectForwards(target, 24, "CheckDeadAction"); //action:CheckDead
-			ReflectForwards(target, 29, "DeadAction"); //action:Dead
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.CheckDead, "CheckDeadAction"); //action:CheckDead
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.Dead, "DeadAction"); //action:Dead
 		}
 	}
 
@@ -316,8 +316,8 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 	{
 		this.rst0 = true;
 		this.SetActiveComponent(0);
-		BehaveResult result = sender.TickAgent(24, init0, sender, string.Empty, 0f);
-		sender.LastTickedAction = sender.LastTicked = 24;
+		BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.CheckDead, init0, sender, string.Empty, 0f);
+		sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.CheckDead;
 		// init0 stays false only while the action reports Running, so the init stage runs once per
 		// attempt and again after any Success or Failure.
 		init0 = (result != BehaveResult.Running);
@@ -338,15 +338,15 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 		// that was actually ticked since its last reset, and a repeated reset does nothing.
 		if (!this.rst0) { return; }
 		init0 = true;
-		sender.ResetAgent(24, sender, string.Empty, 0f);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.CheckDead, sender, string.Empty, 0f);
 		this.rst0 = false;
 	}
 	private BehaveResult Tick1(Behave.Runtime.Tree sender)
 	{
 		this.rst1 = true;
 		this.SetActiveComponent(1);
-		BehaveResult result = sender.TickAgent(29, init1, sender, string.Empty, 0f);
-		sender.LastTickedAction = sender.LastTicked = 29;
+		BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.Dead, init1, sender, string.Empty, 0f);
+		sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.Dead;
 		// init1 stays false only while Dead reports Running, so InitDeadAction is called once per
 		// attempt.
 		init1 = (result != BehaveResult.Running);
@@ -365,7 +365,7 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 	{
 		if (!this.rst1) { return; }
 		init1 = true;
-		sender.ResetAgent(29, sender, string.Empty, 0f);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.Dead, sender, string.Empty, 0f);
 		this.rst1 = false;
 	}
 	private int idx2;
@@ -441,8 +441,8 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 		Behave.Runtime.Core.Init();
 		this.ActiveCollection = collection;
 		this.ActiveContext = 21;
-		this.LastTickedAction = this.LastTicked = this.ActiveID = 40;
-		this.LastTickedDecorator = 41;
+		this.LastTickedAction = this.LastTicked = this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
+		this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		this.ActiveComponent = -1;
 		this.TickInit = this.TickActive = false;
 		this.Init(agent);
@@ -473,7 +473,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 		/// Ids of the actions dispatched by TickAgent; must match its case labels.
 		/// </summary>
 		private static int[] sa = new int[] {
-		35, //action:Hit
+		(int)BLMonsterAI.ActionType.Hit, //action:Hit
 		};
 	public override System.Type LibraryActions { get { return typeof(BLMonsterAI.ActionType); } }
 	public override int[] SupportedActions { get { return sa; } }
@@ -520,8 +520,8 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 			
 			this.ActiveData = null;
 			this.ActiveAgent = null;
-			this.LastTickedAction = this.LastTicked = 40;
-			this.LastTickedDecorator = 41;
+			this.LastTickedAction = this.LastTicked = (int)BLMonsterAI.ActionType.Unknown;
+			this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 			this.ActiveContext = 21;
 		}
 	}
@@ -537,7 +537,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 
 		switch(id)
 		{
-		case 35: //action:Hit
+		case (int)BLMonsterAI.ActionType.Hit: //action:Hit
 			// Resolution order: forward delegate first, then the Hit blueprint. A missing init
 			// handler leaves Success and the tick stage still runs.
 			if (init) //init stage
@@ -575,7 +575,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
                 break;
 		}
 
-		this.ActiveID = 40;
+		this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		this.ActiveStringParameter = string.Empty;
 		this.ActiveFloatParameter = 0f;
 		return result;
@@ -588,7 +588,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 
 		switch(id)
 		{
-		case 35: //action:Hit
+		case (int)BLMonsterAI.ActionType.Hit: //action:Hit
 			if (ARFHit != null)
 			{
 				ARFHit(sender);
@@ -604,7 +604,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 			break;
 		}
 
-		this.ActiveID = 40;
+		this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		this.ActiveStringParameter = string.Empty;
 		this.ActiveFloatParameter = 0f;
 	}
@@ -613,7 +613,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 	{
 		switch(id)
 		{
-		case 35: //action:Hit
+		case (int)BLMonsterAI.ActionType.Hit: //action:Hit
 			AIFHit = forward;
 			break;
 		default: return false;
@@ -624,7 +624,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 	{
 		switch(id)
 		{
-		case 35: //action:Hit
+		case (int)BLMonsterAI.ActionType.Hit: //action:Hit
 			ATFHit = forward;
 			break;
 		default: return false;
@@ -635,7 +635,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 	{
 		switch(id)
 		{
-		case 35: //action:Hit
+		case (int)BLMonsterAI.ActionType.Hit: //action:Hit
 			ARFHit = forward;
 			break;
 		default: return false;
@@ -653,7 +653,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 	{
 		if (target != null)
 		{
-			ReflectForwards(target, 35, "HitAction"); //action:Hit
+			ReflectForwards(target, (int)BLMonsterAI.ActionType.Hit, "HitAction"); //action:Hit
 		}
 	}
 
@@ -663,8 +663,8 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 	{
 		this.rst0 = true;
 		this.SetActiveComponent(0);
-		BehaveResult result = sender.TickAgent(35, init0, sender, string.Empty, 0f);
-		sender.LastTickedAction = sender.LastTicked = 35;
+		BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.Hit, init0, sender, string.Empty, 0f);
+		sender.LastTickedAction = sender.LastTicked = (int)BLMonsterAI.ActionType.Hit;
 		// init0 stays false only while Hit reports Running, so the init stage runs once per
 		// attempt and again after Success or Failure.
 		init0 = (result != BehaveResult.Running);
@@ -685,7 +685,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 		// has not been ticked.
 		if (!this.rst0) { return; }
 		init0 = true;
-		sender.ResetAgent(35, sender, string.Empty, 0f);
+		sender.ResetAgent((int)BLMonsterAI.ActionType.Hit, sender, string.Empty, 0f);
 		this.rst0 = false;
 	}
 
