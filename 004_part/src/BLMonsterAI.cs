@@ -384,12 +384,12 @@ public class BLMonsterAI
     /// 23 through 40 inclusive, so ActionType.Unknown (40) counts as an action, and context ids
     /// 19-20 do not.
     /// </summary>
-    public static bool IsAction(int id) { return id > 22 && !(id > 40); }
+    public static bool IsAction(int id) { return id > (int)PriorityType.Unknown && !(id > (int)ActionType.Unknown); }
     /// <summary>
     /// Only id 41, DecoratorType.Unknown, passes this check. Adding a decorator after 41, or
     /// renumbering actions, means both ranges here must move with it.
     /// </summary>
-    public static bool IsDecorator(int id) { return id > 40 && !(id > 41); }
+    public static bool IsDecorator(int id) { return id > (int)ActionType.Unknown && !(id > (int)DecoratorType.Unknown); }
 
     /// <summary>
     /// There is no collection type to recognise, so every collection, null included, reports
