@@ -29,7 +29,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
   internal BTMonsterAIT14(Behave.Runtime.IAgent agent, Behave.Runtime.ICollection collection, bool reflectAgent) {
     Behave.Runtime.Core.Init(); //make sure core is ready anyway
     ActiveCollection = collection;
-    ActiveContext = 21;
+    ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
     LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
     LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
     ActiveComponent = -1;
@@ -87,7 +87,7 @@ public class BTMonsterAIT14 : Behave.Runtime.Tree {
     ActiveAgent = null;
     LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
     LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-    ActiveContext = 21;
+    ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
   }
   public override Behave.Runtime.BehaveResult TickAgent(int id, bool init, Behave.Runtime.Tree sender,
       string stringParameter, float floatParameter) {

@@ -131,7 +131,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		this.init8 = true;
 		Behave.Runtime.Core.Init();
 		this.ActiveCollection = collection;
-		this.ActiveContext = 21;
+		this.ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		this.LastTickedAction = this.LastTicked = this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		this.ActiveComponent = -1;
@@ -339,7 +339,7 @@ public class BTMonsterAIT0 : Behave.Runtime.Tree
 		// newly built one.
 		this.LastTickedAction = this.LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-		this.ActiveContext = 21;
+		this.ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}
 	
 	public override Behave.Runtime.BehaveResult TickAgent(System.Int32 id, System.Boolean init, Behave.Runtime.Tree sender, System.String stringParameter, System.Single floatParameter)

@@ -27,7 +27,7 @@ public class BTMonsterAIT1 : Tree
 		// identical in both places.
 		LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		ActiveComponent = -1;
 		TickInit = TickActive = false;
 		Init(agent);
@@ -134,7 +134,7 @@ public class BTMonsterAIT1 : Tree
 		ActiveAgent = null;
 		LastTickedAction = LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}
 
 	public override BehaveResult TickAgent(int id, bool init, Tree sender, string stringParameter, float floatParameter)

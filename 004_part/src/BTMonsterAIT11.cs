@@ -29,7 +29,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         ActiveCollection = collection;
         // These context, ID and decorator values are the idle markers; Reset sets the same values
         // again, so the two places must be changed together.
-        ActiveContext = 21;
+        ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
         LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
         LastTicked = (int)BLMonsterAI.ActionType.Unknown;
         ActiveID = (int)BLMonsterAI.ActionType.Unknown;
@@ -117,7 +117,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
         LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
         LastTicked = (int)BLMonsterAI.ActionType.Unknown;
         LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-        ActiveContext = 21;
+        ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
     }
 
     public override Behave.Runtime.BehaveResult TickAgent(int id, bool init, Behave.Runtime.Tree sender, string stringParameter, float floatParameter)
@@ -335,7 +335,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
     {
         rst0 = true;
         SetActiveComponent(0);
-        sender.ActiveContext = 19;
+        sender.ActiveContext = (int)BLMonsterAI.ContextType.CheckIdleMove;
         // Action 26 is the move-time check; the sequence waits here while it returns Running.
         Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.CheckMoveTime, init0, sender, string.Empty, 0f);
         sender.LastTickedAction = (int)BLMonsterAI.ActionType.CheckMoveTime;
@@ -365,7 +365,7 @@ public class BTMonsterAIT11 : Behave.Runtime.Tree
     {
         rst1 = true;
         SetActiveComponent(1);
-        sender.ActiveContext = 20;
+        sender.ActiveContext = (int)BLMonsterAI.ContextType.RandomPosition;
         // Action 32 picks the next position. It runs only after the move-time check has succeeded.
         Behave.Runtime.BehaveResult result = sender.TickAgent((int)BLMonsterAI.ActionType.GetNextPosition, init1, sender, string.Empty, 0f);
         sender.LastTickedAction = (int)BLMonsterAI.ActionType.GetNextPosition;

@@ -48,7 +48,7 @@ public class BTMonsterAIT12 : Tree
 		init2 = true;
 		Core.Init();
 		ActiveCollection = collection;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
@@ -124,7 +124,7 @@ public class BTMonsterAIT12 : Tree
 		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}
 	
 	/// <summary>

@@ -36,7 +36,7 @@ public class BTMonsterAIT13 : Tree
 		init1 = true;
 		Core.Init();
 		ActiveCollection = collection;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
@@ -109,7 +109,7 @@ public class BTMonsterAIT13 : Tree
 		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}
 	
 	/// <summary>

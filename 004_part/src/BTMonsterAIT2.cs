@@ -33,7 +33,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 	{
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = LastTickedAction;
 		ActiveID = LastTickedAction;
@@ -191,7 +191,7 @@ public class BTMonsterAIT2 : Behave.Runtime.Tree
 		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}
 	
 	/// <summary>

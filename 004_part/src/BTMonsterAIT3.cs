@@ -40,7 +40,7 @@ public class BTMonsterAIT3 : Tree
 		Core.Init();
 
 		ActiveCollection = collection;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 
 		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
@@ -176,7 +176,7 @@ public override System.Type LibraryActions { get { return typeof(BLMonsterAI.Act
 		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}
 	#endregion
 

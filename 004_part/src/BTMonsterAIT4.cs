@@ -111,7 +111,7 @@ public class BTMonsterAIT4 : Tree
 		// These are the same idle values the constructor sets.
 		LastTickedAction = LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}
 	
 	/// <summary>
@@ -468,7 +468,7 @@ public class BTMonsterAIT4 : Tree
 	{
 		Behave.Runtime.Core.Init();
 		ActiveCollection = collection;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		LastTickedAction = ActiveID = LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveComponent = -1;

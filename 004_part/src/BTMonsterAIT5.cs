@@ -48,7 +48,7 @@ public class BTMonsterAIT5 : Tree
   {
     Core.Init();
     ActiveCollection = collection;
-    ActiveContext = 21;
+    ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
     // These starting values must match the ones Reset restores, so a freshly built tree and a
     // reset tree begin in the same state.
     LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
@@ -142,7 +142,7 @@ public class BTMonsterAIT5 : Tree
     ActiveAgent = null;
     LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
     LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-    ActiveContext = 21;
+    ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
   }
 
   /// <summary>

@@ -52,7 +52,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		ActiveCollection = collection;
 		// 21 is also the value Reset restores, so a freshly built tree and a reset tree start in
 		// the same context.
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		ActiveComponent = -1;
@@ -165,7 +165,7 @@ public class BTMonsterAIT6 : Behave.Runtime.Tree
 		// looks freshly built.
 		LastTickedAction = LastTicked = ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}
 	
 	/// <summary>

@@ -35,7 +35,7 @@ Tree
 		ref0 = new BTMonsterAIT11();
 		Core.Init();
 		this.ActiveCollection = collection;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		ActiveID = (int)BLMonsterAI.ActionType.Unknown;
@@ -235,7 +235,7 @@ Tree
 		LastTickedAction = (int)BLMonsterAI.ActionType.Unknown;
 		LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 		LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-		ActiveContext = 21;
+		ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 	}
 
 	// ## Tick end

@@ -16,7 +16,7 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 	{
 		Behave.Runtime.Core.Init();
 		this.ActiveCollection = collection;
-		this.ActiveContext = 21;
+		this.ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		this.LastTickedAction = this.LastTicked = this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		this.ActiveComponent = -1;
@@ -105,7 +105,7 @@ public class BTMonsterAIT9 : Behave.Runtime.Tree
 			// built.
 			this.LastTickedAction = this.LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 			this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-			this.ActiveContext = 21;
+			this.ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		}
 	}
 	
@@ -440,7 +440,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 	{
 		Behave.Runtime.Core.Init();
 		this.ActiveCollection = collection;
-		this.ActiveContext = 21;
+		this.ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		this.LastTickedAction = this.LastTicked = this.ActiveID = (int)BLMonsterAI.ActionType.Unknown;
 		this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
 		this.ActiveComponent = -1;
@@ -522,7 +522,7 @@ public class BTMonsterAIT10 : Behave.Runtime.Tree
 			this.ActiveAgent = null;
 			this.LastTickedAction = this.LastTicked = (int)BLMonsterAI.ActionType.Unknown;
 			this.LastTickedDecorator = (int)BLMonsterAI.DecoratorType.Unknown;
-			this.ActiveContext = 21;
+			this.ActiveContext = (int)BLMonsterAI.ContextType.Unknown;
 		}
 	}
 	
